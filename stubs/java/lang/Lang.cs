@@ -282,7 +282,15 @@ namespace java.lang
 			return d < radix ? d : -1;
 		}
 
-		public static bool isWhitespace(char ch) { return char.IsWhiteSpace(ch); }
+		/// <summary>Java's rule: Unicode space/line/paragraph separators except no-break spaces, plus
+		/// \t \n \u000B \f \r and \u001C-\u001F.</summary>
+		public static bool isWhitespace(char ch)
+		{
+			if ((ch >= '\t' && ch <= '\r') || (ch >= '\u001C' && ch <= '\u001F')) return true;
+			if (ch == '\u00A0' || ch == '\u2007' || ch == '\u202F') return false;
+			var cat = char.GetUnicodeCategory(ch);
+			return cat == UnicodeCategory.SpaceSeparator || cat == UnicodeCategory.LineSeparator || cat == UnicodeCategory.ParagraphSeparator;
+		}
 		public static bool isDigit(char ch) { return char.IsDigit(ch); }
 	}
 
