@@ -13,12 +13,27 @@ namespace ikvm.@internal
 
 	/// <summary>Base of IKVM's .NET attribute forms of Java annotations: holds the member values set through the
 	/// .NET constructor/properties (or a definition array) and serves them to the Java annotation interface.
-	/// Members never set give null/false/0 unless a default was registered with setDefault.</summary>
+	/// Members never set get the annotation's default from the table below (the Java defaults of the
+	/// annotations in this code base), or null/false/0.</summary>
 	public abstract partial class AnnotationAttributeBase : global::System.Attribute, java.lang.annotation.Annotation
 	{
+		private static readonly object EmptyArray = new object();
+		private static readonly object ObjectClass = new object();
+
+		/// <summary>Java defaults by annotation name and member.</summary>
+		private static readonly Dictionary<string, Dictionary<string, object>> javaDefaults = new Dictionary<string, Dictionary<string, object>>
+		{
+			["com.google.gson.annotations.Expose"] = new Dictionary<string, object> { ["serialize"] = true, ["deserialize"] = true },
+			["com.google.gson.annotations.JsonAdapter"] = new Dictionary<string, object> { ["nullSafe"] = true },
+			["com.google.gson.annotations.SerializedName"] = new Dictionary<string, object> { ["alternate"] = EmptyArray },
+			["javax.ejb.EJB"] = new Dictionary<string, object> { ["name"] = "", ["description"] = "", ["beanInterface"] = ObjectClass, ["beanName"] = "", ["mappedName"] = "" },
+			["javax.persistence.PersistenceContext"] = new Dictionary<string, object> { ["name"] = "", ["unitName"] = "", ["type"] = "TRANSACTION", ["properties"] = EmptyArray },
+			["javax.persistence.PersistenceUnit"] = new Dictionary<string, object> { ["name"] = "", ["unitName"] = "" },
+			["kotlin.DeprecatedSinceKotlin"] = new Dictionary<string, object> { ["warningSince"] = "", ["errorSince"] = "", ["hiddenSince"] = "" },
+		};
+
 		private readonly java.lang.Class annotationClass;
 		private readonly Dictionary<string, object> values = new Dictionary<string, object>();
-		private readonly Dictionary<string, object> defaults = new Dictionary<string, object>();
 		private bool frozen;
 		private bool defined;
 
@@ -27,7 +42,14 @@ namespace ikvm.@internal
 			annotationClass = annotationType;
 		}
 
-		/// <summary>Definition array as IKVM writes it: a tag and the annotation type, then name/value pairs.</summary>
+		/// <summary>Takes ClassLiteral&lt;T&gt;.Value, which is typed object.</summary>
+		protected AnnotationAttributeBase(object annotationType)
+			: this((java.lang.Class)annotationType)
+		{
+		}
+
+		/// <summary>Definition array as IKVM writes it: tag '@', the annotation descriptor, then name/value
+		/// pairs; enum values are {'e', descriptor, name}, classes {'c', descriptor}, arrays {'[', items...}.</summary>
 		protected void setDefinition(object[] definition)
 		{
 			if (frozen || defined)
@@ -43,15 +65,43 @@ namespace ikvm.@internal
 			{
 				if (definition[i] is string name)
 				{
-					values[name] = convert(definition[i + 1]);
+					values[name] = decode(definition[i + 1]);
 				}
 			}
 		}
 
-		/// <summary>Records a default for a member, used when the member was never set.</summary>
-		protected void setDefault(string name, object value)
+		private static object decode(object v)
 		{
-			defaults[name] = convert(value);
+			if (v is object[] a && a.Length > 0 && a[0] is byte tag)
+			{
+				switch ((char)tag)
+				{
+					case 'e':
+						var enumType = typeFromDescriptor(a[1] as string);
+						return enumType == null ? a[2] : java.lang.Enum.valueOf(ikvm.runtime.Util.getFriendlyClassFromType(enumType), (string)a[2]);
+					case 'c':
+						return ikvm.runtime.Util.getFriendlyClassFromType(typeFromDescriptor(a[1] as string));
+					case '[':
+						var items = new object[a.Length - 1];
+						for (int j = 1; j < a.Length; j++) items[j - 1] = decode(a[j]);
+						return items;
+				}
+			}
+			return v;
+		}
+
+		private static global::System.Type typeFromDescriptor(string descriptor)
+		{
+			if (descriptor == null || !descriptor.StartsWith("L", global::System.StringComparison.Ordinal)) return null;
+			string name = descriptor.Substring(1).TrimEnd(';').Replace('/', '.').Replace('$', '+');
+			if (name == "java.lang.String") return typeof(string);
+			if (name == "java.lang.Object") return typeof(java.lang.Object);
+			foreach (var asm in global::System.AppDomain.CurrentDomain.GetAssemblies())
+			{
+				var t = asm.GetType(name, false);
+				if (t != null) return t;
+			}
+			return null;
 		}
 
 		protected void setValue(string name, object value)
@@ -82,14 +132,50 @@ namespace ikvm.@internal
 			}
 		}
 
+		/// <summary>The member's declared type on the annotation interface, if it can be found.</summary>
+		private global::System.Type memberType(string name)
+		{
+			var t = ikvm.runtime.Util.getInstanceTypeFromClass(annotationClass);
+			return t?.GetMethod(name, global::System.Type.EmptyTypes)?.ReturnType;
+		}
+
 		protected object getValue(string name)
 		{
 			frozen = true;
-			if (values.TryGetValue(name, out var v) || defaults.TryGetValue(name, out v))
+			if (!values.TryGetValue(name, out var v))
 			{
-				return v;
+				v = defaultValue(name);
 			}
-			return null;
+			// Definition arrays decode to object[]; give the getter the array type it casts to.
+			if (v is object[] items && memberType(name) is global::System.Type mt && mt.IsArray && mt != typeof(object[]))
+			{
+				var typed = global::System.Array.CreateInstance(mt.GetElementType(), items.Length);
+				global::System.Array.Copy(items, typed, items.Length);
+				v = typed;
+			}
+			return v;
+		}
+
+		private object defaultValue(string name)
+		{
+			if (annotationClass == null || !javaDefaults.TryGetValue(annotationClass.getName(), out var table) || !table.TryGetValue(name, out var d))
+			{
+				return null;
+			}
+			var mt = memberType(name);
+			if (ReferenceEquals(d, EmptyArray))
+			{
+				return global::System.Array.CreateInstance(mt != null && mt.IsArray ? mt.GetElementType() : typeof(object), 0);
+			}
+			if (ReferenceEquals(d, ObjectClass))
+			{
+				return ikvm.runtime.Util.getFriendlyClassFromType(typeof(java.lang.Object));
+			}
+			if (d is string constant && mt != null && typeof(java.lang.Enum).IsAssignableFrom(mt))
+			{
+				return java.lang.Enum.valueOf(ikvm.runtime.Util.getFriendlyClassFromType(mt), constant);
+			}
+			return d;
 		}
 
 		protected bool getBooleanValue(string name)
