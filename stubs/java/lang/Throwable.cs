@@ -22,6 +22,8 @@ namespace java.lang
 		public virtual bool equals(object o) { return ReferenceEquals(this, o); }
 		public virtual int hashCode() { return global::System.Runtime.CompilerServices.RuntimeHelpers.GetHashCode(this); }
 
+		public java.lang.Class getClass() { return Class.forType(GetType()); }
+
 		public virtual void printStackTrace()
 		{
 			instancehelper_printStackTrace(this);

@@ -12,7 +12,8 @@ namespace com.fasterxml.jackson.databind
 	/// <summary>Jackson's default mapping: java.util.Map as an object (keys by toString), collections and arrays
 	/// as arrays, byte[] as base64, Java enums by name(), boxed Java numbers/booleans as values, and any other
 	/// object as a bean: its getX()/isX() getters and public fields, named the Jackson way, ordered by the
-	/// declaration of the fields behind them (base class first), then the remaining getters.</summary>
+	/// declaration of the fields behind them (base class first), then the remaining getters; a bean with none
+	/// of these fails, as Jackson does by default.</summary>
 	public partial class ObjectMapper : java.lang.Object
 	{
 		private static readonly ConcurrentDictionary<global::System.Type, Property[]> beans = new ConcurrentDictionary<global::System.Type, Property[]>();
@@ -86,8 +87,14 @@ namespace com.fasterxml.jackson.databind
 					writeArray(w, items.ToArray(), depth);
 					return;
 			}
+			var props = properties(value.GetType());
+			if (props.Length == 0)
+			{
+				// Jackson's default SerializationFeature.FAIL_ON_EMPTY_BEANS.
+				throw new JsonMappingException("No serializer found for class " + java.lang.Object.instancehelper_getClass(value).getName() + " and no properties discovered to create BeanSerializer");
+			}
 			w.WriteStartObject();
-			foreach (var p in properties(value.GetType()))
+			foreach (var p in props)
 			{
 				w.WritePropertyName(p.name);
 				write(w, p.get(value), depth + 1);
@@ -189,7 +196,7 @@ namespace com.fasterxml.jackson.databind
 				{
 					if (getters.TryGetValue(f.Name, out var getter) && seen.Add(f.Name))
 					{
-						result.Add(new Property { name = f.Name, get = o => getter.Invoke(o, null) });
+						result.Add(new Property { name = f.Name, get = o => getter.Invoke(o, BindingFlags.DoNotWrapExceptions, null, null, null) });
 					}
 					else if (f.IsPublic && !f.IsInitOnly && seen.Add(f.Name))
 					{
@@ -202,7 +209,7 @@ namespace com.fasterxml.jackson.databind
 					if (seen.Add(name))
 					{
 						var getter = getters[name];
-						result.Add(new Property { name = name, get = o => getter.Invoke(o, null) });
+						result.Add(new Property { name = name, get = o => getter.Invoke(o, BindingFlags.DoNotWrapExceptions, null, null, null) });
 					}
 				}
 				return result.ToArray();
