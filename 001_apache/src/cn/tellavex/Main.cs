@@ -1,5 +1,4 @@
 using IKVM.Attributes;
-using cn.tellavex.Service;
 using java.lang;
 using com.fasterxml.jackson.databind;
 

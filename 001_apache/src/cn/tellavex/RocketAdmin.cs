@@ -24,6 +24,8 @@ namespace cn.tellavex
 {
 	public partial class RocketAdmin : java.lang.Object, java.io.Closeable, java.lang.AutoCloseable
 	{
+		private static ObjectMapper objectMapper;
+
 		private DefaultMQAdminExt mqAdminExt;
 
 		private string nameServer;

@@ -151,6 +151,7 @@ namespace cn.tellavex.Model
 		var jmessageModel = new JMessageModel();
 		jmessageModel.setBrokerName(messageExt.getBrokerName());
 		jmessageModel.setQueueId(messageExt.getQueueId());
+		jmessageModel.setStoreSize(messageExt.getStoreSize());
 		jmessageModel.setQueueOffset(messageExt.getQueueOffset());
 		jmessageModel.setSysFlag(messageExt.getSysFlag());
 		jmessageModel.setBornTimestamp(messageExt.getBornTimestamp());
@@ -188,9 +189,6 @@ namespace cn.tellavex.Model
 		return queueId;
 	}
 
-	/// <summary>
-	/// fromMessageExt never fills storeSize, so it reads 0 unless setStoreSize is called.
-	/// </summary>
 	public virtual int getStoreSize()
 	{
 		return storeSize;

@@ -169,7 +169,7 @@ namespace cn.tellavex.Model
 				return arrayList;
 			}
 			// One body can hold several trace contexts, and each one is checked on its own.
-			Iterator iterator = MsgTraceDecodeUtil.decoderFromTraceDataString(java.lang.String.newhelper(messageExt.getBody(), Charsets.yca)).iterator();
+			Iterator iterator = MsgTraceDecodeUtil.decoderFromTraceDataString(java.lang.String.newhelper(messageExt.getBody(), Charsets.UTF_8)).iterator();
 			while (iterator.hasNext())
 			{
 				TraceContext traceContext = (TraceContext)iterator.next();
