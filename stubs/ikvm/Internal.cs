@@ -78,7 +78,7 @@ namespace ikvm.@internal
 				{
 					case 'e':
 						var enumType = typeFromDescriptor(a[1] as string);
-						return enumType == null ? a[2] : java.lang.Enum.valueOf(ikvm.runtime.Util.getFriendlyClassFromType(enumType), (string)a[2]);
+						return constantOf(enumType, (string)a[2]) ?? a[2];
 					case 'c':
 						return ikvm.runtime.Util.getFriendlyClassFromType(typeFromDescriptor(a[1] as string));
 					case '[':
@@ -121,12 +121,7 @@ namespace ikvm.@internal
 					return ikvm.runtime.Util.getFriendlyClassFromType(t);
 				case global::System.Enum e:
 					// IKVM's nested __Enum of a Java enum: map to the Java constant of the same name.
-					var outer = e.GetType().DeclaringType;
-					if (outer != null && typeof(java.lang.Enum).IsAssignableFrom(outer))
-					{
-						return java.lang.Enum.valueOf(ikvm.runtime.Util.getFriendlyClassFromType(outer), e.ToString());
-					}
-					return value;
+					return constantOf(e.GetType().DeclaringType, e.ToString()) ?? value;
 				default:
 					return value;
 			}
@@ -171,11 +166,33 @@ namespace ikvm.@internal
 			{
 				return ikvm.runtime.Util.getFriendlyClassFromType(typeof(java.lang.Object));
 			}
-			if (d is string constant && mt != null && typeof(java.lang.Enum).IsAssignableFrom(mt))
+			if (d is string constant && mt != null && mt != typeof(string))
 			{
-				return java.lang.Enum.valueOf(ikvm.runtime.Util.getFriendlyClassFromType(mt), constant);
+				return constantOf(mt, constant);
 			}
 			return d;
+		}
+
+		/// <summary>The Java enum constant of that name: through Enum.valueOf for java.lang.Enum classes, else
+		/// the public static field or property of that name and type.</summary>
+		private static object constantOf(global::System.Type type, string name)
+		{
+			if (type == null)
+			{
+				return null;
+			}
+			if (typeof(java.lang.Enum).IsAssignableFrom(type))
+			{
+				return java.lang.Enum.valueOf(ikvm.runtime.Util.getFriendlyClassFromType(type), name);
+			}
+			const global::System.Reflection.BindingFlags flags = global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static;
+			var field = type.GetField(name, flags);
+			if (field != null && type.IsAssignableFrom(field.FieldType))
+			{
+				return field.GetValue(null);
+			}
+			var property = type.GetProperty(name, flags);
+			return property != null && type.IsAssignableFrom(property.PropertyType) ? property.GetValue(null) : null;
 		}
 
 		protected bool getBooleanValue(string name)
