@@ -87,6 +87,7 @@ namespace java.lang
 				case bool b: return b ? 1231 : 1237;
 				case long l: return (int)(l ^ (long)((ulong)l >> 32));
 				case int i: return i;
+				case double d: return Long.hashCode(global::System.BitConverter.DoubleToInt64Bits(d));
 				default: return o.GetHashCode();
 			}
 		}
