@@ -18,16 +18,20 @@ using AvaloniaEdit.Highlighting;
 using AvaloniaEdit.Highlighting.Xshd;
 using log4net;
 using RocketMQAssistant.Properties;
+#if OTHER_MAIN_WINDOW
 using RocketMQAssistant.Services.cli;
 using RocketMQAssistant.Services.rocketmq;
 using RocketMQAssistant.Services.rocketmq.config;
+#endif
 using RocketMQAssistant.ViewModels;
 using File = System.IO.File;
 using Avalonia.Data;
+#if OTHER_MAIN_WINDOW
 using RocketMQAssistant.Services.jdk;
 using RocketMQAssistant.Services.rocketmq.command;
 using Config = RocketMQAssistant.Services.Config;
 using static RocketMQAssistant.Services.I18nUtil;
+#endif
 
 namespace RocketMQAssistant.Views;
 
@@ -37,12 +41,14 @@ namespace RocketMQAssistant.Views;
 public partial class MainWindow : Window
 {
     #region 构造方法
+#if OTHER_MAIN_WINDOW
 
     public MainWindow_ViewModel? DataContext
     {
         get => (MainWindow_ViewModel?)base.DataContext;
         set => base.DataContext = value;
     }
+#endif
 
     #endregion
 
@@ -163,7 +169,9 @@ public partial class MainWindow : Window
     /// <summary>
     /// Shown modal to this window, so the main window waits until the settings dialog closes.
     /// </summary>
+#if OTHER_MAIN_WINDOW
     public void Engine_Setting_OnClick(object? sender, RoutedEventArgs e) => new SystemSettings().ShowDialog(this);
+#endif
 
     #endregion
 }

@@ -11,12 +11,16 @@ using Avalonia.Layout;
 using Avalonia.Media;
 using Avalonia.Styling;
 using Avalonia.Threading;
+#if OTHER_MAIN_WINDOW
 using RocketMQAssistant.Common.Constant;
+#endif
 using RocketMQAssistant.Controls.Common;
 using RocketMQAssistant.Controls.Rocket;
+#if OTHER_MAIN_WINDOW
 using RocketMQAssistant.Controls.Themes;
 using RocketMQAssistant.Controls.Toast;
 using RocketMQAssistant.Services.Theme;
+#endif
 using RocketMQAssistant.ViewModels;
 using AppResources = RocketMQAssistant.Properties.Resources;
 using Brushes = Avalonia.Media.Brushes;
@@ -25,6 +29,7 @@ namespace RocketMQAssistant.Views
 {
     public partial class MainWindow : Window
     {
+#if OTHER_MAIN_WINDOW
         public MainWindow()
         {
             InitializeComponent();
@@ -115,6 +120,7 @@ namespace RocketMQAssistant.Views
 
             ViewModelLocator.Locate<MainWindowViewModel>(DataContext).TryConnectServerByIdentifier(identifier);
         }
+#endif
 
         /// <summary>
         /// Builds the connection view in code with three columns: favourites at a fixed 230 width,

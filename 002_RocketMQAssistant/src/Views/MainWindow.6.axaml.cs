@@ -3,7 +3,9 @@ using Avalonia.Markup.Xaml;
 using RocketMQAssistant.ViewModels;
 using log4net;
 using Avalonia.Controls.ApplicationLifetimes;
+#if OTHER_MAIN_WINDOW
 using Splat;
+#endif
 using Avalonia.Threading;
 using Avalonia;
 using System.Windows;

@@ -1,0 +1,35 @@
+namespace RocketMQAssistant.ViewModels.Rocket;
+
+/// <summary>
+/// One stored message as read from a queue.
+/// </summary>
+public class MessageModel : ViewModelBase
+{
+    public string MessageId { get; set; } = string.Empty;
+    public string Topic { get; set; } = string.Empty;
+    public string BrokerName { get; set; } = string.Empty;
+    public int QueueId { get; set; }
+    public long QueueOffset { get; set; }
+    public long BornTimestamp { get; set; }
+    public string BornHost { get; set; } = string.Empty;
+    public long StoreTimestamp { get; set; }
+    public string StoreHost { get; set; } = string.Empty;
+    public int StoreSize { get; set; }
+    public int SysFlag { get; set; }
+    public int ReconsumeTimes { get; set; }
+    public string Keys { get; set; } = string.Empty;
+    public string Tags { get; set; } = string.Empty;
+    public Dictionary<string, string> Properties { get; set; } = new();
+    public byte[] MessageBody { get; set; } = Array.Empty<byte>();
+}
+
+/// <summary>
+/// A message to publish.
+/// </summary>
+public class SendMessageModel
+{
+    public string Topic { get; set; } = string.Empty;
+    public string? Keys { get; set; }
+    public string? Tags { get; set; }
+    public byte[] MessageBody { get; set; } = Array.Empty<byte>();
+}
