@@ -1,8 +1,8 @@
 namespace kotlin
 {
 	/// <summary>
-	/// AttributeUsage with no targets means C# code cannot place this attribute anywhere; it exists
-	/// only so Java code can see the annotation.
+	/// Java places it on type uses only, which .NET has no target for; C# cannot declare an empty
+	/// target set, so it keeps the default AttributeUsage. It exists so Java code can see the annotation.
 	/// </summary>
 	[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Final)]
 	[global::IKVM.Attributes.Implements(new string[] { 
@@ -10,7 +10,6 @@ namespace kotlin
 		"kotlin.ExtensionFunctionType"
 #pragma warning restore 626
 	})]
-	[global::System.AttributeUsage((global::System.AttributeTargets)0)]
 	public sealed class ExtensionFunctionTypeAttribute : global::ikvm.@internal.AnnotationAttributeBase, global::kotlin.ExtensionFunctionType
 	{
 		
@@ -27,7 +26,7 @@ namespace kotlin
 	}
 	
 	/// <summary>
-	/// Also has no targets, so only Java-side metadata ever produces it.
+	/// Also a type-use annotation (default AttributeUsage), so only Java-side metadata produces it.
 	/// </summary>
 	[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Final)]
 	[global::IKVM.Attributes.Implements(new string[] { 
@@ -35,7 +34,6 @@ namespace kotlin
 		"kotlin.ParameterName"
 #pragma warning restore 626
 	})]
-	[global::System.AttributeUsage((global::System.AttributeTargets)0)]
 	public sealed class ParameterNameAttribute : global::ikvm.@internal.AnnotationAttributeBase, global::kotlin.ParameterName
 	{
 		

@@ -1,7 +1,8 @@
 namespace javax.persistence
 {
 	/// <summary>
-	/// No targets, so it appears only nested inside PersistenceContext.
+	/// Java gives it no targets, so it appears only nested inside PersistenceContext. C# cannot
+	/// declare an empty target set, so it keeps the default AttributeUsage.
 	/// </summary>
 	[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Final)]
 	[global::IKVM.Attributes.Implements(new string[] { 
@@ -9,7 +10,6 @@ namespace javax.persistence
 		"javax.persistence.PersistenceProperty"
 #pragma warning restore 626
 	})]
-	[global::System.AttributeUsage((global::System.AttributeTargets)0)]
 	public sealed class PersistencePropertyAttribute : global::ikvm.@internal.AnnotationAttributeBase, global::javax.persistence.PersistenceProperty
 	{
 		

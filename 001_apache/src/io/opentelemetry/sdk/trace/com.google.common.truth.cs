@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using IKVM.Attributes;
 using IKVM.Runtime;
-using java = global::java;
 using javax = global::javax;
 
 namespace io.opentelemetry.sdk.trace

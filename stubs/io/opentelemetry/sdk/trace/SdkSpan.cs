@@ -1,0 +1,7 @@
+// Replaces opentelemetry-sdk's SdkSpan (only held and compared here).
+namespace io.opentelemetry.sdk.trace
+{
+	public class SdkSpan : java.lang.Object
+	{
+	}
+}

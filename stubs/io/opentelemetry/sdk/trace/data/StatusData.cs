@@ -1,0 +1,7 @@
+// Replaces opentelemetry-sdk's StatusData (only held and compared here).
+namespace io.opentelemetry.sdk.trace.data
+{
+	public interface StatusData
+	{
+	}
+}
