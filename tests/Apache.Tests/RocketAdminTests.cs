@@ -115,6 +115,10 @@ namespace Apache.Tests
 			string configs = admin.BrokerConfigs("127.0.0.1:10921");
 			Assert.Contains("\"brokerName\":\"broker-b\"", configs);
 			Assert.Contains("\"listenPort\":\"10921\"", configs);
+			var ext = new org.apache.rocketmq.tools.admin.DefaultMQAdminExt(null);
+			ext.setNamesrvAddr(Address);
+			Assert.Equal(new[] { "127.0.0.1:10911", "127.0.0.1:10921" }, L<string>(CommandUtil.fetchMasterAddrByClusterName(ext, "DefaultCluster")).OrderBy(a => a));
+			Assert.Equal(0, CommandUtil.fetchMasterAddrByClusterName(ext, "NoCluster").size());
 		}
 
 		[Fact]

@@ -142,6 +142,14 @@ namespace org.apache.rocketmq.remoting.protocol.body
 		private org.apache.rocketmq.remoting.protocol.heartbeat.MessageModel messageModel;
 		private org.apache.rocketmq.common.consumer.ConsumeFromWhere consumeFromWhere;
 
+		public ConsumerConnection(org.apache.rocketmq.remoting.protocol.heartbeat.ConsumeType consumeType,
+			org.apache.rocketmq.remoting.protocol.heartbeat.MessageModel messageModel, org.apache.rocketmq.common.consumer.ConsumeFromWhere consumeFromWhere)
+		{
+			this.consumeType = consumeType;
+			this.messageModel = messageModel;
+			this.consumeFromWhere = consumeFromWhere;
+		}
+
 		public virtual java.util.HashSet getConnectionSet() { return connectionSet; }
 		public virtual java.util.concurrent.ConcurrentMap getSubscriptionTable() { return subscriptionTable; }
 		public virtual org.apache.rocketmq.remoting.protocol.heartbeat.ConsumeType getConsumeType() { return consumeType; }
@@ -243,10 +251,11 @@ namespace org.apache.rocketmq.remoting.protocol.admin
 	public class ConsumeStats : java.lang.Object
 	{
 		private readonly java.util.HashMap offsetTable = new java.util.HashMap();
-		private double consumeTps;
 
 		public virtual java.util.Map getOffsetTable() { return offsetTable; }
-		public virtual double getConsumeTps() { return consumeTps; }
+
+		/// <summary>The rate online consumers report; the stand-in cluster has none, so 0.</summary>
+		public virtual double getConsumeTps() { return 0; }
 
 		/// <summary>The backlog: broker offset minus consumer offset, summed over the queues.</summary>
 		public virtual long computeTotalDiff()
