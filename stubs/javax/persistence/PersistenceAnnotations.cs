@@ -27,10 +27,10 @@ namespace javax.persistence
 	}
 
 	/// <summary>Java enum in IKVM's shape: one instance per constant, plus the .NET enum __Enum.</summary>
-	public sealed class PersistenceContextType : java.lang.Object
+	public sealed class PersistenceContextType : java.lang.Enum
 	{
-		public static readonly PersistenceContextType TRANSACTION = new PersistenceContextType();
-		public static readonly PersistenceContextType EXTENDED = new PersistenceContextType();
+		public static readonly PersistenceContextType TRANSACTION = new PersistenceContextType("TRANSACTION", 0);
+		public static readonly PersistenceContextType EXTENDED = new PersistenceContextType("EXTENDED", 1);
 
 		public enum __Enum
 		{
@@ -38,7 +38,7 @@ namespace javax.persistence
 			EXTENDED
 		}
 
-		private PersistenceContextType()
+		private PersistenceContextType(string name, int ordinal) : base(name, ordinal)
 		{
 		}
 	}
