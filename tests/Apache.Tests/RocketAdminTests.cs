@@ -288,13 +288,13 @@ namespace Apache.Tests
 		[Fact]
 		public void ResetOffsetByQueueIdSetsClampsOrSkips()
 		{
-			admin.resetOffsetByQueueId("broker-a", "DemoTopic", "demo-consumer-group", 1, 99);
+			admin.resetOffsetByQueueId("broker-a", "DemoTopic", "demo-consumer-group", 0, 99);
+			Assert.Equal(2L, ConsumerOffsets("demo-consumer-group")["DemoTopic/broker-a/0"]);
 			admin.resetOffsetByQueueId("broker-a", "DemoTopic", "demo-consumer-group", 0, 0);
 			admin.resetOffsetByQueueId("broker-x", "DemoTopic", "demo-consumer-group", 0, 1);
-			var offsets = ConsumerOffsets("demo-consumer-group");
-			Assert.Equal((1L, 1L), (offsets["DemoTopic/broker-a/1"], offsets["DemoTopic/broker-a/0"]));
-			admin.resetOffsetByQueueId("broker-a", "DemoTopic", "demo-consumer-group", 0, 2);
 			Assert.Equal(2L, ConsumerOffsets("demo-consumer-group")["DemoTopic/broker-a/0"]);
+			admin.resetOffsetByQueueId("broker-a", "DemoTopic", "demo-consumer-group", 0, 1);
+			Assert.Equal(1L, ConsumerOffsets("demo-consumer-group")["DemoTopic/broker-a/0"]);
 			Fails(() => admin.resetOffsetByQueueId("", "DemoTopic", "g", 0, 1));
 		}
 

@@ -1,5 +1,6 @@
 // Stand-in for a RocketMQ cluster's stored state (name server, brokers, topics, queues, groups, offsets), as JSON.
 using System.Collections.Generic;
+using System.Text.Json.Serialization;
 
 namespace org.apache.rocketmq.standin
 {
@@ -115,6 +116,7 @@ namespace org.apache.rocketmq.standin
 		public byte[] Body { get; set; }
 
 		/// <summary>Set on a scheduled (delayed) copy once it has been delivered to its real topic.</summary>
+		[JsonIgnore(Condition = JsonIgnoreCondition.WhenWritingDefault)]
 		public bool Delivered { get; set; }
 	}
 }
