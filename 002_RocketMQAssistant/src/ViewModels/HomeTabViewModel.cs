@@ -45,9 +45,12 @@ public class HomeTabViewModel : TabViewModel
         SelectedServerModel = serverModel;
     }
 
-    public void RemoveFavorite(ServerModel? serverModel)
+    /// <summary>
+    /// Bound with the list's selection as parameter, so it gets null when nothing is selected.
+    /// </summary>
+    public void RemoveFavorite(object? parameter)
     {
-        if (serverModel == null)
+        if (parameter is not ServerModel serverModel)
         {
             return;
         }
@@ -134,9 +137,9 @@ public class HomeTabViewModel : TabViewModel
     /// <summary>
     /// Connects to the server and turns this tab into the server's tab.
     /// </summary>
-    public async Task ConnectToServerAsync(ServerModel? serverModel)
+    public async Task ConnectToServerAsync(object? parameter)
     {
-        if (serverModel == null)
+        if (parameter is not ServerModel serverModel)
         {
             return;
         }
@@ -169,9 +172,9 @@ public class HomeTabViewModel : TabViewModel
     /// <summary>
     /// Reads the name server's KV configs into the server's NameServerMetrics.
     /// </summary>
-    public async Task FlushServerInfoAsync(ServerModel? serverModel)
+    public async Task FlushServerInfoAsync(object? parameter)
     {
-        if (serverModel == null)
+        if (parameter is not ServerModel serverModel)
         {
             return;
         }

@@ -1,0 +1,196 @@
+using System.Diagnostics;
+using System.Text.Json;
+using Avalonia;
+using Avalonia.Controls;
+using Avalonia.Controls.Primitives;
+using Avalonia.Headless;
+using Avalonia.Headless.XUnit;
+using Avalonia.Input;
+using Avalonia.Threading;
+using Avalonia.VisualTree;
+using Xunit;
+using RocketMQAssistant.Configs;
+using RocketMQAssistant.Controls.Common;
+using RocketMQAssistant.Helpers;
+using RocketMQAssistant.ViewModels;
+using RocketMQAssistant.Views;
+using AppResources = RocketMQAssistant.Properties.Resources;
+
+namespace RocketMQAssistant.Tests;
+
+public class AppJobsTests
+{
+    private static (MainWindow Window, MainViewModel ViewModel) Open()
+    {
+        App.DefaultConfig.Favorites.Clear();
+        var window = new MainWindow();
+        window.Show();
+        Dispatcher.UIThread.RunJobs();
+        return (window, (MainViewModel)window.DataContext!);
+    }
+
+    private static void Click(Window window, Control control)
+    {
+        var point = control.TranslatePoint(new Point(control.Bounds.Width / 2, control.Bounds.Height / 2), window)!.Value;
+        window.MouseDown(point, MouseButton.Left);
+        window.MouseUp(point, MouseButton.Left);
+        Dispatcher.UIThread.RunJobs();
+    }
+
+    private static T Find<T>(Visual root, Func<T, bool> match) where T : Visual =>
+        root.GetVisualDescendants().OfType<T>().First(match);
+
+    private static Button ToolButton(Window window, string tip) => Find<Button>(window, b => Equals(ToolTip.GetTip(b), tip));
+
+    [AvaloniaFact]
+    public void Window_opens_on_a_home_tab_and_adds_closes_pins_and_shows_work()
+    {
+        var (window, viewModel) = Open();
+        Assert.IsType<HomeTabViewModel>(Assert.Single(viewModel.TabViewModels));
+        Assert.Contains(window.GetVisualDescendants(), v => v is TextBlock { Text: "connection" });
+
+        Click(window, Find<Button>(window, b => b.TemplatedParent == window.MainTabControl && b.Classes.Contains("icon-button-add")));
+        Assert.Equal(2, viewModel.TabViewModels.Count);
+        Assert.Equal(1, viewModel.SelectedIndex);
+
+        var second = viewModel.TabViewModels[1];
+        Click(window, Find<Button>(window, b => b.Classes.Contains("icon-button-close") && b.Tag == second));
+        Assert.DoesNotContain(second, viewModel.TabViewModels);
+
+        Click(window, Find<ToggleButton>(window, b => b.Classes.Contains("pin-button")));
+        Assert.True(window.Topmost);
+
+        var spinner = Find<TextBlock>(window, t => t.Text == "\uF16A");
+        Assert.False(spinner.IsVisible);
+        viewModel.IncreaseWorker();
+        Dispatcher.UIThread.RunJobs();
+        Assert.True(spinner.IsVisible);
+        Assert.Contains("bg-running", spinner.Classes);
+        viewModel.DecreaseWorker();
+        Dispatcher.UIThread.RunJobs();
+        Assert.False(viewModel.IsRunning);
+    }
+
+    [AvaloniaFact]
+    public async Task Favorites_are_added_edited_exported_imported_removed_and_saved_on_close()
+    {
+        var (window, viewModel) = Open();
+        var home = (HomeTabViewModel)viewModel.TabViewModels[0];
+
+        Click(window, ToolButton(window, AppResources.AddFavorite));
+        var server = Assert.Single(home.Favorites);
+        Assert.Same(server, home.SelectedServerModel);
+        var boxes = window.GetVisualDescendants().OfType<IconTextBox>().ToList();
+        boxes.First(b => b.PlaceHolder == "enter your nickname").Text = "Dev";
+        boxes.First(b => b.PlaceHolder == "etcd host").Text = "mq.example.invalid:9876";
+        Assert.Equal(("Dev", "mq.example.invalid:9876"), (server.Name, server.NameServer));
+
+        var file = Path.Combine(TestApp.Home, "favorites.json");
+        await using (var stream = File.Create(file))
+        {
+            await home.ExportFavoritesTo(stream);
+        }
+
+        Click(window, ToolButton(window, AppResources.DeleteFavorite));
+        Assert.Empty(home.Favorites);
+        await using (var stream = File.OpenRead(file))
+        {
+            await home.ImportFavoritesFrom(stream);
+        }
+
+        Assert.Equal("mq.example.invalid:9876", Assert.Single(home.Favorites).NameServer);
+
+        window.Close();
+        var saved = JsonSerializer.Deserialize<DefaultConfig>(File.ReadAllText(TestApp.ConfigFile))!;
+        Assert.Equal("Dev", Assert.Single(saved.Favorites).Name);
+    }
+
+    [AvaloniaFact]
+    public void Settings_window_saves_the_language_index()
+    {
+        var (window, _) = Open();
+        var settings = new SettingWindow();
+        var result = settings.ShowDialog<bool>(window);
+        Dispatcher.UIThread.RunJobs();
+
+        settings.LanguageComboBox.SelectedIndex = 2;
+        Click(settings, Find<Button>(settings, b => Equals(b.Content, AppResources.Ok)));
+
+        Assert.True(result.IsCompletedSuccessfully && result.Result);
+        Assert.Equal(2, App.DefaultConfig.LanguageIndex);
+        Assert.Equal(2, JsonSerializer.Deserialize<DefaultConfig>(File.ReadAllText(TestApp.ConfigFile))!.LanguageIndex);
+    }
+
+    [AvaloniaFact]
+    public void Trial_notice_counts_days_from_the_first_start_and_opens_the_purchase_page()
+    {
+        var (window, viewModel) = Open();
+        App.DefaultConfig.FirstStartTime = DateTime.Now.AddDays(-12);
+        viewModel.TimeAndFreeTrial();
+        Dispatcher.UIThread.RunJobs();
+        Assert.Contains("18 day", viewModel.NumberDaysOfFreeTrialLeft);
+        Assert.True(viewModel.NotificationPopupOpen && viewModel.IsFreeTrialTip);
+
+        var opened = new List<string>();
+        OpenUrlExtension.Start = info =>
+        {
+            opened.Add(info.FileName + " " + info.Arguments);
+            return null;
+        };
+        try
+        {
+            var purchase = Find<Button>(window.NotificationPopup.Child!, b => Equals(b.Content, AppResources.PurchaseNow));
+            purchase.RaiseEvent(new Avalonia.Interactivity.RoutedEventArgs(Button.ClickEvent));
+        }
+        finally
+        {
+            OpenUrlExtension.Start = Process.Start;
+        }
+
+        Assert.False(viewModel.NotificationPopupOpen);
+        Assert.Contains(App.Host + "/rocketmq/buy", Assert.Single(opened));
+    }
+
+    [Fact]
+    public void Trial_days_run_down_from_thirty_and_stop_at_zero()
+    {
+        var start = new DateTime(2026, 1, 10, 23, 0, 0);
+        Assert.Equal(FreeTrial.TrialDays, FreeTrial.DaysLeft(start, start.AddHours(1).AddMinutes(-1)));
+        Assert.Equal(29, FreeTrial.DaysLeft(start, start.AddHours(2)));
+        Assert.Equal(0, FreeTrial.DaysLeft(start, start.AddDays(45)));
+    }
+
+    [AvaloniaFact]
+    public void First_trial_check_stores_the_start_and_an_error_notice_hides_the_purchase_button()
+    {
+        var (_, viewModel) = Open();
+        App.DefaultConfig.FirstStartTime = null;
+        viewModel.TimeAndFreeTrial();
+        Assert.Equal(DateTime.Now.Date, App.DefaultConfig.FirstStartTime!.Value.Date);
+        Assert.Contains($"{FreeTrial.TrialDays} day", viewModel.NumberDaysOfFreeTrialLeft);
+
+        viewModel.NotificationMsg = "connection refused";
+        Assert.False(viewModel.IsFreeTrialTip);
+        Assert.True(viewModel.NotificationPopupOpen);
+    }
+
+    [AvaloniaFact]
+    public async Task Remove_with_nothing_selected_and_a_bad_import_leave_the_favorites_alone()
+    {
+        var (window, viewModel) = Open();
+        var home = (HomeTabViewModel)viewModel.TabViewModels[0];
+        Click(window, ToolButton(window, AppResources.AddFavorite));
+        home.SelectedServerModel = null;
+        Dispatcher.UIThread.RunJobs();
+
+        var remove = ToolButton(window, AppResources.DeleteFavorite);
+        Assert.Null(remove.CommandParameter);
+        remove.Command!.Execute(remove.CommandParameter);
+        Assert.Single(home.Favorites);
+        Assert.DoesNotContain("Exception", viewModel.NotificationMsg);
+
+        using var notJson = new MemoryStream("not json"u8.ToArray());
+        await Assert.ThrowsAsync<JsonException>(() => home.ImportFavoritesFrom(notJson));
+        Assert.Single(home.Favorites);
+    }
+}
