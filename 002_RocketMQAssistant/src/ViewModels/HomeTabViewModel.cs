@@ -157,6 +157,9 @@ public class HomeTabViewModel : TabViewModel
 
             MainViewModel.TabViewModels[index] = serverTabViewModel;
             MainViewModel.SelectedIndex = index;
+            // Brokers and topics show at once; consumer groups load when their page is first shown.
+            serverTabViewModel.RefreshBrokers(null);
+            serverTabViewModel.RefreshTopics(null);
         }
         catch (Exception e)
         {
