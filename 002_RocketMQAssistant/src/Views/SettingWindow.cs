@@ -17,7 +17,7 @@ public class SettingWindow : Window
     {
         Title = RocketMQAssistant.Properties.Resources.Setting;
         Width = 360;
-        Height = 170;
+        SizeToContent = SizeToContent.Height;
         CanResize = false;
         FontFamily = StaticValue.DefaultFontFamily;
         Classes.Add("custom-window-style");
