@@ -8,6 +8,7 @@ using Avalonia.Headless.XUnit;
 using Avalonia.Input;
 using Avalonia.Threading;
 using Avalonia.VisualTree;
+using AvaloniaEdit.Highlighting;
 using Xunit;
 using RocketMQAssistant.Configs;
 using RocketMQAssistant.Controls.Common;
@@ -56,6 +57,13 @@ public class AppJobsTests
         var second = viewModel.TabViewModels[1];
         Click(window, Find<Button>(window, b => b.Classes.Contains("icon-button-close") && b.Tag == second));
         Assert.DoesNotContain(second, viewModel.TabViewModels);
+
+        for (var i = 0; i < 40 && HighlightingManager.Instance.GetDefinition("YAML") == null; i++)
+        {
+            Thread.Sleep(50);
+        }
+
+        Assert.NotNull(HighlightingManager.Instance.GetDefinition("YAML"));
 
         Click(window, Find<ToggleButton>(window, b => b.Classes.Contains("pin-button")));
         Assert.True(window.Topmost);
@@ -172,6 +180,31 @@ public class AppJobsTests
         viewModel.NotificationMsg = "connection refused";
         Assert.False(viewModel.IsFreeTrialTip);
         Assert.True(viewModel.NotificationPopupOpen);
+    }
+
+    [AvaloniaFact]
+    public async Task Connecting_turns_the_home_tab_into_a_server_tab_and_an_unknown_server_reports()
+    {
+        var (_, viewModel) = Open();
+        viewModel.AddNewTab();
+        var homes = viewModel.TabViewModels.Cast<HomeTabViewModel>().ToList();
+
+        await homes[0].ConnectToServerAsync(new ServerModel { Name = "Example", NameServer = "nameserver.example:9876" });
+        await homes[1].ConnectToServerAsync(new ServerModel { Name = "nowhere", NameServer = "missing.example:9876" });
+        for (var i = 0; i < 100 && viewModel.IsRunning; i++)
+        {
+            await Task.Delay(50);
+            Dispatcher.UIThread.RunJobs();
+        }
+
+        var servers = viewModel.TabViewModels.Cast<ServerTabViewModel>().ToList();
+        Assert.Equal(new[] { "Example", "nowhere" }, servers.Select(s => s.Title));
+        Assert.Equal(new[] { "broker-a", "broker-b" }, servers[0].BrokerModels.Select(b => b.BrokerName).Distinct());
+        Assert.Contains(servers[0].TopicModels, t => t.Name == "DemoTopic");
+        Assert.DoesNotContain(servers[0].TopicModels, t => t.IsSystemTopic);
+        Assert.Empty(servers[1].BrokerModels);
+        Assert.Contains("missing.example:9876", viewModel.NotificationMsg);
+        servers.ForEach(s => s.Close());
     }
 
     [AvaloniaFact]

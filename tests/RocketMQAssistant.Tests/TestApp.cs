@@ -24,6 +24,13 @@ public static class TestApp
     {
         Directory.CreateDirectory(Home);
         Environment.SetEnvironmentVariable("HOME", Home);
+        // The stand-in cluster files are copied so connecting never changes the shipped example.
+        var clusters = Directory.CreateDirectory(Path.Combine(Home, "clusters")).FullName;
+        foreach (var file in Directory.GetFiles(Path.Combine(AppContext.BaseDirectory, "cluster")))
+        {
+            File.Copy(file, Path.Combine(clusters, Path.GetFileName(file)));
+        }
+        Environment.SetEnvironmentVariable("ROCKETMQ_STANDIN_HOME", clusters);
         AppDomain.CurrentDomain.ProcessExit += (_, _) => Directory.Delete(Home, true);
     }
 
