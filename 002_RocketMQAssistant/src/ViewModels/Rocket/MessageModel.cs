@@ -21,6 +21,8 @@ public class MessageModel : ViewModelBase
     public string Tags { get; set; } = string.Empty;
     public Dictionary<string, string> Properties { get; set; } = new();
     public byte[] MessageBody { get; set; } = Array.Empty<byte>();
+
+    public string MessageBodyForString => System.Text.Encoding.UTF8.GetString(MessageBody);
 }
 
 /// <summary>

@@ -1509,7 +1509,7 @@ public class TopicModel : ViewModelBase
     private SubscriptionInitialPosition _subscriptionInitialPosition =
         SubscriptionInitialPosition.Earliest;
 
-    private SubscriptionInitialPosition SubscriptionInitialPosition
+    public SubscriptionInitialPosition SubscriptionInitialPosition
     {
         get => _subscriptionInitialPosition;
         set
