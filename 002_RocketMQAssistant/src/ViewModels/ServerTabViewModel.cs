@@ -216,6 +216,7 @@ public class ServerTabViewModel : TabViewModel
         var brokerNames = new HashSet<string>(BrokerModelsCache.Select(b => b.BrokerName));
         var dialog = new CreateTopicDialog(brokerNames)
         {
+            Title = RocketMQAssistant.Properties.Resources.CreateTopic,
             WindowStartupLocation = WindowStartupLocation.CenterOwner,
             ShowInTaskbar = false
         };
@@ -250,7 +251,7 @@ public class ServerTabViewModel : TabViewModel
             return;
         }
 
-        var dialog = new DeleteWarningDialog { WindowStartupLocation = WindowStartupLocation.CenterOwner, ShowInTaskbar = false };
+        var dialog = new DeleteWarningDialog { Title = RocketMQAssistant.Properties.Resources.Delete, WindowStartupLocation = WindowStartupLocation.CenterOwner, ShowInTaskbar = false };
         dialog.Init("Delete topic", topicModel.Name);
         if (!await dialog.ShowDialog<bool>(lifetime.MainWindow))
         {
@@ -318,7 +319,7 @@ public class ServerTabViewModel : TabViewModel
             return;
         }
 
-        var dialog = new DeleteWarningDialog { WindowStartupLocation = WindowStartupLocation.CenterOwner, ShowInTaskbar = false };
+        var dialog = new DeleteWarningDialog { Title = RocketMQAssistant.Properties.Resources.Delete, WindowStartupLocation = WindowStartupLocation.CenterOwner, ShowInTaskbar = false };
         dialog.Init("Delete consumer group", groupModel.Group);
         if (!await dialog.ShowDialog<bool>(lifetime.MainWindow))
         {
