@@ -348,9 +348,10 @@ public class ServerTabViewModel : TabViewModel
     /// Lists the messages to trace: the ID itself, or the IDs of the key's messages in the chosen
     /// topic.
     /// </summary>
-    public async void QueryMessageTrack(string? key)
+    public async void QueryMessageTrack(object? parameter)
     {
-        if (string.IsNullOrWhiteSpace(key))
+        // Bound with the search box text as parameter, and called with it on Enter.
+        if (parameter is not string key || string.IsNullOrWhiteSpace(key))
         {
             return;
         }
