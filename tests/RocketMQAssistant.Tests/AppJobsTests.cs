@@ -74,6 +74,14 @@ public class AppJobsTests
         Dispatcher.UIThread.RunJobs();
         Assert.True(spinner.IsVisible);
         Assert.Contains("bg-running", spinner.Classes);
+        for (var i = 0; i < 3; i++)
+        {
+            AvaloniaHeadlessPlatform.ForceRenderTimerTick();
+            Thread.Sleep(60);
+            Dispatcher.UIThread.RunJobs();
+        }
+
+        Assert.NotEqual(Matrix.Identity, spinner.RenderTransform!.Value);
         viewModel.DecreaseWorker();
         Dispatcher.UIThread.RunJobs();
         Assert.False(viewModel.IsRunning);
@@ -175,6 +183,7 @@ public class AppJobsTests
         App.DefaultConfig.FirstStartTime = null;
         viewModel.TimeAndFreeTrial();
         Assert.Equal(DateTime.Now.Date, App.DefaultConfig.FirstStartTime!.Value.Date);
+        Assert.Equal(App.DefaultConfig.FirstStartTime, JsonSerializer.Deserialize<DefaultConfig>(File.ReadAllText(TestApp.ConfigFile))!.FirstStartTime);
         Assert.Contains($"{FreeTrial.TrialDays} day", viewModel.NumberDaysOfFreeTrialLeft);
 
         viewModel.NotificationMsg = "connection refused";

@@ -92,12 +92,18 @@ public class MainViewModel : ViewModelBase
 
     /// <summary>
     /// Works out the days left of the free trial from the first start kept in the config (stored
-    /// now when absent) and shows the trial notice with its purchase button.
+    /// and saved now when absent) and shows the trial notice with its purchase button.
     /// </summary>
     public void TimeAndFreeTrial()
     {
         var config = App.DefaultConfig;
-        config.FirstStartTime ??= DateTime.Now;
+        if (config.FirstStartTime == null)
+        {
+            // Kept at once, so a run that ends without closing the window still counts.
+            config.FirstStartTime = DateTime.Now;
+            App.SaveConfig();
+        }
+
         var daysLeft = FreeTrial.DaysLeft(config.FirstStartTime.Value, DateTime.Now);
         Logger.Info($"Free trial days left: {daysLeft}");
         NumberDaysOfFreeTrialLeft = daysLeft > 0
