@@ -235,4 +235,27 @@ public class AppJobsTests
         await Assert.ThrowsAsync<JsonException>(() => home.ImportFavoritesFrom(notJson));
         Assert.Single(home.Favorites);
     }
+
+    [AvaloniaFact]
+    public void Language_chosen_in_settings_shows_the_resource_texts_in_it_after_a_restart()
+    {
+        var restart = typeof(App).GetMethod("LoadConfig", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static)!;
+        foreach (var (index, setting, ok) in new[] { (0, "设置", "确定"), (1, "設定", "確定"), (2, "Settings", "OK") })
+        {
+            var (window, _) = Open();
+            var settings = new SettingWindow();
+            settings.ShowDialog<bool>(window);
+            Dispatcher.UIThread.RunJobs();
+            settings.LanguageComboBox.SelectedIndex = index;
+            Click(settings, Find<Button>(settings, b => Equals(b.Content, AppResources.Ok)));
+            window.Close();
+
+            restart.Invoke(null, null);
+            (window, _) = Open();
+            Assert.Equal(StaticValue.AvailableLocales[index], Thread.CurrentThread.CurrentUICulture.Name);
+            ToolButton(window, setting);
+            Assert.Equal(ok, AppResources.Ok);
+            window.Close();
+        }
+    }
 }
