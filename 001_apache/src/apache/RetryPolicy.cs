@@ -481,20 +481,6 @@ namespace apache
                     return PARSER;
                 }
 
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                protected internal com.google.protobuf.Message.Builder __n19d7ef6c9e27195ab72dcbd4(com.google.protobuf.GeneratedMessageV3.BuilderParent parent) => newBuilderForType(parent);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public com.google.protobuf.Message.Builder __n6d8585a04abcb6470d26aa06() => toBuilder();
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public com.google.protobuf.Message.Builder __n19d7ef6c9e27195ab72dcbd4() => newBuilderForType();
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public com.google.protobuf.MessageLite.Builder __n6d8585a04abcb6470d26aa06() => toBuilder();
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public com.google.protobuf.MessageLite.Builder __n19d7ef6c9e27195ab72dcbd4() => newBuilderForType();
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public com.google.protobuf.MessageLite __n9c734c7d9ca7f4af762bec1e() => getDefaultInstanceForType();
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public com.google.protobuf.Message __n9c734c7d9ca7f4af762bec1e() => getDefaultInstanceForType();
 
                 internal static bool accessAlwaysUseFieldBuilders() => alwaysUseFieldBuilders;
                 // These let Builder.buildPartial write the private fields of a freshly created
@@ -1029,87 +1015,6 @@ namespace apache
                         }
                     }
 
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public com.google.protobuf.GeneratedMessageV3.Builder __n8418ee9d0054e71639886146(com.google.protobuf.UnknownFieldSet unknownFields) => mergeUnknownFields(unknownFields);
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public com.google.protobuf.GeneratedMessageV3.Builder __n597fc2edc8455638a4d48ab7(com.google.protobuf.UnknownFieldSet unknownFields) => setUnknownFields(unknownFields);
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public com.google.protobuf.GeneratedMessageV3.Builder __nf55e394bae931816e175a318(com.google.protobuf.Descriptors.FieldDescriptor field, object value) => addRepeatedField(field, value);
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public com.google.protobuf.GeneratedMessageV3.Builder __nc0dcc052ed0f15c274b07016(com.google.protobuf.Descriptors.FieldDescriptor field, int index, object value) => setRepeatedField(field, index, value);
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public com.google.protobuf.GeneratedMessageV3.Builder __n6974a7cde9d46cc41a8a5fdf(com.google.protobuf.Descriptors.OneofDescriptor oneof) => clearOneof(oneof);
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public com.google.protobuf.GeneratedMessageV3.Builder __naf901670dd1cd61bb3ecb5d5(com.google.protobuf.Descriptors.FieldDescriptor field) => clearField(field);
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public com.google.protobuf.GeneratedMessageV3.Builder __n9e3d14d6d452837afc1dfc99(com.google.protobuf.Descriptors.FieldDescriptor field, object value) => setField(field, value);
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public com.google.protobuf.GeneratedMessageV3.Builder __ncf3599c2f6a0d24b1ef6a699() => clear();
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public com.google.protobuf.GeneratedMessageV3.Builder __n5a29863c39811c002e3c2751() => clone();
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public override com.google.protobuf.AbstractMessage.Builder __n8418ee9d0054e71639886146(com.google.protobuf.UnknownFieldSet unknownFields) => mergeUnknownFields(unknownFields);
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    [global::IKVM.Attributes.Throws("java.io.IOException")]
-                    public com.google.protobuf.AbstractMessage.Builder __n6de6e4907d57b2d872625f2f(com.google.protobuf.CodedInputStream input, com.google.protobuf.ExtensionRegistryLite extensionRegistry) => mergeFrom(input, extensionRegistry);
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public com.google.protobuf.AbstractMessage.Builder __n6de6e4907d57b2d872625f2f(com.google.protobuf.Message other) => mergeFrom(other);
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public override com.google.protobuf.AbstractMessage.Builder __ncf3599c2f6a0d24b1ef6a699() => clear();
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public override com.google.protobuf.AbstractMessage.Builder __n6974a7cde9d46cc41a8a5fdf(com.google.protobuf.Descriptors.OneofDescriptor oneof) => clearOneof(oneof);
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public override com.google.protobuf.AbstractMessage.Builder __n5a29863c39811c002e3c2751() => clone();
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public override com.google.protobuf.Message.Builder __n8418ee9d0054e71639886146(com.google.protobuf.UnknownFieldSet unknownFields) => mergeUnknownFields(unknownFields);
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public override com.google.protobuf.Message.Builder __n597fc2edc8455638a4d48ab7(com.google.protobuf.UnknownFieldSet unknownFields) => setUnknownFields(unknownFields);
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public override com.google.protobuf.Message.Builder __nf55e394bae931816e175a318(com.google.protobuf.Descriptors.FieldDescriptor field, object value) => addRepeatedField(field, value);
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public override com.google.protobuf.Message.Builder __nc0dcc052ed0f15c274b07016(com.google.protobuf.Descriptors.FieldDescriptor field, int index, object value) => setRepeatedField(field, index, value);
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public override com.google.protobuf.Message.Builder __n6974a7cde9d46cc41a8a5fdf(com.google.protobuf.Descriptors.OneofDescriptor oneof) => clearOneof(oneof);
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public override com.google.protobuf.Message.Builder __naf901670dd1cd61bb3ecb5d5(com.google.protobuf.Descriptors.FieldDescriptor field) => clearField(field);
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public override com.google.protobuf.Message.Builder __n9e3d14d6d452837afc1dfc99(com.google.protobuf.Descriptors.FieldDescriptor field, object value) => setField(field, value);
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    [global::IKVM.Attributes.Throws("java.io.IOException")]
-                    public override com.google.protobuf.Message.Builder __n6de6e4907d57b2d872625f2f(com.google.protobuf.CodedInputStream input, com.google.protobuf.ExtensionRegistryLite extensionRegistry) => mergeFrom(input, extensionRegistry);
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public override com.google.protobuf.Message.Builder __n5a29863c39811c002e3c2751() => clone();
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public com.google.protobuf.Message __ne4c47f9d09c996befe36e085() => buildPartial();
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public com.google.protobuf.Message __n54dadc30d9a157bc2a2072c3() => build();
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public override com.google.protobuf.Message.Builder __n6de6e4907d57b2d872625f2f(com.google.protobuf.Message other) => mergeFrom(other);
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public override com.google.protobuf.Message.Builder __ncf3599c2f6a0d24b1ef6a699() => clear();
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    [global::IKVM.Attributes.Throws("java.io.IOException")]
-                    public override com.google.protobuf.MessageLite.Builder __n6de6e4907d57b2d872625f2f(com.google.protobuf.CodedInputStream input, com.google.protobuf.ExtensionRegistryLite extensionRegistry) => mergeFrom(input, extensionRegistry);
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public override com.google.protobuf.MessageLite.Builder __n5a29863c39811c002e3c2751() => clone();
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public com.google.protobuf.MessageLite __ne4c47f9d09c996befe36e085() => buildPartial();
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public com.google.protobuf.MessageLite __n54dadc30d9a157bc2a2072c3() => build();
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public override com.google.protobuf.MessageLite.Builder __ncf3599c2f6a0d24b1ef6a699() => clear();
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public com.google.protobuf.MessageLite __n9c734c7d9ca7f4af762bec1e() => getDefaultInstanceForType();
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public com.google.protobuf.Message __n9c734c7d9ca7f4af762bec1e() => getDefaultInstanceForType();
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    [global::IKVM.Attributes.Throws("java.io.IOException")]
-                    public override com.google.protobuf.AbstractMessageLite.Builder __n6de6e4907d57b2d872625f2f(com.google.protobuf.CodedInputStream input, com.google.protobuf.ExtensionRegistryLite extensionRegistry) => mergeFrom(input, extensionRegistry);
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public override com.google.protobuf.AbstractMessageLite.Builder __n5a29863c39811c002e3c2751() => clone();
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    [global::IKVM.Attributes.Throws("java.lang.CloneNotSupportedException")]
-                    public override object __n5a29863c39811c002e3c2751() => clone();
 
                     com.google.protobuf.Message com.google.protobuf.MessageOrBuilder.getDefaultInstanceForType() => getDefaultInstanceForType();
                     com.google.protobuf.MessageLite com.google.protobuf.MessageLiteOrBuilder.getDefaultInstanceForType() => getDefaultInstanceForType();

@@ -392,52 +392,17 @@ namespace apache.rocketmq.v2
 			return true;
 		}
 
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		protected internal global::com.google.protobuf.Message.Builder __n19d7ef6c9e27195ab72dcbd4(GeneratedMessageV3.BuilderParent gmvbp)
-		{
-			return newBuilderForType(gmvbp);
-		}
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public new global::com.google.protobuf.Message.Builder __n6d8585a04abcb6470d26aa06()
-		{
-			return toBuilder();
-		}
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public new global::com.google.protobuf.Message.Builder __n19d7ef6c9e27195ab72dcbd4()
-		{
-			return newBuilderForType();
-		}
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public new global::com.google.protobuf.MessageLite.Builder __n6d8585a04abcb6470d26aa06()
-		{
-			return toBuilder();
-		}
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public new global::com.google.protobuf.MessageLite.Builder __n19d7ef6c9e27195ab72dcbd4()
-		{
-			return newBuilderForType();
-		}
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public new global::com.google.protobuf.MessageLite __n9c734c7d9ca7f4af762bec1e()
-		{
-			return getDefaultInstanceForType();
-		}
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public new global::com.google.protobuf.Message __n9c734c7d9ca7f4af762bec1e()
-		{
-			return getDefaultInstanceForType();
-		}
 
 		/// <summary>
 		/// Both interface forms of getDefaultInstanceForType return the same DEFAULT_INSTANCE.
 		/// </summary>
 		global::com.google.protobuf.Message com.google.protobuf.MessageOrBuilder.getDefaultInstanceForType()
 		{
-			return __n9c734c7d9ca7f4af762bec1e();
+			return getDefaultInstanceForType();
 		}
 		global::com.google.protobuf.MessageLite com.google.protobuf.MessageLiteOrBuilder.getDefaultInstanceForType()
 		{
-			return __n9c734c7d9ca7f4af762bec1e();
+			return getDefaultInstanceForType();
 		}
 
 		/// <summary>
@@ -752,196 +717,6 @@ namespace apache.rocketmq.v2
 				return true;
 			}
 
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public new global::com.google.protobuf.GeneratedMessageV3.Builder __n8418ee9d0054e71639886146(UnknownFieldSet ufs)
-			{
-				return mergeUnknownFields(ufs);
-			}
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public new global::com.google.protobuf.GeneratedMessageV3.Builder __n597fc2edc8455638a4d48ab7(UnknownFieldSet ufs)
-			{
-				return setUnknownFields(ufs);
-			}
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public new global::com.google.protobuf.GeneratedMessageV3.Builder __nf55e394bae931816e175a318(FieldDescriptor dfd, object obj)
-			{
-				return addRepeatedField(dfd, obj);
-			}
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public new global::com.google.protobuf.GeneratedMessageV3.Builder __nc0dcc052ed0f15c274b07016(FieldDescriptor dfd, int i, object obj)
-			{
-				return setRepeatedField(dfd, i, obj);
-			}
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public new global::com.google.protobuf.GeneratedMessageV3.Builder __n6974a7cde9d46cc41a8a5fdf(OneofDescriptor dod)
-			{
-				return clearOneof(dod);
-			}
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public new global::com.google.protobuf.GeneratedMessageV3.Builder __naf901670dd1cd61bb3ecb5d5(FieldDescriptor dfd)
-			{
-				return clearField(dfd);
-			}
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public new global::com.google.protobuf.GeneratedMessageV3.Builder __n9e3d14d6d452837afc1dfc99(FieldDescriptor dfd, object obj)
-			{
-				return setField(dfd, obj);
-			}
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public new global::com.google.protobuf.GeneratedMessageV3.Builder __ncf3599c2f6a0d24b1ef6a699()
-			{
-				return clear();
-			}
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public new global::com.google.protobuf.GeneratedMessageV3.Builder __n5a29863c39811c002e3c2751()
-			{
-				return clone();
-			}
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public override global::com.google.protobuf.AbstractMessage.Builder __n8418ee9d0054e71639886146(UnknownFieldSet ufs)
-			{
-				return mergeUnknownFields(ufs);
-			}
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public override global::com.google.protobuf.AbstractMessage.Builder __n6de6e4907d57b2d872625f2f(CodedInputStream cis, ExtensionRegistryLite erl)
-			{
-				return mergeFrom(cis, erl);
-			}
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public global::com.google.protobuf.AbstractMessage.Builder __n6de6e4907d57b2d872625f2f(Message m)
-			{
-				return mergeFrom(m);
-			}
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public override global::com.google.protobuf.AbstractMessage.Builder __ncf3599c2f6a0d24b1ef6a699()
-			{
-				return clear();
-			}
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public override global::com.google.protobuf.AbstractMessage.Builder __n6974a7cde9d46cc41a8a5fdf(OneofDescriptor dod)
-			{
-				return clearOneof(dod);
-			}
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public override global::com.google.protobuf.AbstractMessage.Builder __n5a29863c39811c002e3c2751()
-			{
-				return clone();
-			}
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public override global::com.google.protobuf.Message.Builder __n8418ee9d0054e71639886146(UnknownFieldSet ufs)
-			{
-				return mergeUnknownFields(ufs);
-			}
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public override global::com.google.protobuf.Message.Builder __n597fc2edc8455638a4d48ab7(UnknownFieldSet ufs)
-			{
-				return setUnknownFields(ufs);
-			}
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public override global::com.google.protobuf.Message.Builder __nf55e394bae931816e175a318(FieldDescriptor dfd, object obj)
-			{
-				return addRepeatedField(dfd, obj);
-			}
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public override global::com.google.protobuf.Message.Builder __nc0dcc052ed0f15c274b07016(FieldDescriptor dfd, int i, object obj)
-			{
-				return setRepeatedField(dfd, i, obj);
-			}
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public override global::com.google.protobuf.Message.Builder __n6974a7cde9d46cc41a8a5fdf(OneofDescriptor dod)
-			{
-				return clearOneof(dod);
-			}
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public override global::com.google.protobuf.Message.Builder __naf901670dd1cd61bb3ecb5d5(FieldDescriptor dfd)
-			{
-				return clearField(dfd);
-			}
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public override global::com.google.protobuf.Message.Builder __n9e3d14d6d452837afc1dfc99(FieldDescriptor dfd, object obj)
-			{
-				return setField(dfd, obj);
-			}
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public override global::com.google.protobuf.Message.Builder __n6de6e4907d57b2d872625f2f(CodedInputStream cis, ExtensionRegistryLite erl)
-			{
-				return mergeFrom(cis, erl);
-			}
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public override global::com.google.protobuf.Message.Builder __n5a29863c39811c002e3c2751()
-			{
-				return clone();
-			}
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public global::com.google.protobuf.Message __ne4c47f9d09c996befe36e085()
-			{
-				return buildPartial();
-			}
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public global::com.google.protobuf.Message __n54dadc30d9a157bc2a2072c3()
-			{
-				return build();
-			}
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public override global::com.google.protobuf.Message.Builder __n6de6e4907d57b2d872625f2f(Message m)
-			{
-				return mergeFrom(m);
-			}
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public override global::com.google.protobuf.Message.Builder __ncf3599c2f6a0d24b1ef6a699()
-			{
-				return clear();
-			}
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public override global::com.google.protobuf.MessageLite.Builder __n6de6e4907d57b2d872625f2f(CodedInputStream cis, ExtensionRegistryLite erl)
-			{
-				return mergeFrom(cis, erl);
-			}
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public override global::com.google.protobuf.MessageLite.Builder __n5a29863c39811c002e3c2751()
-			{
-				return clone();
-			}
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public global::com.google.protobuf.MessageLite __ne4c47f9d09c996befe36e085()
-			{
-				return buildPartial();
-			}
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public global::com.google.protobuf.MessageLite __n54dadc30d9a157bc2a2072c3()
-			{
-				return build();
-			}
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public override global::com.google.protobuf.MessageLite.Builder __ncf3599c2f6a0d24b1ef6a699()
-			{
-				return clear();
-			}
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public global::com.google.protobuf.MessageLite __n9c734c7d9ca7f4af762bec1e()
-			{
-				return getDefaultInstanceForType();
-			}
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public global::com.google.protobuf.Message __n9c734c7d9ca7f4af762bec1e()
-			{
-				return getDefaultInstanceForType();
-			}
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public override global::com.google.protobuf.AbstractMessageLite.Builder __n6de6e4907d57b2d872625f2f(CodedInputStream cis, ExtensionRegistryLite erl)
-			{
-				return mergeFrom(cis, erl);
-			}
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public override global::com.google.protobuf.AbstractMessageLite.Builder __n5a29863c39811c002e3c2751()
-			{
-				return clone();
-			}
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public override object __n5a29863c39811c002e3c2751()
-			{
-				return clone();
-			}
 
 			/// <summary>
 			/// As on the message, both interface forms return
@@ -949,11 +724,11 @@ namespace apache.rocketmq.v2
 			/// </summary>
 			global::com.google.protobuf.Message com.google.protobuf.MessageOrBuilder.getDefaultInstanceForType()
 			{
-				return __n9c734c7d9ca7f4af762bec1e();
+				return getDefaultInstanceForType();
 			}
 			global::com.google.protobuf.MessageLite com.google.protobuf.MessageLiteOrBuilder.getDefaultInstanceForType()
 			{
-				return __n9c734c7d9ca7f4af762bec1e();
+				return getDefaultInstanceForType();
 			}
 		}
 

@@ -141,18 +141,6 @@ namespace apache.rocketmq.v2
 				global::io.grpc.stub.ClientCalls.asyncUnaryCall(getChannel().newCall(getChangeInvisibleDurationMethod(), getCallOptions()), request, responseObserver);
 			}
 			
-			/// <summary>
-			/// This hidden forwarder lets calls made through the AbstractStub type reach build.
-			/// Keep it returning build(c, co), or copies made by the base class stop being this
-			/// stub type.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never), global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Protected | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-			[global::IKVM.Attributes.LineNumberTableAttribute(684)]
-			protected internal new global::io.grpc.stub.AbstractStub __n54dadc30d9a157bc2a2072c3(global::io.grpc.Channel c, global::io.grpc.CallOptions co)
-			{
-				return build(c, co);
-			}
-			
 			
 			/// <summary>
 			/// This lets code outside this class construct a stub. The extra argument is never
@@ -270,17 +258,6 @@ namespace apache.rocketmq.v2
 			public global::apache.rocketmq.v2.ChangeInvisibleDurationResponse changeInvisibleDuration(global::apache.rocketmq.v2.ChangeInvisibleDurationRequest request)
 			{
 				return (global::apache.rocketmq.v2.ChangeInvisibleDurationResponse)global::io.grpc.stub.ClientCalls.blockingUnaryCall(getChannel(), getChangeInvisibleDurationMethod(), getCallOptions(), request);
-			}
-			
-			/// <summary>
-			/// Forwards the base class's copy requests to build. Changing the return value here
-			/// changes the type of every derived copy.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never), global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Protected | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-			[global::IKVM.Attributes.LineNumberTableAttribute(880)]
-			protected internal new global::io.grpc.stub.AbstractStub __n54dadc30d9a157bc2a2072c3(global::io.grpc.Channel c, global::io.grpc.CallOptions co)
-			{
-				return build(c, co);
 			}
 			
 			
@@ -405,17 +382,6 @@ namespace apache.rocketmq.v2
 			public global::com.google.common.util.concurrent.ListenableFuture changeInvisibleDuration(global::apache.rocketmq.v2.ChangeInvisibleDurationRequest request)
 			{
 				return global::io.grpc.stub.ClientCalls.futureUnaryCall(getChannel().newCall(getChangeInvisibleDurationMethod(), getCallOptions()), request);
-			}
-			
-			/// <summary>
-			/// Forwards the base class's copy requests to build, so stubs copied through
-			/// AbstractStub still have the future-returning methods.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never), global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Protected | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-			[global::IKVM.Attributes.LineNumberTableAttribute(1052)]
-			protected internal new global::io.grpc.stub.AbstractStub __n54dadc30d9a157bc2a2072c3(global::io.grpc.Channel c, global::io.grpc.CallOptions co)
-			{
-				return build(c, co);
 			}
 			
 			[global::IKVM.Attributes.HideFromJava]

@@ -377,41 +377,6 @@ namespace apache.rocketmq.v2
 			return global::apache.rocketmq.v2.PrintThreadStackTraceCommand.PARSER;
 		}
 
-		protected internal com.google.protobuf.Message.Builder __n19d7ef6c9e27195ab72dcbd4(com.google.protobuf.GeneratedMessageV3.BuilderParent gmvbp)
-		{
-			return this.newBuilderForType(gmvbp);
-		}
-
-		public com.google.protobuf.Message.Builder __n6d8585a04abcb6470d26aa06()
-		{
-			return this.toBuilder();
-		}
-
-		public com.google.protobuf.Message.Builder __n19d7ef6c9e27195ab72dcbd4()
-		{
-			return this.newBuilderForType();
-		}
-
-		public com.google.protobuf.MessageLite.Builder __n6d8585a04abcb6470d26aa06()
-		{
-			return this.toBuilder();
-		}
-
-		public com.google.protobuf.MessageLite.Builder __n19d7ef6c9e27195ab72dcbd4()
-		{
-			return this.newBuilderForType();
-		}
-
-		public com.google.protobuf.MessageLite __n9c734c7d9ca7f4af762bec1e()
-		{
-			return this.getDefaultInstanceForType();
-		}
-
-		public com.google.protobuf.Message __n9c734c7d9ca7f4af762bec1e()
-		{
-			return this.getDefaultInstanceForType();
-		}
-
 		internal static bool accessAlwaysUseFieldBuilders()
 		{
 			return GeneratedMessageV3.alwaysUseFieldBuilders;
@@ -462,12 +427,12 @@ namespace apache.rocketmq.v2
 
 		com.google.protobuf.Message com.google.protobuf.MessageOrBuilder.getDefaultInstanceForType()
 		{
-			return this.__n9c734c7d9ca7f4af762bec1e();
+			return this.getDefaultInstanceForType();
 		}
 
 		com.google.protobuf.MessageLite com.google.protobuf.MessageLiteOrBuilder.getDefaultInstanceForType()
 		{
-			return this.__n9c734c7d9ca7f4af762bec1e();
+			return this.getDefaultInstanceForType();
 		}
 
 		/// <summary>
@@ -767,204 +732,14 @@ namespace apache.rocketmq.v2
 				return this;
 			}
 
-			public com.google.protobuf.GeneratedMessageV3.Builder __n8418ee9d0054e71639886146(com.google.protobuf.UnknownFieldSet ufs)
-			{
-				return this.mergeUnknownFields(ufs);
-			}
-
-			public com.google.protobuf.GeneratedMessageV3.Builder __n597fc2edc8455638a4d48ab7(com.google.protobuf.UnknownFieldSet ufs)
-			{
-				return this.setUnknownFields(ufs);
-			}
-
-			public com.google.protobuf.GeneratedMessageV3.Builder __nf55e394bae931816e175a318(com.google.protobuf.Descriptors.FieldDescriptor dfd, object obj)
-			{
-				return this.addRepeatedField(dfd, obj);
-			}
-
-			public com.google.protobuf.GeneratedMessageV3.Builder __nc0dcc052ed0f15c274b07016(com.google.protobuf.Descriptors.FieldDescriptor dfd, int i, object obj)
-			{
-				return this.setRepeatedField(dfd, i, obj);
-			}
-
-			public com.google.protobuf.GeneratedMessageV3.Builder __n6974a7cde9d46cc41a8a5fdf(com.google.protobuf.Descriptors.OneofDescriptor dod)
-			{
-				return this.clearOneof(dod);
-			}
-
-			public com.google.protobuf.GeneratedMessageV3.Builder __naf901670dd1cd61bb3ecb5d5(com.google.protobuf.Descriptors.FieldDescriptor dfd)
-			{
-				return this.clearField(dfd);
-			}
-
-			public com.google.protobuf.GeneratedMessageV3.Builder __n9e3d14d6d452837afc1dfc99(com.google.protobuf.Descriptors.FieldDescriptor dfd, object obj)
-			{
-				return this.setField(dfd, obj);
-			}
-
-			public com.google.protobuf.GeneratedMessageV3.Builder __ncf3599c2f6a0d24b1ef6a699()
-			{
-				return this.clear();
-			}
-
-			public com.google.protobuf.GeneratedMessageV3.Builder __n5a29863c39811c002e3c2751()
-			{
-				return this.clone();
-			}
-
-			public override com.google.protobuf.AbstractMessage.Builder __n8418ee9d0054e71639886146(com.google.protobuf.UnknownFieldSet ufs)
-			{
-				return this.mergeUnknownFields(ufs);
-			}
-
-			public com.google.protobuf.AbstractMessage.Builder __n6de6e4907d57b2d872625f2f(com.google.protobuf.CodedInputStream cis, com.google.protobuf.ExtensionRegistryLite erl)
-			{
-				return this.mergeFrom(cis, erl);
-			}
-
-			public com.google.protobuf.AbstractMessage.Builder __n6de6e4907d57b2d872625f2f(com.google.protobuf.Message m)
-			{
-				return this.mergeFrom(m);
-			}
-
-			public override com.google.protobuf.AbstractMessage.Builder __ncf3599c2f6a0d24b1ef6a699()
-			{
-				return this.clear();
-			}
-
-			public override com.google.protobuf.AbstractMessage.Builder __n6974a7cde9d46cc41a8a5fdf(com.google.protobuf.Descriptors.OneofDescriptor dod)
-			{
-				return this.clearOneof(dod);
-			}
-
-			public override com.google.protobuf.AbstractMessage.Builder __n5a29863c39811c002e3c2751()
-			{
-				return this.clone();
-			}
-
-			public override com.google.protobuf.Message.Builder __n8418ee9d0054e71639886146(com.google.protobuf.UnknownFieldSet ufs)
-			{
-				return this.mergeUnknownFields(ufs);
-			}
-
-			public override com.google.protobuf.Message.Builder __n597fc2edc8455638a4d48ab7(com.google.protobuf.UnknownFieldSet ufs)
-			{
-				return this.setUnknownFields(ufs);
-			}
-
-			public override com.google.protobuf.Message.Builder __nf55e394bae931816e175a318(com.google.protobuf.Descriptors.FieldDescriptor dfd, object obj)
-			{
-				return this.addRepeatedField(dfd, obj);
-			}
-
-			public override com.google.protobuf.Message.Builder __nc0dcc052ed0f15c274b07016(com.google.protobuf.Descriptors.FieldDescriptor dfd, int i, object obj)
-			{
-				return this.setRepeatedField(dfd, i, obj);
-			}
-
-			public override com.google.protobuf.Message.Builder __n6974a7cde9d46cc41a8a5fdf(com.google.protobuf.Descriptors.OneofDescriptor dod)
-			{
-				return this.clearOneof(dod);
-			}
-
-			public override com.google.protobuf.Message.Builder __naf901670dd1cd61bb3ecb5d5(com.google.protobuf.Descriptors.FieldDescriptor dfd)
-			{
-				return this.clearField(dfd);
-			}
-
-			public override com.google.protobuf.Message.Builder __n9e3d14d6d452837afc1dfc99(com.google.protobuf.Descriptors.FieldDescriptor dfd, object obj)
-			{
-				return this.setField(dfd, obj);
-			}
-
-			public override com.google.protobuf.Message.Builder __n6de6e4907d57b2d872625f2f(com.google.protobuf.CodedInputStream cis, com.google.protobuf.ExtensionRegistryLite erl)
-			{
-				return this.mergeFrom(cis, erl);
-			}
-
-			public override com.google.protobuf.Message.Builder __n5a29863c39811c002e3c2751()
-			{
-				return this.clone();
-			}
-
-			public com.google.protobuf.Message __ne4c47f9d09c996befe36e085()
-			{
-				return this.buildPartial();
-			}
-
-			public com.google.protobuf.Message __n54dadc30d9a157bc2a2072c3()
-			{
-				return this.build();
-			}
-
-			public override com.google.protobuf.Message.Builder __n6de6e4907d57b2d872625f2f(com.google.protobuf.Message m)
-			{
-				return this.mergeFrom(m);
-			}
-
-			public override com.google.protobuf.Message.Builder __ncf3599c2f6a0d24b1ef6a699()
-			{
-				return this.clear();
-			}
-
-			public override com.google.protobuf.MessageLite.Builder __n6de6e4907d57b2d872625f2f(com.google.protobuf.CodedInputStream cis, com.google.protobuf.ExtensionRegistryLite erl)
-			{
-				return this.mergeFrom(cis, erl);
-			}
-
-			public override com.google.protobuf.MessageLite.Builder __n5a29863c39811c002e3c2751()
-			{
-				return this.clone();
-			}
-
-			public com.google.protobuf.MessageLite __ne4c47f9d09c996befe36e085()
-			{
-				return this.buildPartial();
-			}
-
-			public com.google.protobuf.MessageLite __n54dadc30d9a157bc2a2072c3()
-			{
-				return this.build();
-			}
-
-			public override com.google.protobuf.MessageLite.Builder __ncf3599c2f6a0d24b1ef6a699()
-			{
-				return this.clear();
-			}
-
-			public com.google.protobuf.MessageLite __n9c734c7d9ca7f4af762bec1e()
-			{
-				return this.getDefaultInstanceForType();
-			}
-
-			public com.google.protobuf.Message __n9c734c7d9ca7f4af762bec1e()
-			{
-				return this.getDefaultInstanceForType();
-			}
-
-			public override com.google.protobuf.AbstractMessageLite.Builder __n6de6e4907d57b2d872625f2f(com.google.protobuf.CodedInputStream cis, com.google.protobuf.ExtensionRegistryLite erl)
-			{
-				return this.mergeFrom(cis, erl);
-			}
-
-			public override com.google.protobuf.AbstractMessageLite.Builder __n5a29863c39811c002e3c2751()
-			{
-				return this.clone();
-			}
-
-			public override object __n5a29863c39811c002e3c2751()
-			{
-				return this.clone();
-			}
-
 			com.google.protobuf.Message com.google.protobuf.MessageOrBuilder.getDefaultInstanceForType()
 			{
-				return this.__n9c734c7d9ca7f4af762bec1e();
+				return this.getDefaultInstanceForType();
 			}
 
 			com.google.protobuf.MessageLite com.google.protobuf.MessageLiteOrBuilder.getDefaultInstanceForType()
 			{
-				return this.__n9c734c7d9ca7f4af762bec1e();
+				return this.getDefaultInstanceForType();
 			}
 		}
 	}
