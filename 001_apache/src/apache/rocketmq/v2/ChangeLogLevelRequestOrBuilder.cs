@@ -1,0 +1,9 @@
+namespace apache.rocketmq.v2
+{
+	public interface ChangeLogLevelRequestOrBuilder : com.google.protobuf.MessageOrBuilder, com.google.protobuf.MessageLiteOrBuilder
+	{
+		ChangeLogLevelRequest.Level getLevel();
+
+		int getLevelValue();
+	}
+}
