@@ -61,6 +61,7 @@ namespace IKVM.Attributes
 	public sealed partial class ThrowsAttribute : Attribute
 	{
 		public ThrowsAttribute(params string[] classes) { Classes = classes; }
+		public ThrowsAttribute(Type type) { Classes = new[] { java.lang.Class.forType(type).getName() }; }
 		public string[] Classes { get; }
 	}
 
@@ -68,7 +69,7 @@ namespace IKVM.Attributes
 	[AttributeUsage(AttributeTargets.All, AllowMultiple = false)]
 	public sealed partial class ImplementsAttribute : Attribute
 	{
-		public ImplementsAttribute(string[] interfaces) { Interfaces = interfaces; }
+		public ImplementsAttribute(params string[] interfaces) { Interfaces = interfaces; }
 		public string[] Interfaces { get; }
 	}
 

@@ -229,6 +229,11 @@ namespace ikvm.runtime
 			return java.lang.Class.forType(type);
 		}
 
+		public static java.lang.Class getClassFromTypeHandle(global::System.RuntimeTypeHandle handle)
+		{
+			return java.lang.Class.forType(global::System.Type.GetTypeFromHandle(handle));
+		}
+
 		public static global::System.Type getInstanceTypeFromClass(java.lang.Class clazz)
 		{
 			return clazz?.type;

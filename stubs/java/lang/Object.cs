@@ -203,7 +203,7 @@ namespace java.lang
 			{
 				throw new NullPointerException();
 			}
-			var sb = new StringBuilder();
+			var sb = new global::System.Text.StringBuilder();
 			int next = 0;
 			for (int i = 0; i < format.Length; i++)
 			{
@@ -398,6 +398,11 @@ namespace java.lang
 		{
 			return (type.IsInterface ? "interface " : "class ") + getName();
 		}
+
+		public static explicit operator Class(global::System.Type type)
+		{
+			return forType(type);
+		}
 	}
 
 	public partial interface Iterable
@@ -431,6 +436,8 @@ namespace java.lang
 	[global::System.AttributeUsage(global::System.AttributeTargets.All)]
 	public sealed partial class DeprecatedAttribute : global::System.Attribute
 	{
+		public DeprecatedAttribute() { }
+		public DeprecatedAttribute(object[] values) { }
 	}
 }
 

@@ -163,6 +163,8 @@ namespace java.util
 		private readonly List<object> items;
 
 		public ArrayList() { items = new List<object>(); }
+		/// <summary>IKVM's renamed __&lt;clinit&gt; trigger; nothing to run.</summary>
+		public static void __n3f1040d18b54b1c2cd1e4b5e() { }
 		public ArrayList(int initialCapacity)
 		{
 			if (initialCapacity < 0) throw new java.lang.IllegalArgumentException("Illegal Capacity: " + initialCapacity);
@@ -307,6 +309,29 @@ namespace java.util
 		public LinkedHashSet(Collection c) : base(c) { }
 	}
 
+	/// <summary>A read-only view of a list; changes to the list show through.</summary>
+	[global::System.Serializable]
+	internal sealed class UnmodifiableList : AbstractCollection, List
+	{
+		private readonly List list;
+
+		internal UnmodifiableList(List list) { this.list = list; }
+
+		public override int size() { return list.size(); }
+		public object get(int index) { return list.get(index); }
+		public int indexOf(object o) { return list.indexOf(o); }
+		public override object[] toArray() { return list.toArray(); }
+		public override Iterator iterator() { return new SnapshotIterator(list.toArray(), null); }
+		public override bool add(object o) { throw new java.lang.UnsupportedOperationException(); }
+		public override bool remove(object o) { throw new java.lang.UnsupportedOperationException(); }
+		public override void clear() { throw new java.lang.UnsupportedOperationException(); }
+		public object set(int index, object element) { throw new java.lang.UnsupportedOperationException(); }
+		public void add(int index, object element) { throw new java.lang.UnsupportedOperationException(); }
+		public object remove(int index) { throw new java.lang.UnsupportedOperationException(); }
+		public override bool equals(object o) { return ReferenceEquals(o, this) || list.equals(o); }
+		public override int hashCode() { return list.hashCode(); }
+	}
+
 	/// <summary>java.util.Objects helpers.</summary>
 	public sealed partial class Objects
 	{
@@ -385,6 +410,7 @@ namespace java.util
 		}
 
 		public static List emptyList() { return new ArrayList(); }
+		public static List unmodifiableList(List list) { return new UnmodifiableList(list ?? throw new java.lang.NullPointerException()); }
 		public static Map emptyMap() { return new HashMap(); }
 		public static Set emptySet() { return new HashSet(); }
 	}

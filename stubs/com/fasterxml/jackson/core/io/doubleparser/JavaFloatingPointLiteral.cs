@@ -4,6 +4,7 @@ using System.Globalization;
 using System.Numerics;
 using System.Text;
 using java.lang;
+using StringBuilder = System.Text.StringBuilder;
 
 namespace com.fasterxml.jackson.core.io.doubleparser
 {
