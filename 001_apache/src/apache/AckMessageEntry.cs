@@ -6,6 +6,9 @@ namespace apache { namespace rocketmq { namespace v2
 public sealed partial class AckMessageEntry : global::com.google.protobuf.GeneratedMessageV3
 , apache.rocketmq.v2.AckMessageEntryOrBuilder, com.google.protobuf.MessageOrBuilder, com.google.protobuf.MessageLiteOrBuilder
 {
+		internal static global::apache.rocketmq.v2.AckMessageEntry DEFAULT_INSTANCE;
+		internal static global::com.google.protobuf.Parser PARSER;
+		internal byte memoizedIsInitialized = unchecked((byte)(-1));
 // This is the parsing constructor. Each field keeps the last value read for its tag, and a
 // repeated tag overwrites the earlier one.
 private AckMessageEntry(com.google.protobuf.CodedInputStream input, com.google.protobuf.ExtensionRegistryLite extensionRegistry)

@@ -516,18 +516,11 @@ namespace apache
                     public static void axsx() { }
 
                     [global::IKVM.Attributes.Throws("com.google.protobuf.InvalidProtocolBufferException")]
-                    public virtual apache.rocketmq.v2.RetryPolicy parsePartialFrom(com.google.protobuf.CodedInputStream input, com.google.protobuf.ExtensionRegistryLite extensionRegistry) => new RetryPolicy(input, extensionRegistry, null);
+                    public override object parsePartialFrom(com.google.protobuf.CodedInputStream input, com.google.protobuf.ExtensionRegistryLite extensionRegistry) => new RetryPolicy(input, extensionRegistry, null);
 
                     internal RetryPolicyParser() {
                     }
 
-                    [global::IKVM.Attributes.Throws("com.google.protobuf.InvalidProtocolBufferException")]
-                    public override object parsePartialFrom(com.google.protobuf.CodedInputStream input, com.google.protobuf.ExtensionRegistryLite extensionRegistry) => parsePartialFrom(input, extensionRegistry);
-
-                    [global::IKVM.Attributes.HideFromJava]
-                    static RetryPolicyParser() {
-                        com.google.protobuf.AbstractParser.ayvi();
-                    }
                 }
 
                 // This is the mutable counterpart of RetryPolicy. It keeps the same oneof pair,

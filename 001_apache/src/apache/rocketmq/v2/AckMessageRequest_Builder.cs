@@ -11,10 +11,23 @@ namespace apache.rocketmq.v2;
 
 public sealed partial class AckMessageRequest
 {
+	internal static global::apache.rocketmq.v2.AckMessageRequest DEFAULT_INSTANCE;
+	internal static global::com.google.protobuf.Parser PARSER;
+	internal global::java.util.List entries_ = global::java.util.Collections.emptyList();
+	internal global::apache.rocketmq.v2.Resource group_;
+	internal byte memoizedIsInitialized = unchecked((byte)(-1));
+	internal global::apache.rocketmq.v2.Resource topic_;
 	[Signature("Lcom/google/protobuf/GeneratedMessageV3$Builder<Lapache/rocketmq/v2/AckMessageRequest$Builder;>;Lapache/rocketmq/v2/AckMessageRequestOrBuilder;")]
 	[Implements(new string[] { "apache.rocketmq.v2.AckMessageRequestOrBuilder" })]
 	public sealed partial class Builder : GeneratedMessageV3.Builder, AckMessageRequestOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
 	{
+		internal int bitField0_;
+		internal global::com.google.protobuf.RepeatedFieldBuilderV3 entriesBuilder_;
+		internal global::java.util.List entries_ = global::java.util.Collections.emptyList();
+		internal global::com.google.protobuf.SingleFieldBuilderV3 groupBuilder_;
+		internal global::apache.rocketmq.v2.Resource group_;
+		internal global::com.google.protobuf.SingleFieldBuilderV3 topicBuilder_;
+		internal global::apache.rocketmq.v2.Resource topic_;
 		// Merges other into this builder. A present group or topic is merged field by field,
 		// entries are appended after the current ones, and unknown fields are merged. Merging the
 		// default instance changes nothing.

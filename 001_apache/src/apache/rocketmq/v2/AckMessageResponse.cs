@@ -6,6 +6,11 @@ namespace apache.rocketmq.v2
     [global::IKVM.Attributes.Implements(new string[] { "apache.rocketmq.v2.AckMessageResponseOrBuilder" })]
     public sealed partial class AckMessageResponse : global::com.google.protobuf.GeneratedMessageV3, AckMessageResponseOrBuilder, global::com.google.protobuf.MessageOrBuilder, global::com.google.protobuf.MessageLiteOrBuilder
     {
+        internal static global::apache.rocketmq.v2.AckMessageResponse DEFAULT_INSTANCE;
+        internal static global::com.google.protobuf.Parser PARSER;
+        internal global::java.util.List entries_ = global::java.util.Collections.emptyList();
+        internal byte memoizedIsInitialized = unchecked((byte)(-1));
+        internal global::apache.rocketmq.v2.Status status_;
         #region constructors
         public static global::apache.rocketmq.v2.AckMessageResponse getDefaultInstance()
         {
@@ -557,6 +562,11 @@ namespace apache.rocketmq.v2
         [global::IKVM.Attributes.Implements(new string[] { "apache.rocketmq.v2.AckMessageResponseOrBuilder" })]
         public sealed partial class Builder : global::com.google.protobuf.GeneratedMessageV3.Builder, AckMessageResponseOrBuilder, global::com.google.protobuf.MessageOrBuilder, global::com.google.protobuf.MessageLiteOrBuilder
         {
+            internal int bitField0_;
+            internal global::com.google.protobuf.RepeatedFieldBuilderV3 entriesBuilder_;
+            internal global::java.util.List entries_ = global::java.util.Collections.emptyList();
+            internal global::com.google.protobuf.SingleFieldBuilderV3 statusBuilder_;
+            internal global::apache.rocketmq.v2.Status status_;
             #region constructors
 
             // Merges rather than replaces. Status is merged field by field, other's entries are

@@ -11,6 +11,12 @@ namespace apache.rocketmq.v2
     [global::System.Serializable]
     public sealed partial class AckMessageResultEntry : GeneratedMessageV3 , AckMessageResultEntryOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
     {
+        internal static global::apache.rocketmq.v2.AckMessageResultEntry DEFAULT_INSTANCE;
+        internal static global::com.google.protobuf.Parser PARSER;
+        internal byte memoizedIsInitialized = unchecked((byte)(-1));
+        internal object messageId_ = "";
+        internal object receiptHandle_ = "";
+        internal global::apache.rocketmq.v2.Status status_;
         // The parser is shared by all callers. Its parsePartialFrom skips the initialization
         // check.
         [global::IKVM.Attributes.Signature("()Lcom/google/protobuf/Parser<Lapache/rocketmq/v2/AckMessageResultEntry;>;")]
@@ -719,6 +725,10 @@ namespace apache.rocketmq.v2
         [global::IKVM.Attributes.Signature("Lcom/google/protobuf/GeneratedMessageV3$Builder<Lapache/rocketmq/v2/AckMessageResultEntry$Builder;>;Lapache/rocketmq/v2/AckMessageResultEntryOrBuilder;")]
         public sealed partial class Builder : GeneratedMessageV3.Builder , AckMessageResultEntryOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
         {
+            internal object messageId_ = "";
+            internal object receiptHandle_ = "";
+            internal global::com.google.protobuf.SingleFieldBuilderV3 statusBuilder_;
+            internal global::apache.rocketmq.v2.Status status_;
 
             // A string that is empty in other leaves this builder's value alone, so merging can
             // never clear an id or handle. Raw field values are copied, keeping whichever string

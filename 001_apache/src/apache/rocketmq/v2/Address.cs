@@ -5,6 +5,11 @@ namespace apache.rocketmq.v2
     [global::System.Serializable]
     [global::IKVM.Attributes.ImplementsAttribute("apache.rocketmq.v2.AddressOrBuilder")]
     public sealed partial class Address : com.google.protobuf.GeneratedMessageV3, AddressOrBuilder, global::com.google.protobuf.MessageOrBuilder, global::com.google.protobuf.MessageLiteOrBuilder {
+        internal static global::apache.rocketmq.v2.Address DEFAULT_INSTANCE;
+        internal static global::com.google.protobuf.Parser PARSER;
+        internal object host_ = "";
+        internal byte memoizedIsInitialized = unchecked((byte)(-1));
+        internal int port_;
         
         [global::System.Runtime.CompilerServices.SpecialName]
         public static void axxh() {
@@ -449,6 +454,8 @@ namespace apache.rocketmq.v2
             "er;>;Lapache/rocketmq/v2/AddressOrBuilder;")]
         [global::IKVM.Attributes.ImplementsAttribute("apache.rocketmq.v2.AddressOrBuilder")]
         public sealed partial class Builder : com.google.protobuf.GeneratedMessageV3.Builder, AddressOrBuilder, global::com.google.protobuf.MessageOrBuilder, global::com.google.protobuf.MessageLiteOrBuilder {
+            internal object host_ = "";
+            internal int port_;
             public Address build() {
                 Address result = buildPartial();
                 // This check can never throw for this type, since Address always reports itself

@@ -2,6 +2,11 @@ namespace apache.rocketmq.v2 {
   [System.Serializable]
   [global::IKVM.Attributes.Implements(new string[] { "apache.rocketmq.v2.DeadLetterQueueOrBuilder" })]
   public sealed partial class DeadLetterQueue : global::com.google.protobuf.GeneratedMessageV3, global::apache.rocketmq.v2.DeadLetterQueueOrBuilder, global::com.google.protobuf.MessageOrBuilder, global::com.google.protobuf.MessageLiteOrBuilder {
+    internal static global::apache.rocketmq.v2.DeadLetterQueue DEFAULT_INSTANCE;
+    internal static global::com.google.protobuf.Parser PARSER;
+    internal byte memoizedIsInitialized = unchecked((byte)(-1));
+    internal object messageId_ = "";
+    internal object topic_ = "";
     public global::apache.rocketmq.v2.DeadLetterQueue.Builder toBuilder()
     {
       // The default instance has nothing to copy, so it skips the merge and returns a builder that
@@ -261,7 +266,7 @@ namespace apache.rocketmq.v2 {
       return global::apache.rocketmq.v2.DeadLetterQueue.DEFAULT_INSTANCE;
     }
 
-    protected override object newInstance(global::com.google.protobuf.GeneratedMessageV3.UnusedPrivateParameter gmvups)
+    protected internal override object newInstance(global::com.google.protobuf.GeneratedMessageV3.UnusedPrivateParameter gmvups)
     {
       return new global::apache.rocketmq.v2.DeadLetterQueue();
     }
@@ -271,7 +276,7 @@ namespace apache.rocketmq.v2 {
       return this.unknownFields;
     }
 
-    protected override global::com.google.protobuf.GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
+    protected internal override global::com.google.protobuf.GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
     {
       // Binds the message and builder types to the shared accessor table, so reading and writing
       // fields by descriptor reaches these two fields.
@@ -578,7 +583,7 @@ namespace apache.rocketmq.v2 {
     internal class DeadLetterQueueParser : global::com.google.protobuf.AbstractParser
     {
       [global::IKVM.Attributes.Throws(new string[] { "com.google.protobuf.InvalidProtocolBufferException" })]
-      public virtual global::apache.rocketmq.v2.DeadLetterQueue parsePartialFrom(global::com.google.protobuf.CodedInputStream input, global::com.google.protobuf.ExtensionRegistryLite extensionRegistry)
+      public override object parsePartialFrom(global::com.google.protobuf.CodedInputStream input, global::com.google.protobuf.ExtensionRegistryLite extensionRegistry)
       {
         // The parser always goes through the parsing constructor. Any failure there carries the
         // partial message set in its catch blocks.
@@ -589,18 +594,14 @@ namespace apache.rocketmq.v2 {
       {
       }
 
-      [global::IKVM.Attributes.Throws(new string[] { "com.google.protobuf.InvalidProtocolBufferException" })]
-      [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      public override object parsePartialFrom(global::com.google.protobuf.CodedInputStream input, global::com.google.protobuf.ExtensionRegistryLite extensionRegistry)
-      {
-        return this.parsePartialFrom(input, extensionRegistry);
-      }
     }
 
     [global::IKVM.Attributes.Signature("Lcom/google/protobuf/GeneratedMessageV3$Builder<Lapache/rocketmq/v2/DeadLetterQueue$Builder;>;Lapache/rocketmq/v2/DeadLetterQueueOrBuilder;")]
     [global::IKVM.Attributes.Implements(new string[] { "apache.rocketmq.v2.DeadLetterQueueOrBuilder" })]
     public sealed partial class Builder : global::com.google.protobuf.GeneratedMessageV3.Builder, global::apache.rocketmq.v2.DeadLetterQueueOrBuilder, global::com.google.protobuf.MessageOrBuilder, global::com.google.protobuf.MessageLiteOrBuilder
     {
+      internal object messageId_ = "";
+      internal object topic_ = "";
       // This merges with proto3 rules. A field is copied only when it is non-empty in other, so an
       // empty field never wipes out a value the builder already holds.
       public global::apache.rocketmq.v2.DeadLetterQueue.Builder mergeFrom(global::apache.rocketmq.v2.DeadLetterQueue other)
@@ -792,7 +793,7 @@ namespace apache.rocketmq.v2 {
         return global::apache.rocketmq.v2.MQDomain.internal_static_apache_rocketmq_v2_DeadLetterQueue_descriptor;
       }
 
-      protected override global::com.google.protobuf.GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
+      protected internal override global::com.google.protobuf.GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
       {
         return global::apache.rocketmq.v2.MQDomain.internal_static_apache_rocketmq_v2_DeadLetterQueue_fieldAccessorTable.ensureFieldAccessorsInitialized(global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::apache.rocketmq.v2.DeadLetterQueue).TypeHandle), global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::apache.rocketmq.v2.DeadLetterQueue.Builder).TypeHandle));
       }

@@ -199,7 +199,7 @@ namespace apache.rocketmq.v2
 				return MQDomain.internal_static_apache_rocketmq_v2_Assignment_descriptor;
 			}
 
-			protected override GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
+			protected internal override GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
 			{
 				return MQDomain.internal_static_apache_rocketmq_v2_Assignment_fieldAccessorTable.ensureFieldAccessorsInitialized(ClassLiteral<Assignment>.Value, ClassLiteral<Assignment.Builder>.Value);
 			}
@@ -671,7 +671,7 @@ namespace apache.rocketmq.v2
 			return this.getMessageQueue();
 		}
 
-		protected override object newInstance(GeneratedMessageV3.UnusedPrivateParameter unused)
+		protected internal override object newInstance(GeneratedMessageV3.UnusedPrivateParameter unused)
 		{
 			return new Assignment();
 		}
@@ -681,7 +681,7 @@ namespace apache.rocketmq.v2
 			return this.unknownFields;
 		}
 
-		protected override GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
+		protected internal override GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
 		{
 			return MQDomain.internal_static_apache_rocketmq_v2_Assignment_fieldAccessorTable.ensureFieldAccessorsInitialized(ClassLiteral<Assignment>.Value, ClassLiteral<Assignment.Builder>.Value);
 		}

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using System.Threading;
-using io = global::java.io;
 
 namespace apache.rocketmq.v2
 {
@@ -11,6 +10,12 @@ namespace apache.rocketmq.v2
     })]
     public sealed partial class Broker : com.google.protobuf.GeneratedMessageV3, global::apache.rocketmq.v2.BrokerOrBuilder, com.google.protobuf.MessageOrBuilder, com.google.protobuf.MessageLiteOrBuilder
     {
+        internal static global::apache.rocketmq.v2.Broker DEFAULT_INSTANCE;
+        internal static global::com.google.protobuf.Parser PARSER;
+        internal global::apache.rocketmq.v2.Endpoints endpoints_;
+        internal int id_;
+        internal byte memoizedIsInitialized = unchecked((byte)(-1));
+        internal object name_ = "";
         
         [global::System.Runtime.CompilerServices.SpecialName]
         public static void ensureInitialized()
@@ -233,7 +238,7 @@ namespace apache.rocketmq.v2
                 // InvalidProtocolBufferException.
                 throw ex2.asInvalidProtocolBufferException().setUnfinishedMessage(this);
             }
-            catch (io.IOException ex3)
+            catch (global::java.io.IOException ex3)
             {
                 // Plain I/O failures are wrapped as well. Builder.mergeFrom turns them back into
                 // the original IOException with unwrapIOException.
@@ -570,7 +575,7 @@ namespace apache.rocketmq.v2
             new byte[] {
             160, 230, 102, 42}
         )]
-        public static global::apache.rocketmq.v2.Broker parseFrom(io.InputStream input)
+        public static global::apache.rocketmq.v2.Broker parseFrom(global::java.io.InputStream input)
         {
             // The stream overloads let I/O failures surface as IOException instead of wrapping
             // them as protocol errors.
@@ -584,7 +589,7 @@ namespace apache.rocketmq.v2
             new byte[] {
             160, 237, 103, 42}
         )]
-        public static global::apache.rocketmq.v2.Broker parseFrom(io.InputStream input, com.google.protobuf.ExtensionRegistryLite extensionRegistry)
+        public static global::apache.rocketmq.v2.Broker parseFrom(global::java.io.InputStream input, com.google.protobuf.ExtensionRegistryLite extensionRegistry)
         {
             return (global::apache.rocketmq.v2.Broker)com.google.protobuf.GeneratedMessageV3.parseWithIOException(global::apache.rocketmq.v2.Broker.PARSER, input, extensionRegistry);
         }
@@ -596,7 +601,7 @@ namespace apache.rocketmq.v2
             new byte[] {
             160, 242, 102, 42}
         )]
-        public static global::apache.rocketmq.v2.Broker parseDelimitedFrom(io.InputStream input)
+        public static global::apache.rocketmq.v2.Broker parseDelimitedFrom(global::java.io.InputStream input)
         {
             // Reads a varint length prefix first and then exactly that many bytes, so several
             // messages can be read one after another from one stream.
@@ -610,7 +615,7 @@ namespace apache.rocketmq.v2
             new byte[] {
             160, 249, 103, 42}
         )]
-        public static global::apache.rocketmq.v2.Broker parseDelimitedFrom(io.InputStream input, com.google.protobuf.ExtensionRegistryLite extensionRegistry)
+        public static global::apache.rocketmq.v2.Broker parseDelimitedFrom(global::java.io.InputStream input, com.google.protobuf.ExtensionRegistryLite extensionRegistry)
         {
             return (global::apache.rocketmq.v2.Broker)com.google.protobuf.GeneratedMessageV3.parseDelimitedWithIOException(global::apache.rocketmq.v2.Broker.PARSER, input, extensionRegistry);
         }
@@ -771,6 +776,10 @@ namespace apache.rocketmq.v2
         })]
         public sealed partial class Builder : com.google.protobuf.GeneratedMessageV3.Builder, global::apache.rocketmq.v2.BrokerOrBuilder, com.google.protobuf.MessageOrBuilder, com.google.protobuf.MessageLiteOrBuilder
         {
+            internal global::com.google.protobuf.SingleFieldBuilderV3 endpointsBuilder_;
+            internal global::apache.rocketmq.v2.Endpoints endpoints_;
+            internal int id_;
+            internal object name_ = "";
             [global::IKVM.Attributes.LineNumberTableAttribute(
                 new byte[] {
                 161, 158, 106, 109, 108, 134, 104, 141, 104, 141, 
@@ -1374,7 +1383,7 @@ namespace apache.rocketmq.v2
                 "com.google.protobuf.InvalidProtocolBufferException"
             })]
             [global::IKVM.Attributes.LineNumberTableAttribute(924)]
-            public virtual global::apache.rocketmq.v2.Broker parsePartialFrom(com.google.protobuf.CodedInputStream input, com.google.protobuf.ExtensionRegistryLite extensionRegistry)
+            public override object parsePartialFrom(com.google.protobuf.CodedInputStream input, com.google.protobuf.ExtensionRegistryLite extensionRegistry)
             {
                 // Each call builds a fresh Broker straight from the stream.
                 return new global::apache.rocketmq.v2.Broker(input, extensionRegistry, (global::apache.rocketmq.v2.Broker.BrokerParser)null);
@@ -1383,12 +1392,6 @@ namespace apache.rocketmq.v2
             [global::IKVM.Attributes.ThrowsAttribute(new string[] {
             "com.google.protobuf.InvalidProtocolBufferException"
             })]
-            [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
-            [global::IKVM.Attributes.LineNumberTableAttribute(918)]
-            public override object parsePartialFrom(com.google.protobuf.CodedInputStream input, com.google.protobuf.ExtensionRegistryLite extensionRegistry)
-            {
-                return parsePartialFrom(input, extensionRegistry);
-            }
             
             [global::IKVM.Attributes.HideFromJavaAttribute]
             static BrokerParser()

@@ -919,18 +919,11 @@ namespace apache.rocketmq.v2
 
 			[Throws(new string[] { "com.google.protobuf.InvalidProtocolBufferException" })]
 			[LineNumberTable(1346)]
-			public virtual ChangeInvisibleDurationRequest parsePartialFrom(CodedInputStream A_1, ExtensionRegistryLite A_2)
+			public override object parsePartialFrom(CodedInputStream A_1, ExtensionRegistryLite A_2)
 			{
 				return new ChangeInvisibleDurationRequest(A_1, A_2, (ChangeInvisibleDurationRequest.RequestParser)null);
 			}
 
-			[LineNumberTable(1340)]
-			[Throws(new string[] { "com.google.protobuf.InvalidProtocolBufferException" })]
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			public override object parsePartialFrom(CodedInputStream A_1, ExtensionRegistryLite A_2)
-			{
-				return this.parsePartialFrom(A_1, A_2);
-			}
 		}
 
 		// This is the shared empty message. mergeFrom and toBuilder detect it by reference, so it

@@ -1,4 +1,3 @@
-using java = global::java;
 
 namespace apache.rocketmq.v2
 {
@@ -13,6 +12,11 @@ namespace apache.rocketmq.v2
 	[global::IKVM.Attributes.Implements(new string[] { "apache.rocketmq.v2.ChangeInvisibleDurationResponseOrBuilder" })]
 	public sealed partial class ChangeInvisibleDurationResponse : global::com.google.protobuf.GeneratedMessageV3, ChangeInvisibleDurationResponseOrBuilder, global::com.google.protobuf.MessageOrBuilder, global::com.google.protobuf.MessageLiteOrBuilder
 	{
+		internal static global::apache.rocketmq.v2.ChangeInvisibleDurationResponse DEFAULT_INSTANCE;
+		internal static global::com.google.protobuf.Parser PARSER;
+		internal byte memoizedIsInitialized = unchecked((byte)(-1));
+		internal object receiptHandle_ = "";
+		internal global::apache.rocketmq.v2.Status status_;
 		[global::System.Runtime.CompilerServices.SpecialName]
 		public static void axie() { }
 		// The single shared empty message. toBuilder and Builder.mergeFrom compare against it by
@@ -649,6 +653,9 @@ namespace apache.rocketmq.v2
 		[global::IKVM.Attributes.Implements(new string[] { "apache.rocketmq.v2.ChangeInvisibleDurationResponseOrBuilder" })]
 		public sealed partial class Builder : global::com.google.protobuf.GeneratedMessageV3.Builder, ChangeInvisibleDurationResponseOrBuilder, global::com.google.protobuf.MessageOrBuilder, global::com.google.protobuf.MessageLiteOrBuilder
 		{
+			internal object receiptHandle_ = "";
+			internal global::com.google.protobuf.SingleFieldBuilderV3 statusBuilder_;
+			internal global::apache.rocketmq.v2.Status status_;
 			[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 4, 233, 160, 254, 235, 159, 3, 104 })]
 			private Builder(global::com.google.protobuf.GeneratedMessageV3.BuilderParent parent) : base(parent)
 			{
@@ -1173,20 +1180,12 @@ namespace apache.rocketmq.v2
 
 			[global::IKVM.Attributes.Throws("com.google.protobuf.InvalidProtocolBufferException")]
 			[global::IKVM.Attributes.LineNumberTable(756)]
-			public virtual apache.rocketmq.v2.ChangeInvisibleDurationResponse parsePartialFrom(global::com.google.protobuf.CodedInputStream input, global::com.google.protobuf.ExtensionRegistryLite extensionRegistry)
+			public override object parsePartialFrom(global::com.google.protobuf.CodedInputStream input, global::com.google.protobuf.ExtensionRegistryLite extensionRegistry)
 			{
 				// Builds the message through the parsing constructor. Failures come out as
 				// InvalidProtocolBufferException carrying the partial message, and required fields
 				// are not checked here.
 				return new apache.rocketmq.v2.ChangeInvisibleDurationResponse(input, extensionRegistry, null);
-			}
-
-			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-			[global::IKVM.Attributes.Throws("com.google.protobuf.InvalidProtocolBufferException")]
-			[global::IKVM.Attributes.LineNumberTable(750)]
-			public override object parsePartialFrom(global::com.google.protobuf.CodedInputStream input, global::com.google.protobuf.ExtensionRegistryLite extensionRegistry)
-			{
-				return this.parsePartialFrom(input, extensionRegistry);
 			}
 
             [global::IKVM.Attributes.HideFromJava]

@@ -7,6 +7,10 @@ namespace apache.rocketmq.v2
 [Serializable]
 public sealed partial class ChangeLogLevelRequest : global::com.google.protobuf.GeneratedMessageV3, global::apache.rocketmq.v2.ChangeLogLevelRequestOrBuilder, global::com.google.protobuf.MessageOrBuilder, global::com.google.protobuf.MessageLiteOrBuilder
 	{
+		internal static global::apache.rocketmq.v2.ChangeLogLevelRequest DEFAULT_INSTANCE;
+		internal static global::com.google.protobuf.Parser PARSER;
+		internal int level_;
+		internal byte memoizedIsInitialized = unchecked((byte)(-1));
 		
 		[global::System.Runtime.CompilerServices.SpecialName]
 		public static void axmk()
@@ -429,6 +433,9 @@ public sealed partial class ChangeLogLevelRequest : global::com.google.protobuf.
 		[global::IKVM.Attributes.Implements(new string[] { "com.google.protobuf.ProtocolMessageEnum" })]
 		public sealed partial class Level : global::java.lang.Enum, global::com.google.protobuf.ProtocolMessageEnum, global::com.google.protobuf.Internal.EnumLite
 		{
+			internal static global::apache.rocketmq.v2.ChangeLogLevelRequest.Level[] VALUES;
+			internal static global::com.google.protobuf.Internal.EnumLiteMap internalValueMap;
+			internal int value;
 			private static readonly global::apache.rocketmq.v2.ChangeLogLevelRequest.Level traceLevel;
 			private static readonly global::apache.rocketmq.v2.ChangeLogLevelRequest.Level debugLevel;
 			private static readonly global::apache.rocketmq.v2.ChangeLogLevelRequest.Level infoLevel;
@@ -703,6 +710,7 @@ public sealed partial class ChangeLogLevelRequest : global::com.google.protobuf.
 		[global::IKVM.Attributes.Implements(new string[] { "apache.rocketmq.v2.ChangeLogLevelRequestOrBuilder" })]
 public sealed partial class Builder : global::com.google.protobuf.GeneratedMessageV3.Builder, global::apache.rocketmq.v2.ChangeLogLevelRequestOrBuilder, global::com.google.protobuf.MessageOrBuilder, global::com.google.protobuf.MessageLiteOrBuilder
 		{
+			internal int level_;
 			[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 144, 106, 104, 141, 109, 102 }) ]
 			public new global::apache.rocketmq.v2.ChangeLogLevelRequest.Builder mergeFrom(global::apache.rocketmq.v2.ChangeLogLevelRequest other)
 			{

@@ -4,6 +4,10 @@ namespace apache.rocketmq.v2
     [global::IKVM.Attributes.ImplementsAttribute("apache.rocketmq.v2.ChangeLogLevelResponseOrBuilder")]
     public sealed partial class ChangeLogLevelResponse : global::com.google.protobuf.GeneratedMessageV3, ChangeLogLevelResponseOrBuilder
     {
+        internal static global::apache.rocketmq.v2.ChangeLogLevelResponse DEFAULT_INSTANCE;
+        internal static global::com.google.protobuf.Parser PARSER;
+        internal byte memoizedIsInitialized = unchecked((byte)(-1));
+        internal object remark_ = "";
         [global::System.Runtime.CompilerServices.SpecialName]
         public static void awzv()
         {
@@ -599,7 +603,7 @@ namespace apache.rocketmq.v2
 
             [global::IKVM.Attributes.LineNumberTableAttribute(540)]
             [global::IKVM.Attributes.ThrowsAttribute("com.google.protobuf.InvalidProtocolBufferException")]
-            public virtual ChangeLogLevelResponse parsePartialFrom(global::com.google.protobuf.CodedInputStream input, global::com.google.protobuf.ExtensionRegistryLite extensionRegistry)
+            public override object parsePartialFrom(global::com.google.protobuf.CodedInputStream input, global::com.google.protobuf.ExtensionRegistryLite extensionRegistry)
             {
                 // Goes through the stream-decoding constructor, where a null extension registry is
                 // rejected.

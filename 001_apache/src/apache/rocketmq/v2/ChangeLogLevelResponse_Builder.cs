@@ -6,6 +6,7 @@ namespace apache.rocketmq.v2
         [global::IKVM.Attributes.ImplementsAttribute("apache.rocketmq.v2.ChangeLogLevelResponseOrBuilder")]
         public sealed partial class Builder : global::com.google.protobuf.GeneratedMessageV3.Builder, ChangeLogLevelResponseOrBuilder
         {
+            internal object remark_ = "";
             /// <summary>
             /// Forwarding overloads. The parser argument is unused and only picks the signature.
             /// </summary>

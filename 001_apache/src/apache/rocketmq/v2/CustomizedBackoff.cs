@@ -9,6 +9,10 @@ namespace apache.rocketmq.v2
 	[Serializable]
 	public sealed partial class CustomizedBackoff : global::com.google.protobuf.GeneratedMessageV3, global::apache.rocketmq.v2.CustomizedBackoffOrBuilder, global::com.google.protobuf.MessageOrBuilder, global::com.google.protobuf.MessageLiteOrBuilder
 	{
+		internal static global::apache.rocketmq.v2.CustomizedBackoff DEFAULT_INSTANCE;
+		internal static global::com.google.protobuf.Parser PARSER;
+		internal byte memoizedIsInitialized = unchecked((byte)(-1));
+		internal global::java.util.List next_ = global::java.util.Collections.emptyList();
 		/// <summary>
 		/// The default instance is created before the parser. newBuilder and toBuilder depend on
 		/// DEFAULT_INSTANCE.
@@ -138,7 +142,7 @@ namespace apache.rocketmq.v2
 			return (!(this == DEFAULT_INSTANCE)) ? new global::apache.rocketmq.v2.CustomizedBackoff.Builder().mergeFrom(this) : new global::apache.rocketmq.v2.CustomizedBackoff.Builder();
 		}
 
-		protected override global::apache.rocketmq.v2.CustomizedBackoff.Builder newBuilderForType(global::com.google.protobuf.GeneratedMessageV3.BuilderParent parent)
+		protected internal override global::apache.rocketmq.v2.CustomizedBackoff.Builder newBuilderForType(global::com.google.protobuf.GeneratedMessageV3.BuilderParent parent)
 		{
 			global::apache.rocketmq.v2.CustomizedBackoff.Builder builder = new global::apache.rocketmq.v2.CustomizedBackoff.Builder(parent);
 			return builder;
@@ -154,7 +158,7 @@ namespace apache.rocketmq.v2
 			return DEFAULT_INSTANCE;
 		}
 
-		protected override object newInstance(global::com.google.protobuf.GeneratedMessageV3.UnusedPrivateParameter unused)
+		protected internal override object newInstance(global::com.google.protobuf.GeneratedMessageV3.UnusedPrivateParameter unused)
 		{
 			return new global::apache.rocketmq.v2.CustomizedBackoff();
 		}
@@ -164,7 +168,7 @@ namespace apache.rocketmq.v2
 			return unknownFields;
 		}
 
-		protected override global::com.google.protobuf.GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
+		protected internal override global::com.google.protobuf.GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
 		{
 			return global::apache.rocketmq.v2.MQDomain.internal_static_apache_rocketmq_v2_CustomizedBackoff_fieldAccessorTable.ensureFieldAccessorsInitialized(global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::apache.rocketmq.v2.CustomizedBackoff).TypeHandle), global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::apache.rocketmq.v2.CustomizedBackoff.Builder).TypeHandle));
 		}
@@ -384,6 +388,9 @@ namespace apache.rocketmq.v2
 
 		public sealed partial class Builder : global::com.google.protobuf.GeneratedMessageV3.Builder, global::apache.rocketmq.v2.CustomizedBackoffOrBuilder, global::com.google.protobuf.MessageOrBuilder, global::com.google.protobuf.MessageLiteOrBuilder
 		{
+			internal int bitField0_;
+			internal global::com.google.protobuf.RepeatedFieldBuilderV3 nextBuilder_;
+			internal global::java.util.List next_ = global::java.util.Collections.emptyList();
 			public global::apache.rocketmq.v2.CustomizedBackoff.Builder mergeFrom(global::apache.rocketmq.v2.CustomizedBackoff other)
 			{
 				// Merging the default instance is a reference-equality no-op and does not call
@@ -620,7 +627,7 @@ namespace apache.rocketmq.v2
 				return global::apache.rocketmq.v2.MQDomain.internal_static_apache_rocketmq_v2_CustomizedBackoff_descriptor;
 			}
 
-			protected override global::com.google.protobuf.GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
+			protected internal override global::com.google.protobuf.GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
 			{
 				return global::apache.rocketmq.v2.MQDomain.internal_static_apache_rocketmq_v2_CustomizedBackoff_fieldAccessorTable.ensureFieldAccessorsInitialized(global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::apache.rocketmq.v2.CustomizedBackoff).TypeHandle), global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::apache.rocketmq.v2.CustomizedBackoff.Builder).TypeHandle));
 			}

@@ -10,6 +10,11 @@ namespace apache.rocketmq.v2 {
   [global::System.Serializable]
   [global::IKVM.Attributes.Implements(new string[] { "apache.rocketmq.v2.DigestOrBuilder" })]
   public sealed partial class Digest : global::com.google.protobuf.GeneratedMessageV3, DigestOrBuilder {
+    internal static global::apache.rocketmq.v2.Digest DEFAULT_INSTANCE;
+    internal static global::com.google.protobuf.Parser PARSER;
+    internal object checksum_ = "";
+    internal byte memoizedIsInitialized = unchecked((byte)(-1));
+    internal int type_;
 
     [global::IKVM.Attributes.LineNumberTable(new byte[] {
     160, 208, 104, 54})]
@@ -207,7 +212,7 @@ namespace apache.rocketmq.v2 {
 
     [global::IKVM.Attributes.LineNumberTable(new byte[] {
     160, 215, 104})]
-    protected override Builder newBuilderForType(
+    protected internal override Builder newBuilderForType(
         BuilderParent parent) {
       Builder builder = new Builder(parent);
       return builder;
@@ -218,7 +223,7 @@ namespace apache.rocketmq.v2 {
       return DEFAULT_INSTANCE;
     }
     [global::IKVM.Attributes.LineNumberTable(39)]
-    protected override global::System.Object newInstance(
+    protected internal override global::System.Object newInstance(
         UnusedPrivateParameter unused) {
       return new Digest();
     }
@@ -228,7 +233,7 @@ namespace apache.rocketmq.v2 {
 
     [global::IKVM.Attributes.LineNumberTable(new byte[] {
     56, 111, 39})]
-    protected override FieldAccessorTable
+    protected internal override FieldAccessorTable
         internalGetFieldAccessorTable() {
       return global::apache.rocketmq.v2.MQDomain.internal_static_apache_rocketmq_v2_Digest_fieldAccessorTable
           .ensureFieldAccessorsInitialized(
@@ -437,6 +442,8 @@ namespace apache.rocketmq.v2 {
     [global::IKVM.Attributes.Signature("Lcom/google/protobuf/GeneratedMessageV3$Builder<Lapache/rocketmq/v2/Digest$Builder;>;Lapache/rocketmq/v2/DigestOrBuilder;")]
     [global::IKVM.Attributes.Implements(new string[] { "apache.rocketmq.v2.DigestOrBuilder" })]
     public sealed partial class Builder : global::com.google.protobuf.GeneratedMessageV3.Builder, global::apache.rocketmq.v2.DigestOrBuilder {
+      internal object checksum_ = "";
+      internal int type_;
 
       [global::IKVM.Attributes.LineNumberTable(new byte[] {
       161, 91, 106, 104, 141, 109, 108, 134, 109,
@@ -614,7 +621,7 @@ namespace apache.rocketmq.v2 {
       }
       [global::IKVM.Attributes.LineNumberTable(new byte[] {
       160, 245, 111, 39})]
-      protected override FieldAccessorTable
+      protected internal override FieldAccessorTable
           internalGetFieldAccessorTable() {
         return global::apache.rocketmq.v2.MQDomain.internal_static_apache_rocketmq_v2_Digest_fieldAccessorTable
             .ensureFieldAccessorsInitialized(

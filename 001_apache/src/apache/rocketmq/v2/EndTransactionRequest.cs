@@ -150,13 +150,13 @@ namespace apache.rocketmq.v2
             return MQService.internal_static_apache_rocketmq_v2_EndTransactionRequest_descriptor;
         }
 
-        protected override GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
+        protected internal override GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
         {
             return MQService.internal_static_apache_rocketmq_v2_EndTransactionRequest_fieldAccessorTable.ensureFieldAccessorsInitialized(
                 (java.lang.Class)typeof(EndTransactionRequest), (java.lang.Class)typeof(EndTransactionRequest.Builder));
         }
 
-        protected override object newInstance(GeneratedMessageV3.UnusedPrivateParameter unused)
+        protected internal override object newInstance(GeneratedMessageV3.UnusedPrivateParameter unused)
         {
             return new EndTransactionRequest();
         }
@@ -549,7 +549,7 @@ namespace apache.rocketmq.v2
             return this != DEFAULT_INSTANCE ? new EndTransactionRequest.Builder().mergeFrom(this) : new EndTransactionRequest.Builder();
         }
 
-        protected override Message.Builder newBuilderForType(GeneratedMessageV3.BuilderParent parent)
+        protected internal override Message.Builder newBuilderForType(GeneratedMessageV3.BuilderParent parent)
         {
             EndTransactionRequest.Builder builder = new EndTransactionRequest.Builder(parent);
             return builder;
@@ -627,7 +627,7 @@ namespace apache.rocketmq.v2
                 return MQService.internal_static_apache_rocketmq_v2_EndTransactionRequest_descriptor;
             }
 
-            protected override GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
+            protected internal override GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
             {
                 return MQService.internal_static_apache_rocketmq_v2_EndTransactionRequest_fieldAccessorTable.ensureFieldAccessorsInitialized(
                     (java.lang.Class)typeof(EndTransactionRequest), (java.lang.Class)typeof(EndTransactionRequest.Builder));

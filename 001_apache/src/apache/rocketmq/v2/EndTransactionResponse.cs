@@ -14,7 +14,6 @@ namespace apache.rocketmq.v2
 	using OneofDescriptor = com.google.protobuf.Descriptors.OneofDescriptor;
 	using ExtensionRegistryLite = com.google.protobuf.ExtensionRegistryLite;
 	using GeneratedMessageV3 = com.google.protobuf.GeneratedMessageV3;
-	using Message = com.google.protobuf.Message;
 	using MessageLite = com.google.protobuf.MessageLite;
 	using Parser = com.google.protobuf.Parser;
 	using SingleFieldBuilderV3 = com.google.protobuf.SingleFieldBuilderV3;
@@ -34,6 +33,7 @@ namespace apache.rocketmq.v2
 	[Serializable]
 	public sealed class EndTransactionResponse : GeneratedMessageV3, EndTransactionResponseOrBuilder
 	{
+		internal byte memoizedIsInitialized = unchecked((byte)(-1));
 		private static readonly global::apache.rocketmq.v2.EndTransactionResponse DEFAULT_INSTANCE;
 		private static readonly Parser PARSER;
 
@@ -673,7 +673,7 @@ namespace apache.rocketmq.v2
 				}
 				return this;
 			}
-			public global::apache.rocketmq.v2.EndTransactionResponse.Builder mergeFrom(Message other)
+			public global::apache.rocketmq.v2.EndTransactionResponse.Builder mergeFrom(com.google.protobuf.Message other)
 			{
 				// Other message types are merged through the base class by descriptor, field by
 				// field.
@@ -738,7 +738,7 @@ namespace apache.rocketmq.v2
 			{
 			}
 
-			public virtual global::apache.rocketmq.v2.EndTransactionResponse parsePartialFrom(CodedInputStream input, ExtensionRegistryLite extensionRegistry)
+			public override object parsePartialFrom(CodedInputStream input, ExtensionRegistryLite extensionRegistry)
 			{
 				// Each parse runs the streaming constructor, which fills in status_ and
 				// unknownFields directly.
@@ -749,10 +749,6 @@ namespace apache.rocketmq.v2
 			/// The untyped parser entry point forwards to the typed overload, so both parse the
 			/// same way.
 			/// </summary>
-			public override object parsePartialFrom(CodedInputStream input, ExtensionRegistryLite extensionRegistry)
-			{
-				return (object) this.parsePartialFrom(input, extensionRegistry);
-			}
 		}
 	}
 

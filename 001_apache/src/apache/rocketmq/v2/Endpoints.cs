@@ -4,6 +4,11 @@ namespace apache.rocketmq.v2
     [global::IKVM.Attributes.Implements(new string[] { "apache.rocketmq.v2.EndpointsOrBuilder" })]
     public sealed partial class Endpoints : com.google.protobuf.GeneratedMessageV3, apache.rocketmq.v2.EndpointsOrBuilder, com.google.protobuf.MessageOrBuilder, com.google.protobuf.MessageLiteOrBuilder
     {
+        internal static global::apache.rocketmq.v2.Endpoints DEFAULT_INSTANCE;
+        internal static global::com.google.protobuf.Parser PARSER;
+        internal global::java.util.List addresses_ = global::java.util.Collections.emptyList();
+        internal byte memoizedIsInitialized = unchecked((byte)(-1));
+        internal int scheme_;
         // This reports the base-class alwaysUseFieldBuilders flag to builders when they are
         // constructed.
         [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Static)]
@@ -298,8 +303,8 @@ namespace apache.rocketmq.v2
         {
             apache.rocketmq.v2.AddressScheme scheme = apache.rocketmq.v2.AddressScheme.valueOf(scheme_);
             // Numbers that AddressScheme.valueOf does not recognize come back as null and are
-            // reported as AddressScheme.axmv. Use getSchemeValue to see the raw number.
-            return (object)scheme != null ? scheme : apache.rocketmq.v2.AddressScheme.axmv;
+            // reported as AddressScheme.UNRECOGNIZED. Use getSchemeValue to see the raw number.
+            return (object)scheme != null ? scheme : apache.rocketmq.v2.AddressScheme.UNRECOGNIZED;
         }
 
         [global::IKVM.Attributes.Signature("()Ljava/util/List<+Lapache/rocketmq/v2/AddressOrBuilder;>;")]
@@ -325,10 +330,10 @@ namespace apache.rocketmq.v2
         [global::IKVM.Attributes.Throws(new string[] { "java.io.IOException" })]
         public override void writeTo(com.google.protobuf.CodedOutputStream output)
         {
-            // Field 1 is skipped when it equals the number of AddressScheme.axmr. This skip
+            // Field 1 is skipped when it equals the number of AddressScheme.ADDRESS_SCHEME_UNSPECIFIED. This skip
             // condition must stay identical to the one in getSerializedSize, or the length a
             // parent message writes will not match these bytes.
-            if (scheme_ != apache.rocketmq.v2.AddressScheme.axmr.getNumber())
+            if (scheme_ != apache.rocketmq.v2.AddressScheme.ADDRESS_SCHEME_UNSPECIFIED.getNumber())
             {
                 output.writeEnum(1, scheme_);
             }
@@ -358,7 +363,7 @@ namespace apache.rocketmq.v2
             }
 
             size = 0;
-            if (scheme_ != apache.rocketmq.v2.AddressScheme.axmr.getNumber())
+            if (scheme_ != apache.rocketmq.v2.AddressScheme.ADDRESS_SCHEME_UNSPECIFIED.getNumber())
             {
                 // This is a one-byte tag plus the varint of the value. For example, a scheme
                 // number of 2 adds 2 bytes.
@@ -598,6 +603,10 @@ namespace apache.rocketmq.v2
         [global::IKVM.Attributes.Implements(new string[] { "apache.rocketmq.v2.EndpointsOrBuilder" })]
         public sealed partial class Builder : com.google.protobuf.GeneratedMessageV3.Builder, apache.rocketmq.v2.EndpointsOrBuilder, com.google.protobuf.MessageOrBuilder, com.google.protobuf.MessageLiteOrBuilder
         {
+            internal global::com.google.protobuf.RepeatedFieldBuilderV3 addressesBuilder_;
+            internal global::java.util.List addresses_ = global::java.util.Collections.emptyList();
+            internal int bitField0_;
+            internal int scheme_;
             // A builder with a parent starts from the same empty state as a standalone one.
             [global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 245, 233, 160, 164, 231, 118, 97, 234, 159, 38
             , 104 })]
@@ -766,7 +775,7 @@ namespace apache.rocketmq.v2
             public apache.rocketmq.v2.Endpoints.Builder setSchemeValue(int value)
             {
                 // Any int is accepted unchecked. An undefined number is written as-is and reads
-                // back through getScheme as AddressScheme.axmv.
+                // back through getScheme as AddressScheme.UNRECOGNIZED.
                 scheme_ = value;
                 onChanged();
                 return this;
@@ -962,8 +971,8 @@ namespace apache.rocketmq.v2
             {
                 apache.rocketmq.v2.AddressScheme scheme = apache.rocketmq.v2.AddressScheme.valueOf(scheme_);
                 // Same fallback as on the message: numbers valueOf does not recognize read as
-                // AddressScheme.axmv.
-                return (object)scheme != null ? scheme : apache.rocketmq.v2.AddressScheme.axmv;
+                // AddressScheme.UNRECOGNIZED.
+                return (object)scheme != null ? scheme : apache.rocketmq.v2.AddressScheme.UNRECOGNIZED;
             }
 
             [global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 188, 99, 171, 108, 102 })]
@@ -1330,20 +1339,13 @@ namespace apache.rocketmq.v2
 
             [global::IKVM.Attributes.Throws(new string[] { "com.google.protobuf.InvalidProtocolBufferException" })]
             [global::IKVM.Attributes.LineNumberTable(849)]
-            public virtual apache.rocketmq.v2.Endpoints parsePartialFrom(com.google.protobuf.CodedInputStream input, com.google.protobuf.ExtensionRegistryLite extensionRegistry)
+            public override object parsePartialFrom(com.google.protobuf.CodedInputStream input, com.google.protobuf.ExtensionRegistryLite extensionRegistry)
             {
                 // This builds a message without an initialization check. A failure carries the
                 // partial message on the thrown exception.
                 return new apache.rocketmq.v2.Endpoints(input, extensionRegistry, (apache.rocketmq.v2.Endpoints.EndpointsParser)null);
             }
 
-            [global::IKVM.Attributes.Throws(new string[] { "com.google.protobuf.InvalidProtocolBufferException" })]
-            [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Public)]
-            [global::IKVM.Attributes.LineNumberTable(843)]
-            public override object parsePartialFrom(com.google.protobuf.CodedInputStream input, com.google.protobuf.ExtensionRegistryLite extensionRegistry)
-            {
-                return parsePartialFrom(input, extensionRegistry);
-            }
         }
     }
 }

@@ -411,7 +411,20 @@ public sealed partial class ExponentialBackoff : pb::GeneratedMessageV3, Exponen
     pb::MessageLite pb::MessageLiteOrBuilder.getDefaultInstanceForType() {
       return getDefaultInstanceForType();
     }
+
+    internal global::com.google.protobuf.SingleFieldBuilderV3 initialBuilder_;
+    internal global::com.google.protobuf.Duration initial_;
+    internal global::com.google.protobuf.SingleFieldBuilderV3 maxBuilder_;
+    internal global::com.google.protobuf.Duration max_;
+    internal float multiplier_;
   }
+
+  internal static global::apache.rocketmq.v2.ExponentialBackoff DEFAULT_INSTANCE;
+  internal static global::com.google.protobuf.Parser PARSER;
+  internal global::com.google.protobuf.Duration initial_;
+  internal global::com.google.protobuf.Duration max_;
+  internal byte memoizedIsInitialized = unchecked((byte)(-1));
+  internal float multiplier_;
 
   internal class ExponentialBackoffParser : pb::AbstractParser
   {

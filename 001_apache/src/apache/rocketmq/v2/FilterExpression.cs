@@ -12,6 +12,11 @@ namespace apache.rocketmq.v2
 	})]
 	public sealed partial class FilterExpression : global::com.google.protobuf.GeneratedMessageV3, FilterExpressionOrBuilder, global::com.google.protobuf.MessageOrBuilder, global::com.google.protobuf.MessageLiteOrBuilder
 	{
+		internal static global::apache.rocketmq.v2.FilterExpression DEFAULT_INSTANCE;
+		internal static global::com.google.protobuf.Parser PARSER;
+		internal object expression_ = "";
+		internal byte memoizedIsInitialized = unchecked((byte)(-1));
+		internal int type_;
 		[global::IKVM.Attributes.LineNumberTable(new byte[]
 		{
 			160, 196,
@@ -666,7 +671,7 @@ namespace apache.rocketmq.v2
 		{
 			[global::IKVM.Attributes.LineNumberTable(636)]
 			[global::IKVM.Attributes.Throws(new string[] { "com.google.protobuf.InvalidProtocolBufferException" })]
-			public virtual FilterExpression parsePartialFrom(global::com.google.protobuf.CodedInputStream input, global::com.google.protobuf.ExtensionRegistryLite extensionRegistry)
+			public override object parsePartialFrom(global::com.google.protobuf.CodedInputStream input, global::com.google.protobuf.ExtensionRegistryLite extensionRegistry)
 			{
 				// Returns the message without an initialization check. Malformed input throws
 				// InvalidProtocolBufferException carrying the partial message.
@@ -676,14 +681,6 @@ namespace apache.rocketmq.v2
 			[global::IKVM.Attributes.LineNumberTable(630)]
 			internal _Parser()
 			{
-			}
-
-			[global::IKVM.Attributes.LineNumberTable(630)]
-			[global::IKVM.Attributes.Throws(new string[] { "com.google.protobuf.InvalidProtocolBufferException" })]
-			[global::IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
-			public override object parsePartialFrom(global::com.google.protobuf.CodedInputStream parameter0, global::com.google.protobuf.ExtensionRegistryLite parameter1)
-			{
-				return this.parsePartialFrom(parameter0, parameter1);
 			}
 
 			[global::IKVM.Attributes.HideFromJava]
@@ -700,6 +697,8 @@ namespace apache.rocketmq.v2
 		})]
 		public sealed partial class Builder : global::com.google.protobuf.GeneratedMessageV3.Builder, FilterExpressionOrBuilder, global::com.google.protobuf.MessageOrBuilder, global::com.google.protobuf.MessageLiteOrBuilder
 		{
+			internal object expression_ = "";
+			internal int type_;
 			[global::IKVM.Attributes.LineNumberTable(new byte[]
 			{
 				161, 67, 106, 104, 141, 109, 108, 134, 109, 102

@@ -3,6 +3,15 @@ namespace apache.rocketmq.v2
     [global::System.SerializableAttribute]
     [global::IKVM.Attributes.ImplementsAttribute(new string[] { "apache.rocketmq.v2.ForwardMessageToDeadLetterQueueRequestOrBuilder" })]
     public sealed partial class ForwardMessageToDeadLetterQueueRequest : com.google.protobuf.GeneratedMessageV3 , apache.rocketmq.v2.ForwardMessageToDeadLetterQueueRequestOrBuilder, com.google.protobuf.MessageOrBuilder, com.google.protobuf.MessageLiteOrBuilder {
+        internal static global::apache.rocketmq.v2.ForwardMessageToDeadLetterQueueRequest DEFAULT_INSTANCE;
+        internal static global::com.google.protobuf.Parser PARSER;
+        internal int deliveryAttempt_;
+        internal global::apache.rocketmq.v2.Resource group_;
+        internal int maxDeliveryAttempts_;
+        internal byte memoizedIsInitialized = unchecked((byte)(-1));
+        internal object messageId_ = "";
+        internal object receiptHandle_ = "";
+        internal global::apache.rocketmq.v2.Resource topic_;
         // Request with two message fields (group, topic), two string fields and two int32 counts.
         // Instances come from the parsing constructor or Builder.buildPartial. The cached size and
         // hash assume fields are not set again afterwards.
@@ -835,6 +844,14 @@ namespace apache.rocketmq.v2
             "questOrBuilder;")]
         [global::IKVM.Attributes.ImplementsAttribute(new string[] { "apache.rocketmq.v2.ForwardMessageToDeadLetterQueueRequestOrBuilder" })]
         public sealed partial class Builder : com.google.protobuf.GeneratedMessageV3.Builder, apache.rocketmq.v2.ForwardMessageToDeadLetterQueueRequestOrBuilder, com.google.protobuf.MessageOrBuilder, com.google.protobuf.MessageLiteOrBuilder {
+            internal int deliveryAttempt_;
+            internal global::com.google.protobuf.SingleFieldBuilderV3 groupBuilder_;
+            internal global::apache.rocketmq.v2.Resource group_;
+            internal int maxDeliveryAttempts_;
+            internal object messageId_ = "";
+            internal object receiptHandle_ = "";
+            internal global::com.google.protobuf.SingleFieldBuilderV3 topicBuilder_;
+            internal global::apache.rocketmq.v2.Resource topic_;
             // Mutable counterpart of the message. Every setter calls onChanged so a parent builder
             // notices the edit.
             [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 162, 22, 106, 104, 141, 104, 141, 109, 108, 134, 

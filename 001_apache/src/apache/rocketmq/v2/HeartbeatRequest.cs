@@ -6,6 +6,12 @@ namespace apache.rocketmq.v2
 {
     public sealed partial class HeartbeatRequest : pb::GeneratedMessageV3, HeartbeatRequestOrBuilder
     {
+        internal static global::apache.rocketmq.v2.HeartbeatRequest DEFAULT_INSTANCE;
+        internal static global::com.google.protobuf.Parser PARSER;
+        internal int bitField0_;
+        internal int clientType_;
+        internal global::apache.rocketmq.v2.Resource group_;
+        internal byte memoizedIsInitialized = unchecked((byte)(-1));
         public static pb::Descriptors.Descriptor getDescriptor()
         {
             return MQService.internal_static_apache_rocketmq_v2_HeartbeatRequest_descriptor;
@@ -413,6 +419,10 @@ namespace apache.rocketmq.v2
 
         public sealed partial class Builder : pb::GeneratedMessageV3.Builder, HeartbeatRequestOrBuilder
         {
+            internal int bitField0_;
+            internal int clientType_;
+            internal global::com.google.protobuf.SingleFieldBuilderV3 groupBuilder_;
+            internal global::apache.rocketmq.v2.Resource group_;
             internal Builder(GeneratedMessageV3.BuilderParent builderParent) : base(builderParent)
             {
                 clientType_ = 0;

@@ -3,6 +3,10 @@ namespace apache.rocketmq.v2
     [global::System.Serializable]
     public sealed partial class HeartbeatResponse : global::com.google.protobuf.GeneratedMessageV3, global::apache.rocketmq.v2.HeartbeatResponseOrBuilder, global::com.google.protobuf.MessageOrBuilder, global::com.google.protobuf.MessageLiteOrBuilder
     {
+        internal static global::apache.rocketmq.v2.HeartbeatResponse DEFAULT_INSTANCE;
+        internal static global::com.google.protobuf.Parser PARSER;
+        internal byte memoizedIsInitialized = unchecked((byte)(-1));
+        internal global::apache.rocketmq.v2.Status status_;
         /// <summary>
         /// Shared empty instance with no status and no unknown fields. The identity checks in
         /// toBuilder and Builder.mergeFrom compare against it.
@@ -410,6 +414,8 @@ namespace apache.rocketmq.v2
 
         public sealed partial class Builder : global::com.google.protobuf.GeneratedMessageV3.Builder, global::apache.rocketmq.v2.HeartbeatResponseOrBuilder, global::com.google.protobuf.MessageOrBuilder, global::com.google.protobuf.MessageLiteOrBuilder
         {
+            internal global::com.google.protobuf.SingleFieldBuilderV3 statusBuilder_;
+            internal global::apache.rocketmq.v2.Status status_;
             public global::apache.rocketmq.v2.HeartbeatResponse.Builder mergeFrom(global::apache.rocketmq.v2.HeartbeatResponse other)
             {
                 // Merging the shared default instance can change nothing, so it returns early

@@ -1,5 +1,8 @@
 namespace apache.rocketmq.v2 {
     public sealed partial class MQAdmin : java.lang.Object {
+        internal static global::com.google.protobuf.Descriptors.FileDescriptor descriptor;
+        internal static global::com.google.protobuf.Descriptors.Descriptor internal_static_apache_rocketmq_v2_ChangeLogLevelRequest_descriptor;
+        internal static global::com.google.protobuf.Descriptors.Descriptor internal_static_apache_rocketmq_v2_ChangeLogLevelResponse_descriptor;
         /// <summary>
         /// Accessor tables are filled only by the static constructor, from the message descriptors
         /// at positions 0 and 1 of the file descriptor.

@@ -13,6 +13,36 @@ namespace apache.rocketmq.v2
 	[Modifiers(Modifiers.Public | Modifiers.Final)]
 	public sealed partial class MQService : global::java.lang.Object
 	{
+		internal static global::com.google.protobuf.Descriptors.FileDescriptor descriptor;
+		internal static global::com.google.protobuf.Descriptors.Descriptor internal_static_apache_rocketmq_v2_AckMessageEntry_descriptor;
+		internal static global::com.google.protobuf.Descriptors.Descriptor internal_static_apache_rocketmq_v2_AckMessageRequest_descriptor;
+		internal static global::com.google.protobuf.Descriptors.Descriptor internal_static_apache_rocketmq_v2_AckMessageResponse_descriptor;
+		internal static global::com.google.protobuf.Descriptors.Descriptor internal_static_apache_rocketmq_v2_AckMessageResultEntry_descriptor;
+		internal static global::com.google.protobuf.Descriptors.Descriptor internal_static_apache_rocketmq_v2_ChangeInvisibleDurationRequest_descriptor;
+		internal static global::com.google.protobuf.Descriptors.Descriptor internal_static_apache_rocketmq_v2_ChangeInvisibleDurationResponse_descriptor;
+		internal static global::com.google.protobuf.Descriptors.Descriptor internal_static_apache_rocketmq_v2_EndTransactionRequest_descriptor;
+		internal static global::com.google.protobuf.Descriptors.Descriptor internal_static_apache_rocketmq_v2_EndTransactionResponse_descriptor;
+		internal static global::com.google.protobuf.Descriptors.Descriptor internal_static_apache_rocketmq_v2_ForwardMessageToDeadLetterQueueRequest_descriptor;
+		internal static global::com.google.protobuf.Descriptors.Descriptor internal_static_apache_rocketmq_v2_ForwardMessageToDeadLetterQueueResponse_descriptor;
+		internal static global::com.google.protobuf.Descriptors.Descriptor internal_static_apache_rocketmq_v2_HeartbeatRequest_descriptor;
+		internal static global::com.google.protobuf.Descriptors.Descriptor internal_static_apache_rocketmq_v2_HeartbeatResponse_descriptor;
+		internal static global::com.google.protobuf.Descriptors.Descriptor internal_static_apache_rocketmq_v2_NotifyClientTerminationRequest_descriptor;
+		internal static global::com.google.protobuf.Descriptors.Descriptor internal_static_apache_rocketmq_v2_NotifyClientTerminationResponse_descriptor;
+		internal static global::com.google.protobuf.Descriptors.Descriptor internal_static_apache_rocketmq_v2_PrintThreadStackTraceCommand_descriptor;
+		internal static global::com.google.protobuf.Descriptors.Descriptor internal_static_apache_rocketmq_v2_QueryAssignmentRequest_descriptor;
+		internal static global::com.google.protobuf.Descriptors.Descriptor internal_static_apache_rocketmq_v2_QueryAssignmentResponse_descriptor;
+		internal static global::com.google.protobuf.Descriptors.Descriptor internal_static_apache_rocketmq_v2_QueryRouteRequest_descriptor;
+		internal static global::com.google.protobuf.Descriptors.Descriptor internal_static_apache_rocketmq_v2_QueryRouteResponse_descriptor;
+		internal static global::com.google.protobuf.Descriptors.Descriptor internal_static_apache_rocketmq_v2_ReceiveMessageRequest_descriptor;
+		internal static global::com.google.protobuf.Descriptors.Descriptor internal_static_apache_rocketmq_v2_ReceiveMessageResponse_descriptor;
+		internal static global::com.google.protobuf.Descriptors.Descriptor internal_static_apache_rocketmq_v2_RecoverOrphanedTransactionCommand_descriptor;
+		internal static global::com.google.protobuf.Descriptors.Descriptor internal_static_apache_rocketmq_v2_SendMessageRequest_descriptor;
+		internal static global::com.google.protobuf.Descriptors.Descriptor internal_static_apache_rocketmq_v2_SendMessageResponse_descriptor;
+		internal static global::com.google.protobuf.Descriptors.Descriptor internal_static_apache_rocketmq_v2_SendResultEntry_descriptor;
+		internal static global::com.google.protobuf.Descriptors.Descriptor internal_static_apache_rocketmq_v2_TelemetryCommand_descriptor;
+		internal static global::com.google.protobuf.Descriptors.Descriptor internal_static_apache_rocketmq_v2_ThreadStackTrace_descriptor;
+		internal static global::com.google.protobuf.Descriptors.Descriptor internal_static_apache_rocketmq_v2_VerifyMessageCommand_descriptor;
+		internal static global::com.google.protobuf.Descriptors.Descriptor internal_static_apache_rocketmq_v2_VerifyMessageResult_descriptor;
 		/// <summary>
 		/// Each accessor table is assigned exactly once in the static constructor, then only read.
 		/// Generated message classes use it to reach their fields and oneofs by name.

@@ -6,6 +6,13 @@ namespace apache.rocketmq.v2
     [Serializable]
     public sealed partial class Message : com.google.protobuf.GeneratedMessageV3, MessageOrBuilder, com.google.protobuf.MessageOrBuilder, com.google.protobuf.MessageLiteOrBuilder
     {
+        internal static global::apache.rocketmq.v2.Message DEFAULT_INSTANCE;
+        internal static global::com.google.protobuf.Parser PARSER;
+        internal global::com.google.protobuf.ByteString body_ = global::com.google.protobuf.ByteString.EMPTY;
+        internal byte memoizedIsInitialized = unchecked((byte)(-1));
+        internal global::apache.rocketmq.v2.SystemProperties systemProperties_;
+        internal global::apache.rocketmq.v2.Resource topic_;
+        internal global::com.google.protobuf.MapField userProperties_;
         public Resource getTopic()
         {
             // This never returns null. Use hasTopic to tell an unset topic from one equal to the
@@ -647,7 +654,7 @@ namespace apache.rocketmq.v2
             /// <summary>
             /// Builds the message straight from the stream. Failures carry the partly read message.
             /// </summary>
-            public virtual Message parsePartialFrom(com.google.protobuf.CodedInputStream cis, com.google.protobuf.ExtensionRegistryLite erl)
+            public override object parsePartialFrom(com.google.protobuf.CodedInputStream cis, com.google.protobuf.ExtensionRegistryLite erl)
             {
                 return new Message(cis, erl, (MessageParser)null);
             }
@@ -655,6 +662,7 @@ namespace apache.rocketmq.v2
 
         internal sealed partial class UserPropertiesDefaultEntryHolder : java.lang.Object
         {
+            internal static global::com.google.protobuf.MapEntry defaultEntry;
             private UserPropertiesDefaultEntryHolder()
             {
             }
@@ -669,6 +677,12 @@ namespace apache.rocketmq.v2
 
         public sealed partial class Builder : com.google.protobuf.GeneratedMessageV3.Builder, MessageOrBuilder, com.google.protobuf.MessageOrBuilder, com.google.protobuf.MessageLiteOrBuilder
         {
+            internal global::com.google.protobuf.ByteString body_ = global::com.google.protobuf.ByteString.EMPTY;
+            internal global::com.google.protobuf.SingleFieldBuilderV3 systemPropertiesBuilder_;
+            internal global::apache.rocketmq.v2.SystemProperties systemProperties_;
+            internal global::com.google.protobuf.SingleFieldBuilderV3 topicBuilder_;
+            internal global::apache.rocketmq.v2.Resource topic_;
+            internal global::com.google.protobuf.MapField userProperties_;
             public Message build()
             {
                 Message message = this.buildPartial();

@@ -7,6 +7,16 @@ namespace apache.rocketmq.v2 {
 
   public sealed partial class MessageQueue : pb::GeneratedMessageV3, MessageQueueOrBuilder, pb::MessageOrBuilder, pb::MessageLiteOrBuilder
   {
+    internal static global::apache.rocketmq.v2.MessageQueue DEFAULT_INSTANCE;
+    internal static global::com.google.protobuf.Parser PARSER;
+    internal int acceptMessageTypesMemoizedSerializedSize;
+    internal global::java.util.List acceptMessageTypes_ = global::java.util.Collections.emptyList();
+    internal static global::com.google.protobuf.Internal.ListAdapter.Converter acceptMessageTypes_converter_;
+    internal global::apache.rocketmq.v2.Broker broker_;
+    internal int id_;
+    internal byte memoizedIsInitialized = unchecked((byte)(-1));
+    internal int permission_;
+    internal global::apache.rocketmq.v2.Resource topic_;
     /// <summary>
     /// The shared default instance is created once here. toBuilder and Builder.mergeFrom test for
     /// it by reference, not by value.
@@ -312,7 +322,7 @@ namespace apache.rocketmq.v2 {
       return DEFAULT_INSTANCE;
     }
 
-    protected override object newInstance(pb::GeneratedMessageV3.UnusedPrivateParameter unused) {
+    protected internal override object newInstance(pb::GeneratedMessageV3.UnusedPrivateParameter unused) {
       return new MessageQueue();
     }
 
@@ -320,7 +330,7 @@ namespace apache.rocketmq.v2 {
       return unknownFields;
     }
 
-    protected override pb::GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable() {
+    protected internal override pb::GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable() {
       return MQDomain.internal_static_apache_rocketmq_v2_MessageQueue_fieldAccessorTable
           .ensureFieldAccessorsInitialized(typeof(MessageQueue), typeof(MessageQueue.Builder));
     }
@@ -475,6 +485,14 @@ namespace apache.rocketmq.v2 {
 
     public sealed partial class Builder : pb::GeneratedMessageV3.Builder, MessageQueueOrBuilder, pb::MessageOrBuilder, pb::MessageLiteOrBuilder
     {
+      internal global::java.util.List acceptMessageTypes_ = global::java.util.Collections.emptyList();
+      internal int bitField0_;
+      internal global::com.google.protobuf.SingleFieldBuilderV3 brokerBuilder_;
+      internal global::apache.rocketmq.v2.Broker broker_;
+      internal int id_;
+      internal int permission_;
+      internal global::com.google.protobuf.SingleFieldBuilderV3 topicBuilder_;
+      internal global::apache.rocketmq.v2.Resource topic_;
       /// <summary>
       /// Used when this builder is nested inside a parent builder, so that changes here are
       /// reported to the parent.
@@ -498,7 +516,7 @@ namespace apache.rocketmq.v2 {
         return MQDomain.internal_static_apache_rocketmq_v2_MessageQueue_descriptor;
       }
 
-      protected override pb::GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable() {
+      protected internal override pb::GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable() {
         return MQDomain.internal_static_apache_rocketmq_v2_MessageQueue_fieldAccessorTable
             .ensureFieldAccessorsInitialized(typeof(MessageQueue), typeof(MessageQueue.Builder));
       }

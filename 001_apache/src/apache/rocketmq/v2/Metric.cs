@@ -5,6 +5,12 @@ namespace apache.rocketmq.v2 {
   [global::System.Serializable]
   [global::IKVM.Attributes.ImplementsAttribute(new string[] { "apache.rocketmq.v2.MetricOrBuilder" })]
   public sealed partial class Metric : pb::GeneratedMessageV3, MetricOrBuilder, pb::MessageOrBuilder, pb::MessageLiteOrBuilder {
+    internal static global::apache.rocketmq.v2.Metric DEFAULT_INSTANCE;
+    internal static global::com.google.protobuf.Parser PARSER;
+    internal int bitField0_;
+    internal global::apache.rocketmq.v2.Endpoints endpoints_;
+    internal byte memoizedIsInitialized = unchecked((byte)(-1));
+    internal bool on_;
     [global::System.Runtime.CompilerServices.SpecialName]
     public static void axud() {
     }
@@ -378,16 +384,11 @@ namespace apache.rocketmq.v2 {
       }
 
       [global::IKVM.Attributes.ThrowsAttribute(new string[] { "com.google.protobuf.InvalidProtocolBufferException" })]
-      public virtual global::apache.rocketmq.v2.Metric parsePartialFrom(pb::CodedInputStream input, pb::ExtensionRegistryLite extentionRegistry) {
+      public override object parsePartialFrom(pb::CodedInputStream input, pb::ExtensionRegistryLite extentionRegistry) {
         return new global::apache.rocketmq.v2.Metric(input, extentionRegistry, (global::apache.rocketmq.v2.Metric.MetricParser) null);
       }
 
       internal MetricParser() {
-      }
-
-      [global::IKVM.Attributes.ThrowsAttribute(new string[] { "com.google.protobuf.InvalidProtocolBufferException" })]
-      public override object parsePartialFrom(pb::CodedInputStream input, pb::ExtensionRegistryLite extentionRegistry) {
-        return parsePartialFrom(input, extentionRegistry);
       }
 
       [global::IKVM.Attributes.HideFromJava]
@@ -399,6 +400,10 @@ namespace apache.rocketmq.v2 {
     [global::IKVM.Attributes.SignatureAttribute("Lcom/google/protobuf/GeneratedMessageV3$Builder<Lapache/rocketmq/v2/Metric$Builder;>;Lapache/rocketmq/v2/MetricOrBuilder;")]
     [global::IKVM.Attributes.ImplementsAttribute(new string[] { "apache.rocketmq.v2.MetricOrBuilder" })]
     public sealed partial class Builder : pb::GeneratedMessageV3.Builder, MetricOrBuilder, pb::MessageOrBuilder, pb::MessageLiteOrBuilder {
+      internal int bitField0_;
+      internal global::com.google.protobuf.SingleFieldBuilderV3 endpointsBuilder_;
+      internal global::apache.rocketmq.v2.Endpoints endpoints_;
+      internal bool on_;
       public global::apache.rocketmq.v2.Metric.Builder mergeFrom(apache.rocketmq.v2.Metric other) {
         if (object.ReferenceEquals(other, global::apache.rocketmq.v2.Metric.getDefaultInstance())) return this;
         // on is copied only when true. Merging a message whose on is false can never turn a true

@@ -2,6 +2,11 @@ namespace apache.rocketmq.v2 {
   [global::IKVM.Attributes.Implements(new string[] { "apache.rocketmq.v2.NotifyClientTerminationRequestOrBuilder" })]
   [global::System.Serializable]
   public sealed partial class NotifyClientTerminationRequest : global::com.google.protobuf.GeneratedMessageV3, global::apache.rocketmq.v2.NotifyClientTerminationRequestOrBuilder, global::com.google.protobuf.MessageOrBuilder, global::com.google.protobuf.MessageLiteOrBuilder {
+    internal static global::apache.rocketmq.v2.NotifyClientTerminationRequest DEFAULT_INSTANCE;
+    internal static global::com.google.protobuf.Parser PARSER;
+    internal int bitField0_;
+    internal global::apache.rocketmq.v2.Resource group_;
+    internal byte memoizedIsInitialized = unchecked((byte)(-1));
     // A message with one optional field, group (field number 1, a Resource). Presence is read from
     // bit 0 of bitField0_, not from whether group_ is null. Messages are built through Builder or
     // read by the parsing constructor.
@@ -487,6 +492,9 @@ namespace apache.rocketmq.v2 {
             + "onRequest$Builder;>;Lapache/rocketmq/v2/NotifyClientTerminationRequestOrBuild"
             + "er;")]
     public sealed partial class Builder : global::com.google.protobuf.GeneratedMessageV3.Builder, NotifyClientTerminationRequestOrBuilder, global::com.google.protobuf.MessageOrBuilder, global::com.google.protobuf.MessageLiteOrBuilder {
+      internal int bitField0_;
+      internal global::com.google.protobuf.SingleFieldBuilderV3 groupBuilder_;
+      internal global::apache.rocketmq.v2.Resource group_;
       // The builder for NotifyClientTerminationRequest holds group either directly in group_ or,
       // once getGroupFieldBuilder has run, in groupBuilder_. It also keeps a presence bit in
       // bitField0_ that buildPartial copies. This overload merges another message field by field.
@@ -915,19 +923,11 @@ namespace apache.rocketmq.v2 {
 
       [global::IKVM.Attributes.LineNumberTable(649)]
       [global::IKVM.Attributes.ThrowsAttribute(new string[] { "com.google.protobuf.InvalidProtocolBufferException" })]
-      public virtual global::apache.rocketmq.v2.NotifyClientTerminationRequest parsePartialFrom(global::com.google.protobuf.CodedInputStream input, global::com.google.protobuf.ExtensionRegistryLite extensionRegistry)
+      public override object parsePartialFrom(global::com.google.protobuf.CodedInputStream input, global::com.google.protobuf.ExtensionRegistryLite extensionRegistry)
       {
         // Throws InvalidProtocolBufferException carrying the partly read message when the input is
         // malformed or the stream fails.
         return new global::apache.rocketmq.v2.NotifyClientTerminationRequest(input, extensionRegistry, null);
-      }
-
-      [global::IKVM.Attributes.LineNumberTable(643)]
-      [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::IKVM.Attributes.ThrowsAttribute(new string[] { "com.google.protobuf.InvalidProtocolBufferException" })]
-      public override global::System.Object parsePartialFrom(global::com.google.protobuf.CodedInputStream input, global::com.google.protobuf.ExtensionRegistryLite extensionRegistry)
-      {
-        return parsePartialFrom(input, extensionRegistry);
       }
 
       [global::IKVM.Attributes.HideFromJava()]

@@ -9,6 +9,11 @@ namespace apache.rocketmq.v2 {
   [global::IKVM.Attributes.ImplementsAttribute(new string[]{"apache.rocketmq.v2.NotifyClientTerminationResponseOrBuilder"})]
   public sealed partial class NotifyClientTerminationResponse : pb::GeneratedMessageV3, NotifyClientTerminationResponseOrBuilder, pb::MessageOrBuilder, pb::MessageLiteOrBuilder
   {
+    internal static global::apache.rocketmq.v2.NotifyClientTerminationResponse DEFAULT_INSTANCE;
+    internal static global::com.google.protobuf.Parser PARSER;
+    public const int STATUS_FIELD_NUMBER = 1;
+    internal byte memoizedIsInitialized = unchecked((byte)(-1));
+    internal global::apache.rocketmq.v2.Status status_;
     [global::System.Runtime.CompilerServices.SpecialName]
     public static void initializeClass() {}
 
@@ -168,6 +173,8 @@ namespace apache.rocketmq.v2 {
     [global::IKVM.Attributes.ImplementsAttribute(new string[]{"apache.rocketmq.v2.NotifyClientTerminationResponseOrBuilder"})]
     public sealed partial class Builder : pb::GeneratedMessageV3.Builder, NotifyClientTerminationResponseOrBuilder, pb::MessageOrBuilder, pb::MessageLiteOrBuilder
     {
+      internal global::com.google.protobuf.SingleFieldBuilderV3 statusBuilder_;
+      internal global::apache.rocketmq.v2.Status status_;
 
       [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 160, 197, 105, 104 })]
       private Builder(pb::GeneratedMessageV3.BuilderParent parent): base(parent) {
@@ -515,19 +522,11 @@ namespace apache.rocketmq.v2 {
 
       [global::IKVM.Attributes.ThrowsAttribute(new string[] { "com.google.protobuf.InvalidProtocolBufferException" })]
       [global::IKVM.Attributes.LineNumberTableAttribute((ushort)590)]
-      public virtual NotifyClientTerminationResponse parsePartialFrom(pb::CodedInputStream input, pb::ExtensionRegistryLite extensionRegistry)
+      public override object parsePartialFrom(pb::CodedInputStream input, pb::ExtensionRegistryLite extensionRegistry)
       {
         // Parsing goes through the reading constructor with no initialization check afterwards.
         // Any failure carries the partly read message.
         return new NotifyClientTerminationResponse(input, extensionRegistry, null);
-      }
-
-      [global::IKVM.Attributes.ThrowsAttribute(new string[] { "com.google.protobuf.InvalidProtocolBufferException" })]
-      [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::IKVM.Attributes.LineNumberTableAttribute((ushort)584)]
-      public override object parsePartialFrom(pb::CodedInputStream input, pb::ExtensionRegistryLite extensionRegistry)
-      {
-        return parsePartialFrom(input, extensionRegistry);
       }
 
       [global::IKVM.Attributes.HideFromJavaAttribute]

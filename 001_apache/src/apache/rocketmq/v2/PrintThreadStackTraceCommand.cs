@@ -8,6 +8,10 @@ namespace apache.rocketmq.v2
 	[Serializable]
 	public sealed partial class PrintThreadStackTraceCommand : com.google.protobuf.GeneratedMessageV3, PrintThreadStackTraceCommandOrBuilder, com.google.protobuf.MessageOrBuilder, com.google.protobuf.MessageLiteOrBuilder
 	{
+		internal static global::apache.rocketmq.v2.PrintThreadStackTraceCommand DEFAULT_INSTANCE;
+		internal static global::com.google.protobuf.Parser PARSER;
+		internal byte memoizedIsInitialized = unchecked((byte)(-1));
+		internal object nonce_ = "";
 		/// <summary>
 		/// This message has one string field, nonce, numbered 1. Instances come from Builder, from
 		/// the parser or as the shared default instance.
@@ -453,7 +457,7 @@ namespace apache.rocketmq.v2
 			{
 			}
 
-			public virtual PrintThreadStackTraceCommand parsePartialFrom(com.google.protobuf.CodedInputStream input, com.google.protobuf.ExtensionRegistryLite extensionRegistry)
+			public override object parsePartialFrom(com.google.protobuf.CodedInputStream input, com.google.protobuf.ExtensionRegistryLite extensionRegistry)
 			{
 				// This is a partial parse: the message is returned without an isInitialized check.
 				return new PrintThreadStackTraceCommand(input, extensionRegistry, (PrintThreadStackTraceCommand.ParserImpl)null);
@@ -461,11 +465,6 @@ namespace apache.rocketmq.v2
 
 			internal ParserImpl()
 			{
-			}
-
-			public override object parsePartialFrom(com.google.protobuf.CodedInputStream input, com.google.protobuf.ExtensionRegistryLite extensionRegistry)
-			{
-				return this.parsePartialFrom(input, extensionRegistry);
 			}
 
 			static ParserImpl()
@@ -477,6 +476,7 @@ namespace apache.rocketmq.v2
 		[Serializable]
 		public sealed partial class Builder : com.google.protobuf.GeneratedMessageV3.Builder, PrintThreadStackTraceCommandOrBuilder, com.google.protobuf.MessageOrBuilder, com.google.protobuf.MessageLiteOrBuilder
 		{
+			internal object nonce_ = "";
 			/// <summary>
 			/// The Builder is a mutable holder for the nonce and unknown fields. Like the message,
 			/// it stores nonce_ as either a string or a ByteString, but its conversions use no

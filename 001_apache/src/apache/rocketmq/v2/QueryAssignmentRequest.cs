@@ -14,6 +14,12 @@ namespace apache.rocketmq.v2
 	[Implements(new string[] { "apache.rocketmq.v2.QueryAssignmentRequestOrBuilder" })]
 	public sealed partial class QueryAssignmentRequest : com.google.protobuf.GeneratedMessageV3, QueryAssignmentRequestOrBuilder, com.google.protobuf.MessageOrBuilder, com.google.protobuf.MessageLiteOrBuilder
 	{
+		internal static global::apache.rocketmq.v2.QueryAssignmentRequest DEFAULT_INSTANCE;
+		internal static global::com.google.protobuf.Parser PARSER;
+		internal global::apache.rocketmq.v2.Endpoints endpoints_;
+		internal global::apache.rocketmq.v2.Resource group_;
+		internal byte memoizedIsInitialized = unchecked((byte)(-1));
+		internal global::apache.rocketmq.v2.Resource topic_;
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final)]
 		[LineNumberTable(113)]
 		public static com.google.protobuf.Descriptors.Descriptor getDescriptor()
@@ -673,6 +679,12 @@ namespace apache.rocketmq.v2
 		[Implements(new string[] { "apache.rocketmq.v2.QueryAssignmentRequestOrBuilder" })]
 		public sealed partial class Builder : com.google.protobuf.GeneratedMessageV3.Builder, QueryAssignmentRequestOrBuilder, com.google.protobuf.MessageOrBuilder, com.google.protobuf.MessageLiteOrBuilder
 		{
+			internal global::com.google.protobuf.SingleFieldBuilderV3 endpointsBuilder_;
+			internal global::apache.rocketmq.v2.Endpoints endpoints_;
+			internal global::com.google.protobuf.SingleFieldBuilderV3 groupBuilder_;
+			internal global::apache.rocketmq.v2.Resource group_;
+			internal global::com.google.protobuf.SingleFieldBuilderV3 topicBuilder_;
+			internal global::apache.rocketmq.v2.Resource topic_;
 			// The builder holds each sub-message in one of two ways: as a plain value (topic_,
 			// group_, endpoints_) or, once a nested builder has been requested, through a field
 			// builder (topicBuilder_ and so on). While the field builder exists, the plain field
@@ -1476,18 +1488,11 @@ namespace apache.rocketmq.v2
 
 			[Throws(new string[] { "com.google.protobuf.InvalidProtocolBufferException" })]
 			[LineNumberTable(966)]
-			public virtual global::apache.rocketmq.v2.QueryAssignmentRequest parsePartialFrom(com.google.protobuf.CodedInputStream input, com.google.protobuf.ExtensionRegistryLite extensionRegistry)
+			public override object parsePartialFrom(com.google.protobuf.CodedInputStream input, com.google.protobuf.ExtensionRegistryLite extensionRegistry)
 			{
 				return new global::apache.rocketmq.v2.QueryAssignmentRequest(input, extensionRegistry, null);
 			}
 
-			[Throws(new string[] { "com.google.protobuf.InvalidProtocolBufferException" })]
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[LineNumberTable(960)]
-			public override object parsePartialFrom(com.google.protobuf.CodedInputStream input, com.google.protobuf.ExtensionRegistryLite extensionRegistry)
-			{
-				return this.parsePartialFrom(input, extensionRegistry);
-			}
 		}
 	}
 

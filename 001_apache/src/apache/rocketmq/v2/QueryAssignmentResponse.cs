@@ -2,6 +2,11 @@ namespace apache.rocketmq.v2 {
 
   [System.Serializable]
   public sealed partial class QueryAssignmentResponse : com.google.protobuf.GeneratedMessageV3, QueryAssignmentResponseOrBuilder, com.google.protobuf.MessageOrBuilder, com.google.protobuf.MessageLiteOrBuilder {
+    internal static global::apache.rocketmq.v2.QueryAssignmentResponse DEFAULT_INSTANCE;
+    internal static global::com.google.protobuf.Parser PARSER;
+    internal global::java.util.List assignments_ = global::java.util.Collections.emptyList();
+    internal byte memoizedIsInitialized = unchecked((byte)(-1));
+    internal global::apache.rocketmq.v2.Status status_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     private QueryAssignmentResponse() {
       // -1 means not yet computed. isInitialized then stores 1, and 0 is never written in this
@@ -369,6 +374,11 @@ namespace apache.rocketmq.v2 {
     
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public sealed partial class Builder : com.google.protobuf.GeneratedMessageV3.Builder, QueryAssignmentResponseOrBuilder, com.google.protobuf.MessageOrBuilder, com.google.protobuf.MessageLiteOrBuilder {
+      internal global::com.google.protobuf.RepeatedFieldBuilderV3 assignmentsBuilder_;
+      internal global::java.util.List assignments_ = global::java.util.Collections.emptyList();
+      internal int bitField0_;
+      internal global::com.google.protobuf.SingleFieldBuilderV3 statusBuilder_;
+      internal global::apache.rocketmq.v2.Status status_;
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
       public QueryAssignmentResponse.Builder mergeFrom(QueryAssignmentResponse other) {
         // Merging the default instance changes nothing, so the builder is not marked changed.

@@ -18,6 +18,11 @@ namespace apache.rocketmq.v2;
 [Serializable]
 public sealed partial class QueryRouteRequest : GeneratedMessageV3, QueryRouteRequestOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
 {
+    internal static global::apache.rocketmq.v2.QueryRouteRequest DEFAULT_INSTANCE;
+    internal static global::com.google.protobuf.Parser PARSER;
+    internal global::apache.rocketmq.v2.Endpoints endpoints_;
+    internal byte memoizedIsInitialized = unchecked((byte)(-1));
+    internal global::apache.rocketmq.v2.Resource topic_;
     [SpecialName]
     public static void axyk()
     {
@@ -578,6 +583,10 @@ public sealed partial class QueryRouteRequest : GeneratedMessageV3, QueryRouteRe
     })]
     public sealed partial class Builder : GeneratedMessageV3.Builder, QueryRouteRequestOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
     {
+        internal global::com.google.protobuf.SingleFieldBuilderV3 endpointsBuilder_;
+        internal global::apache.rocketmq.v2.Endpoints endpoints_;
+        internal global::com.google.protobuf.SingleFieldBuilderV3 topicBuilder_;
+        internal global::apache.rocketmq.v2.Resource topic_;
         [LineNumberTable(new byte[]
         {
             161, 136, 106, 104, 141, 104, 141, 109,
@@ -1181,7 +1190,7 @@ public sealed partial class QueryRouteRequest : GeneratedMessageV3, QueryRouteRe
 
         [ThrowsAttribute(typeof(InvalidProtocolBufferException))]
         [LineNumberTable(812)]
-        public virtual QueryRouteRequest parsePartialFrom(CodedInputStream input,
+        public override object parsePartialFrom(CodedInputStream input,
             ExtensionRegistryLite extensionRegistry)
         {
             // No initialization check is made here, so the result may be partial. Failures carry
@@ -1194,13 +1203,5 @@ public sealed partial class QueryRouteRequest : GeneratedMessageV3, QueryRouteRe
         {
         }
 
-        [ThrowsAttribute(typeof(InvalidProtocolBufferException))]
-        [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-        [LineNumberTable(806)]
-        public override object parsePartialFrom(CodedInputStream input,
-            ExtensionRegistryLite extensionRegistry)
-        {
-            return parsePartialFrom(input, extensionRegistry);
-        }
     }
 }

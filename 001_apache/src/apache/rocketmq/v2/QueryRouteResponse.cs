@@ -13,6 +13,11 @@ namespace apache.rocketmq.v2
         [Implements(new string[] { "apache.rocketmq.v2.QueryRouteResponseOrBuilder" })]
         public sealed partial class Builder : GeneratedMessageV3.Builder, QueryRouteResponseOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
         {
+            internal int bitField0_;
+            internal global::com.google.protobuf.RepeatedFieldBuilderV3 messageQueuesBuilder_;
+            internal global::java.util.List messageQueues_ = global::java.util.Collections.emptyList();
+            internal global::com.google.protobuf.SingleFieldBuilderV3 statusBuilder_;
+            internal global::apache.rocketmq.v2.Status status_;
             public Builder mergeFrom(QueryRouteResponse other)
             {
                 // Merging the shared default instance changes nothing, so it returns before

@@ -10,6 +10,17 @@ namespace apache.rocketmq.v2
     })]
     public sealed partial class ReceiveMessageRequest : com.google.protobuf.GeneratedMessageV3, ReceiveMessageRequestOrBuilder, com.google.protobuf.MessageOrBuilder, com.google.protobuf.MessageLiteOrBuilder
     {
+        internal static global::apache.rocketmq.v2.ReceiveMessageRequest DEFAULT_INSTANCE;
+        internal static global::com.google.protobuf.Parser PARSER;
+        internal bool autoRenew_;
+        internal int batchSize_;
+        internal int bitField0_;
+        internal global::apache.rocketmq.v2.FilterExpression filterExpression_;
+        internal global::apache.rocketmq.v2.Resource group_;
+        internal global::com.google.protobuf.Duration invisibleDuration_;
+        internal global::com.google.protobuf.Duration longPollingTimeout_;
+        internal byte memoizedIsInitialized = unchecked((byte)(-1));
+        internal global::apache.rocketmq.v2.MessageQueue messageQueue_;
         [System.Runtime.CompilerServices.SpecialName]
         public static void axld()
         {
@@ -963,7 +974,7 @@ namespace apache.rocketmq.v2
             /// </summary>
             [IKVM.Attributes.Throws("com.google.protobuf.InvalidProtocolBufferException")]
             [IKVM.Attributes.LineNumberTable(1551)]
-            public virtual global::apache.rocketmq.v2.ReceiveMessageRequest parsePartialFrom(com.google.protobuf.CodedInputStream input, com.google.protobuf.ExtensionRegistryLite extensionRegistry)
+            public override object parsePartialFrom(com.google.protobuf.CodedInputStream input, com.google.protobuf.ExtensionRegistryLite extensionRegistry)
             {
                 return (global::apache.rocketmq.v2.ReceiveMessageRequest)new ReceiveMessageRequest(input, extensionRegistry, null);
             }
@@ -976,13 +987,6 @@ namespace apache.rocketmq.v2
             /// <summary>
             /// Object-typed overload that forwards to the typed parsePartialFrom.
             /// </summary>
-            [IKVM.Attributes.Throws("com.google.protobuf.InvalidProtocolBufferException")]
-            [IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-            [IKVM.Attributes.LineNumberTable(1545)]
-            public override object parsePartialFrom(com.google.protobuf.CodedInputStream input, com.google.protobuf.ExtensionRegistryLite extensionRegistry)
-            {
-                return this.parsePartialFrom(input, extensionRegistry);
-            }
             
             [IKVM.Attributes.HideFromJava]
             static ReceiveMessageRequestParser()
@@ -998,6 +1002,19 @@ namespace apache.rocketmq.v2
         })]
         public sealed partial class Builder : com.google.protobuf.GeneratedMessageV3.Builder, global::apache.rocketmq.v2.ReceiveMessageRequestOrBuilder, com.google.protobuf.MessageOrBuilder, com.google.protobuf.MessageLiteOrBuilder
         {
+            internal bool autoRenew_;
+            internal int batchSize_;
+            internal int bitField0_;
+            internal global::com.google.protobuf.SingleFieldBuilderV3 filterExpressionBuilder_;
+            internal global::apache.rocketmq.v2.FilterExpression filterExpression_;
+            internal global::com.google.protobuf.SingleFieldBuilderV3 groupBuilder_;
+            internal global::apache.rocketmq.v2.Resource group_;
+            internal global::com.google.protobuf.SingleFieldBuilderV3 invisibleDurationBuilder_;
+            internal global::com.google.protobuf.Duration invisibleDuration_;
+            internal global::com.google.protobuf.SingleFieldBuilderV3 longPollingTimeoutBuilder_;
+            internal global::com.google.protobuf.Duration longPollingTimeout_;
+            internal global::com.google.protobuf.SingleFieldBuilderV3 messageQueueBuilder_;
+            internal global::apache.rocketmq.v2.MessageQueue messageQueue_;
             // Mutable counterpart of ReceiveMessageRequest. Each message-typed field lives either
             // in its plain field or, once a nested builder has been requested, in a
             // SingleFieldBuilderV3 that then owns the value; every getter checks the nested

@@ -9,6 +9,11 @@ namespace apache.rocketmq.v2
 	[global::System.Serializable]
 	public sealed partial class ReceiveMessageResponse : com.google.protobuf.GeneratedMessageV3, ReceiveMessageResponseOrBuilder, com.google.protobuf.MessageOrBuilder, com.google.protobuf.MessageLiteOrBuilder
 	{
+		internal static global::apache.rocketmq.v2.ReceiveMessageResponse DEFAULT_INSTANCE;
+		internal static global::com.google.protobuf.Parser PARSER;
+		internal int contentCase_;
+		internal object content_ = "";
+		internal byte memoizedIsInitialized = unchecked((byte)(-1));
 		// Shared empty instance with no content case set, whose getters all return defaults.
 		// toBuilder and Builder.mergeFrom recognise it by reference, so it must stay a single
 		// object.
@@ -653,6 +658,11 @@ namespace apache.rocketmq.v2
 		[global::IKVM.Attributes.Implements(new string[] { "apache.rocketmq.v2.ReceiveMessageResponseOrBuilder" })]
 		public sealed partial class Builder : com.google.protobuf.GeneratedMessageV3.Builder, ReceiveMessageResponseOrBuilder, com.google.protobuf.MessageOrBuilder, com.google.protobuf.MessageLiteOrBuilder
 		{
+			internal int contentCase_;
+			internal object content_ = "";
+			internal global::com.google.protobuf.SingleFieldBuilderV3 deliveryTimestampBuilder_;
+			internal global::com.google.protobuf.SingleFieldBuilderV3 messageBuilder_;
+			internal global::com.google.protobuf.SingleFieldBuilderV3 statusBuilder_;
 			// Builder attached to a parent that receives its change notices.
 			[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 130, 233, 160, 154, 231, 159, 103, 104 })]
 			private Builder(com.google.protobuf.GeneratedMessageV3.BuilderParent parent)
@@ -1447,6 +1457,7 @@ namespace apache.rocketmq.v2
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Synthetic)]
 		internal partial class SwitchMap : java.lang.Object
 		{
+			internal static int[] axlq;
 			/// <summary>
 			/// Built once and indexed by ContentCase ordinal. Each slot holds the number 1 to 4
 			/// switched on in mergeFrom. If a constant cannot be found, its NoSuchFieldError is
@@ -1502,7 +1513,7 @@ namespace apache.rocketmq.v2
 		{
 			[global::IKVM.Attributes.Throws("com.google.protobuf.InvalidProtocolBufferException")]
 			[global::IKVM.Attributes.LineNumberTable(1164)]
-			public virtual ReceiveMessageResponse parsePartialFrom(com.google.protobuf.CodedInputStream input, com.google.protobuf.ExtensionRegistryLite extensionRegistry)
+			public override object parsePartialFrom(com.google.protobuf.CodedInputStream input, com.google.protobuf.ExtensionRegistryLite extensionRegistry)
 			{
 				return new ReceiveMessageResponse(input, extensionRegistry, (ResponseParser)null);
 			}
@@ -1510,13 +1521,6 @@ namespace apache.rocketmq.v2
 			/// <summary>
 			/// The object-typed override satisfies AbstractParser and forwards to the typed method.
 			/// </summary>
-			[global::IKVM.Attributes.Throws("com.google.protobuf.InvalidProtocolBufferException")]
-			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-			[global::IKVM.Attributes.LineNumberTable(1158)]
-			public override object parsePartialFrom(com.google.protobuf.CodedInputStream input, com.google.protobuf.ExtensionRegistryLite extensionRegistry)
-			{
-				return parsePartialFrom(input, extensionRegistry);
-			}
 
 			[global::IKVM.Attributes.LineNumberTable(1158)]
 			internal ResponseParser()
@@ -1531,6 +1535,12 @@ namespace apache.rocketmq.v2
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Enum)]
 		public sealed partial class ContentCase : java.lang.Enum, com.google.protobuf.Internal.EnumLite, com.google.protobuf.AbstractMessageLite.InternalOneOfEnum
 		{
+			internal static global::apache.rocketmq.v2.ReceiveMessageResponse.ContentCase aybx;
+			internal static global::apache.rocketmq.v2.ReceiveMessageResponse.ContentCase ayby;
+			internal static global::apache.rocketmq.v2.ReceiveMessageResponse.ContentCase aybz;
+			internal static global::apache.rocketmq.v2.ReceiveMessageResponse.ContentCase ayca;
+			internal static global::apache.rocketmq.v2.ReceiveMessageResponse.ContentCase[] aycb;
+			internal int value;
 			/// <summary>
 			/// <code>.apache.rocketmq.v2.Status status = 1;</code>
 			/// </summary>

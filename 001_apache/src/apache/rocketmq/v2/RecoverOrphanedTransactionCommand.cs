@@ -8,6 +8,11 @@ using System.IO;
 [global::IKVM.Attributes.ImplementsAttribute("apache.rocketmq.v2.RecoverOrphanedTransactionCommandOrBuilder")]
 public sealed partial class RecoverOrphanedTransactionCommand : com.google.protobuf.GeneratedMessageV3, global::apache.rocketmq.v2.RecoverOrphanedTransactionCommandOrBuilder, global::com.google.protobuf.MessageOrBuilder, global::com.google.protobuf.MessageLiteOrBuilder
 {
+    internal static global::apache.rocketmq.v2.RecoverOrphanedTransactionCommand DEFAULT_INSTANCE;
+    internal static global::com.google.protobuf.Parser PARSER;
+    internal byte memoizedIsInitialized = unchecked((byte)(-1));
+    internal global::apache.rocketmq.v2.Message message_;
+    internal object transactionId_ = "";
     /// <summary>
     /// Parser used by every static parseFrom overload. It builds the message through the
     /// stream-reading constructor.
@@ -21,7 +26,7 @@ public sealed partial class RecoverOrphanedTransactionCommand : com.google.proto
         }
         [global::IKVM.Attributes.ThrowsAttribute("com.google.protobuf.InvalidProtocolBufferException")]
         [global::IKVM.Attributes.LineNumberTableAttribute((ushort)728)]
-        public virtual global::apache.rocketmq.v2.RecoverOrphanedTransactionCommand parsePartialFrom(global::com.google.protobuf.CodedInputStream input, global::com.google.protobuf.ExtensionRegistryLite extensionRegistry)
+        public override object parsePartialFrom(global::com.google.protobuf.CodedInputStream input, global::com.google.protobuf.ExtensionRegistryLite extensionRegistry)
         {
             // Does not check isInitialized. The public parseFrom overloads go through the library
             // parser, which adds that check.
@@ -549,6 +554,9 @@ public sealed partial class RecoverOrphanedTransactionCommand : com.google.proto
 [global::IKVM.Attributes.ImplementsAttribute("apache.rocketmq.v2.RecoverOrphanedTransactionCommandOrBuilder")]
 public new sealed partial class Builder : global::com.google.protobuf.GeneratedMessageV3.Builder, global::apache.rocketmq.v2.RecoverOrphanedTransactionCommandOrBuilder, global::com.google.protobuf.MessageOrBuilder, global::com.google.protobuf.MessageLiteOrBuilder
 {
+    internal global::com.google.protobuf.SingleFieldBuilderV3 messageBuilder_;
+    internal global::apache.rocketmq.v2.Message message_;
+    internal object transactionId_ = "";
     [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 161, 94, 106, 104, 141, 109, 108, 134, 109, 102 })]
     public new global::apache.rocketmq.v2.RecoverOrphanedTransactionCommand.Builder mergeFrom(global::apache.rocketmq.v2.RecoverOrphanedTransactionCommand other)
     {

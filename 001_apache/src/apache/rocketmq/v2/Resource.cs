@@ -5,6 +5,11 @@ namespace apache.rocketmq.v2
 			"apache.rocketmq.v2.ResourceOrBuilder"})]
 	public sealed partial class Resource : com.google.protobuf.GeneratedMessageV3, global::apache.rocketmq.v2.ResourceOrBuilder, com.google.protobuf.MessageOrBuilder, com.google.protobuf.MessageLiteOrBuilder
 	{
+		internal static global::apache.rocketmq.v2.Resource DEFAULT_INSTANCE;
+		internal static global::com.google.protobuf.Parser PARSER;
+		internal byte memoizedIsInitialized = unchecked((byte)(-1));
+		internal object name_ = "";
+		internal object resourceNamespace_ = "";
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {160, 113, 100, 130, 104, 138, 135, 103, 110, 103, 110, 117})]
 		public override bool equals(object obj)
 		{
@@ -601,6 +606,8 @@ namespace apache.rocketmq.v2
 				"apache.rocketmq.v2.ResourceOrBuilder"})]
 		public sealed partial class Builder : com.google.protobuf.GeneratedMessageV3.Builder, global::apache.rocketmq.v2.ResourceOrBuilder, com.google.protobuf.MessageOrBuilder, com.google.protobuf.MessageLiteOrBuilder
 		{
+			internal object name_ = "";
+			internal object resourceNamespace_ = "";
 			[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {161, 96, 106, 109, 108, 134, 109, 108, 134, 109, 102})]
 			public global::apache.rocketmq.v2.Resource.Builder mergeFrom(apache.rocketmq.v2.Resource other)
 			{
@@ -978,7 +985,7 @@ namespace apache.rocketmq.v2
 			[global::IKVM.Attributes.ThrowsAttribute(new string[] {
 				"com.google.protobuf.InvalidProtocolBufferException"})]
 			[global::IKVM.Attributes.LineNumberTableAttribute((ushort) 713)]
-			public virtual apache.rocketmq.v2.Resource parsePartialFrom(com.google.protobuf.CodedInputStream input, com.google.protobuf.ExtensionRegistryLite extensionRegistry)
+			public override object parsePartialFrom(com.google.protobuf.CodedInputStream input, com.google.protobuf.ExtensionRegistryLite extensionRegistry)
 			{
 				// eni is the parser behind PARSER, and every parseFrom variant ends in this
 				// constructor. It returns whatever was read without an initialization check.

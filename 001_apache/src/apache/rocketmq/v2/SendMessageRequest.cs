@@ -13,6 +13,10 @@ namespace apache.rocketmq.v2
 	[global::IKVM.Attributes.ImplementsAttribute(new string[] { "apache.rocketmq.v2.SendMessageRequestOrBuilder" })]
 	public sealed partial class SendMessageRequest : GeneratedMessageV3, SendMessageRequestOrBuilder, com.google.protobuf.MessageOrBuilder, MessageLiteOrBuilder
 	{
+		internal static global::apache.rocketmq.v2.SendMessageRequest DEFAULT_INSTANCE;
+		internal static global::com.google.protobuf.Parser PARSER;
+		internal byte memoizedIsInitialized = unchecked((byte)(-1));
+		internal global::java.util.List messages_ = global::java.util.Collections.emptyList();
 		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
 		[global::IKVM.Attributes.LineNumberTableAttribute((ushort)88)]
 		public static Descriptors.Descriptor getDescriptor()
@@ -507,6 +511,9 @@ namespace apache.rocketmq.v2
 		[global::IKVM.Attributes.ImplementsAttribute(new string[] { "apache.rocketmq.v2.SendMessageRequestOrBuilder" })]
 		public sealed partial class Builder : GeneratedMessageV3.Builder, SendMessageRequestOrBuilder, com.google.protobuf.MessageOrBuilder, MessageLiteOrBuilder
 		{
+			internal int bitField0_;
+			internal global::com.google.protobuf.RepeatedFieldBuilderV3 messagesBuilder_;
+			internal global::java.util.List messages_ = global::java.util.Collections.emptyList();
 			[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 160, 209, 233, 160, 158, 97, 234, 159, 98, 104 })]
 			private Builder(GeneratedMessageV3.BuilderParent parent)
 				: base(parent)

@@ -2,6 +2,11 @@ namespace apache.rocketmq.v2
 {
     public sealed partial class SendMessageResponse : com.google.protobuf.GeneratedMessageV3, SendMessageResponseOrBuilder
     {
+        internal static global::apache.rocketmq.v2.SendMessageResponse DEFAULT_INSTANCE;
+        internal static global::com.google.protobuf.Parser PARSER;
+        internal global::java.util.List entries_ = global::java.util.Collections.emptyList();
+        internal byte memoizedIsInitialized = unchecked((byte)(-1));
+        internal global::apache.rocketmq.v2.Status status_;
         public static SendMessageResponse getDefaultInstance()
         {
             return DEFAULT_INSTANCE;
@@ -402,6 +407,11 @@ namespace apache.rocketmq.v2
 
         public sealed partial class Builder : com.google.protobuf.GeneratedMessageV3.Builder, SendMessageResponseOrBuilder
         {
+            internal int bitField0_;
+            internal global::com.google.protobuf.RepeatedFieldBuilderV3 entriesBuilder_;
+            internal global::java.util.List entries_ = global::java.util.Collections.emptyList();
+            internal global::com.google.protobuf.SingleFieldBuilderV3 statusBuilder_;
+            internal global::apache.rocketmq.v2.Status status_;
             public SendMessageResponse.Builder mergeFrom(SendMessageResponse other)
             {
                 // Merging the default instance adds nothing, so this returns early without calling

@@ -1,9 +1,15 @@
-using java = global::java;
 
 namespace apache.rocketmq.v2
 {
     public sealed partial class SendResultEntry : com.google.protobuf.GeneratedMessageV3, SendResultEntryOrBuilder
     {
+        internal static global::apache.rocketmq.v2.SendResultEntry DEFAULT_INSTANCE;
+        internal static global::com.google.protobuf.Parser PARSER;
+        internal byte memoizedIsInitialized = unchecked((byte)(-1));
+        internal object messageId_ = "";
+        internal long offset_;
+        internal global::apache.rocketmq.v2.Status status_;
+        internal object transactionId_ = "";
         static SendResultEntry()
         {
             // DEFAULT_INSTANCE must be set before anything calls newBuilder, toBuilder or
@@ -492,6 +498,11 @@ namespace apache.rocketmq.v2
 
         public sealed partial class Builder : com.google.protobuf.GeneratedMessageV3.Builder, SendResultEntryOrBuilder
         {
+            internal object messageId_ = "";
+            internal long offset_;
+            internal global::com.google.protobuf.SingleFieldBuilderV3 statusBuilder_;
+            internal global::apache.rocketmq.v2.Status status_;
+            internal object transactionId_ = "";
             internal Builder()
             {
                 messageId_ = "";

@@ -17,6 +17,11 @@ namespace apache.rocketmq.v2
 	})]
 	public sealed partial class Status : GeneratedMessageV3, StatusOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
 	{
+		internal static global::apache.rocketmq.v2.Status DEFAULT_INSTANCE;
+		internal static global::com.google.protobuf.Parser PARSER;
+		internal int code_;
+		internal byte memoizedIsInitialized = unchecked((byte)(-1));
+		internal object message_ = "";
 		[SpecialName]
 		public static void axot()
 		{
@@ -375,9 +380,9 @@ namespace apache.rocketmq.v2
 		public Code getCode()
 		{
 			Code code = Code.valueOf(this.code_);
-			// A number with no Code constant maps to Code.axla and never to null. Use getCodeValue
+			// A number with no Code constant maps to Code.UNRECOGNIZED and never to null. Use getCodeValue
 			// to see the real number.
-			return (code != null) ? code : Code.axla;
+			return (code != null) ? code : Code.UNRECOGNIZED;
 		}
 
 		[LineNumberTable(new byte[] { 94, 110, 104, 102, 134, 110, 130 })]
@@ -409,9 +414,9 @@ namespace apache.rocketmq.v2
 		[LineNumberTable(new byte[] { 120, 114, 141, 116, 148, 110 })]
 		public override void writeTo(CodedOutputStream output)
 		{
-			// The code is written only when it differs from Code.axjf's number. getSerializedSize
+			// The code is written only when it differs from Code.CODE_UNSPECIFIED's number. getSerializedSize
 			// must apply the same test, or the computed size will not match the bytes written.
-			if (this.code_ != Code.axjf.getNumber())
+			if (this.code_ != Code.CODE_UNSPECIFIED.getNumber())
 			{
 				output.writeEnum(1, this.code_);
 			}
@@ -446,7 +451,7 @@ namespace apache.rocketmq.v2
 			else
 			{
 				num = 0;
-				if (this.code_ != Code.axjf.getNumber())
+				if (this.code_ != Code.CODE_UNSPECIFIED.getNumber())
 				{
 					num += CodedOutputStream.computeEnumSize(1, this.code_);
 				}
@@ -598,6 +603,8 @@ namespace apache.rocketmq.v2
 		[Signature("Lcom/google/protobuf/GeneratedMessageV3$Builder<Lapache/rocketmq/v2/Status$Builder;>;Lapache/rocketmq/v2/StatusOrBuilder;")]
 		public sealed partial class Builder : GeneratedMessageV3.Builder, StatusOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
 		{
+			internal int code_;
+			internal object message_ = "";
 			[LineNumberTable(new byte[] { 161, 8, 103, 104, 140 })]
 			public Status build()
 			{
@@ -824,7 +831,7 @@ namespace apache.rocketmq.v2
 			public Code getCode()
 			{
 				Code code = Code.valueOf(this.code_);
-				return (code != null) ? code : Code.axla;
+				return (code != null) ? code : Code.UNRECOGNIZED;
 			}
 
 			[LineNumberTable(new byte[]

@@ -10,6 +10,15 @@ namespace apache.rocketmq.v2
 	[System.Serializable]
 	public sealed partial class Subscription : GeneratedMessageV3, SubscriptionOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
 	{
+		internal static global::apache.rocketmq.v2.Subscription DEFAULT_INSTANCE;
+		internal static global::com.google.protobuf.Parser PARSER;
+		internal int bitField0_;
+		internal bool fifo_;
+		internal global::apache.rocketmq.v2.Resource group_;
+		internal global::com.google.protobuf.Duration longPollingTimeout_;
+		internal byte memoizedIsInitialized = unchecked((byte)(-1));
+		internal int receiveBatchSize_;
+		internal global::java.util.List subscriptions_ = global::java.util.Collections.emptyList();
 		/// <summary>
 		/// DEFAULT_INSTANCE is assigned before PARSER, and newBuilder and toBuilder both go through
 		/// DEFAULT_INSTANCE, so it must exist before any builder is requested.
@@ -609,6 +618,15 @@ namespace apache.rocketmq.v2
 
 		public sealed partial class Builder : GeneratedMessageV3.Builder, SubscriptionOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
 		{
+			internal int bitField0_;
+			internal bool fifo_;
+			internal global::com.google.protobuf.SingleFieldBuilderV3 groupBuilder_;
+			internal global::apache.rocketmq.v2.Resource group_;
+			internal global::com.google.protobuf.SingleFieldBuilderV3 longPollingTimeoutBuilder_;
+			internal global::com.google.protobuf.Duration longPollingTimeout_;
+			internal int receiveBatchSize_;
+			internal global::com.google.protobuf.RepeatedFieldBuilderV3 subscriptionsBuilder_;
+			internal global::java.util.List subscriptions_ = global::java.util.Collections.emptyList();
 			internal Builder(GeneratedMessageV3.BuilderParent parent)
 				: base(parent)
 			{

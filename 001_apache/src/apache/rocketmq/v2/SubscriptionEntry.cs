@@ -9,6 +9,11 @@ namespace apache.rocketmq.v2
 	[Serializable]
 	public sealed partial class SubscriptionEntry : global::com.google.protobuf.GeneratedMessageV3, global::apache.rocketmq.v2.SubscriptionEntryOrBuilder, global::com.google.protobuf.MessageOrBuilder, global::com.google.protobuf.MessageLiteOrBuilder
 	{
+		internal static global::apache.rocketmq.v2.SubscriptionEntry DEFAULT_INSTANCE;
+		internal static global::com.google.protobuf.Parser PARSER;
+		internal global::apache.rocketmq.v2.FilterExpression expression_;
+		internal byte memoizedIsInitialized = unchecked((byte)(-1));
+		internal global::apache.rocketmq.v2.Resource topic_;
 		[global::IKVM.Attributes.LineNumberTable(127)]
 		public global::apache.rocketmq.v2.Resource getTopic()
 		{
@@ -646,6 +651,10 @@ namespace apache.rocketmq.v2
 		[global::IKVM.Attributes.Signature("Lcom/google/protobuf/GeneratedMessageV3$Builder<Lapache/rocketmq/v2/SubscriptionEntry$Builder;>;Lapache/rocketmq/v2/SubscriptionEntryOrBuilder;")]
 		public sealed partial class Builder : global::com.google.protobuf.GeneratedMessageV3.Builder, global::apache.rocketmq.v2.SubscriptionEntryOrBuilder, global::com.google.protobuf.MessageOrBuilder, global::com.google.protobuf.MessageLiteOrBuilder
 		{
+			internal global::com.google.protobuf.SingleFieldBuilderV3 expressionBuilder_;
+			internal global::apache.rocketmq.v2.FilterExpression expression_;
+			internal global::com.google.protobuf.SingleFieldBuilderV3 topicBuilder_;
+			internal global::apache.rocketmq.v2.Resource topic_;
 			[global::IKVM.Attributes.LineNumberTable(new byte[] {
 				161, 102, 106, 104, 141, 104, 141, 109, 102
 			})]

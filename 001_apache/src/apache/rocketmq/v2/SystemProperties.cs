@@ -1,9 +1,44 @@
 namespace apache.rocketmq.v2
 {
     [global::IKVM.Attributes.Implements(new string[] { "apache.rocketmq.v2.SystemPropertiesOrBuilder" })]
-    [global::System.@Serializable]
+    [global::System.Serializable]
     public sealed partial class SystemProperties : global::com.google.protobuf.GeneratedMessageV3, SystemPropertiesOrBuilder, global::com.google.protobuf.MessageOrBuilder, global::com.google.protobuf.MessageLiteOrBuilder, global::com.google.protobuf.Message, global::com.google.protobuf.MessageLite
     {
+        public const int DEAD_LETTER_QUEUE_FIELD_NUMBER = 20;
+        internal static global::apache.rocketmq.v2.SystemProperties DEFAULT_INSTANCE;
+        public const int DELIVERY_ATTEMPT_FIELD_NUMBER = 16;
+        public const int DELIVERY_TIMESTAMP_FIELD_NUMBER = 11;
+        public const int INVISIBLE_DURATION_FIELD_NUMBER = 15;
+        public const int MESSAGE_GROUP_FIELD_NUMBER = 17;
+        public const int ORPHANED_TRANSACTION_RECOVERY_DURATION_FIELD_NUMBER = 19;
+        internal static global::com.google.protobuf.Parser PARSER;
+        public const int QUEUE_ID_FIELD_NUMBER = 13;
+        public const int QUEUE_OFFSET_FIELD_NUMBER = 14;
+        public const int RECEIPT_HANDLE_FIELD_NUMBER = 12;
+        public const int STORE_HOST_FIELD_NUMBER = 10;
+        public const int TRACE_CONTEXT_FIELD_NUMBER = 18;
+        internal int bitField0_;
+        internal global::apache.rocketmq.v2.Digest bodyDigest_;
+        internal int bodyEncoding_;
+        internal object bornHost_ = "";
+        internal global::com.google.protobuf.Timestamp bornTimestamp_;
+        internal global::apache.rocketmq.v2.DeadLetterQueue deadLetterQueue_;
+        internal int deliveryAttempt_;
+        internal global::com.google.protobuf.Timestamp deliveryTimestamp_;
+        internal global::com.google.protobuf.Duration invisibleDuration_;
+        internal global::com.google.protobuf.LazyStringList keys_ = global::com.google.protobuf.LazyStringArrayList.EMPTY;
+        internal byte memoizedIsInitialized = unchecked((byte)(-1));
+        internal object messageGroup_ = "";
+        internal object messageId_ = "";
+        internal int messageType_;
+        internal global::com.google.protobuf.Duration orphanedTransactionRecoveryDuration_;
+        internal int queueId_;
+        internal long queueOffset_;
+        internal object receiptHandle_ = "";
+        internal object storeHost_ = "";
+        internal global::com.google.protobuf.Timestamp storeTimestamp_;
+        internal object tag_ = "";
+        internal object traceContext_ = "";
         // Immutable message holding a message's system properties; memoized size, hash and
         // initialization results rely on it not changing after construction. This constructor is
         // the parse path. It reads tag/value pairs until end of input or an end-group tag, and
@@ -737,7 +772,7 @@ namespace apache.rocketmq.v2
         // A builder created with a parent reports its edits through onChanged, so the enclosing
         // builder sees nested changes.
         [global::IKVM.Attributes.LineNumberTable(new byte[] { 165, 144, 104 })]
-        protected override global::com.google.protobuf.Message.Builder newBuilderForType(global::com.google.protobuf.GeneratedMessageV3.BuilderParent parent)
+        protected internal override global::com.google.protobuf.Message.Builder newBuilderForType(global::com.google.protobuf.GeneratedMessageV3.BuilderParent parent)
         {
             global::apache.rocketmq.v2.SystemProperties.Builder result = new global::apache.rocketmq.v2.SystemProperties.Builder(parent, null);
             return result;
@@ -755,7 +790,7 @@ namespace apache.rocketmq.v2
         }
 
         [global::IKVM.Attributes.LineNumberTable(35)]
-        protected override object newInstance(global::com.google.protobuf.GeneratedMessageV3.UnusedPrivateParameter unused)
+        protected internal override object newInstance(global::com.google.protobuf.GeneratedMessageV3.UnusedPrivateParameter unused)
         {
             // Returns a fresh empty instance, not the shared DEFAULT_INSTANCE.
             return new global::apache.rocketmq.v2.SystemProperties();
@@ -769,7 +804,7 @@ namespace apache.rocketmq.v2
         [global::IKVM.Attributes.LineNumberTable(new byte[] {
         160, 149, 111, 39
         })]
-        protected override global::com.google.protobuf.GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
+        protected internal override global::com.google.protobuf.GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
         {
             return global::apache.rocketmq.v2.MQDomain.internal_static_apache_rocketmq_v2_SystemProperties_fieldAccessorTable.ensureFieldAccessorsInitialized(global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::apache.rocketmq.v2.SystemProperties).TypeHandle), global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::apache.rocketmq.v2.SystemProperties.Builder).TypeHandle));
         }
@@ -2120,6 +2155,34 @@ namespace apache.rocketmq.v2
         [global::IKVM.Attributes.Implements(new string[] { "apache.rocketmq.v2.SystemPropertiesOrBuilder" })]
         public sealed partial class Builder : global::com.google.protobuf.GeneratedMessageV3.Builder, SystemPropertiesOrBuilder, global::com.google.protobuf.MessageOrBuilder, global::com.google.protobuf.MessageLiteOrBuilder, global::com.google.protobuf.Message.Builder, global::com.google.protobuf.MessageLite.Builder
         {
+            internal int bitField0_;
+            internal global::com.google.protobuf.SingleFieldBuilderV3 bodyDigestBuilder_;
+            internal global::apache.rocketmq.v2.Digest bodyDigest_;
+            internal int bodyEncoding_;
+            internal object bornHost_ = "";
+            internal global::com.google.protobuf.SingleFieldBuilderV3 bornTimestampBuilder_;
+            internal global::com.google.protobuf.Timestamp bornTimestamp_;
+            internal global::com.google.protobuf.SingleFieldBuilderV3 deadLetterQueueBuilder_;
+            internal global::apache.rocketmq.v2.DeadLetterQueue deadLetterQueue_;
+            internal int deliveryAttempt_;
+            internal global::com.google.protobuf.SingleFieldBuilderV3 deliveryTimestampBuilder_;
+            internal global::com.google.protobuf.Timestamp deliveryTimestamp_;
+            internal global::com.google.protobuf.SingleFieldBuilderV3 invisibleDurationBuilder_;
+            internal global::com.google.protobuf.Duration invisibleDuration_;
+            internal global::com.google.protobuf.LazyStringList keys_ = global::com.google.protobuf.LazyStringArrayList.EMPTY;
+            internal object messageGroup_ = "";
+            internal object messageId_ = "";
+            internal int messageType_;
+            internal global::com.google.protobuf.SingleFieldBuilderV3 orphanedTransactionRecoveryDurationBuilder_;
+            internal global::com.google.protobuf.Duration orphanedTransactionRecoveryDuration_;
+            internal int queueId_;
+            internal long queueOffset_;
+            internal object receiptHandle_ = "";
+            internal object storeHost_ = "";
+            internal global::com.google.protobuf.SingleFieldBuilderV3 storeTimestampBuilder_;
+            internal global::com.google.protobuf.Timestamp storeTimestamp_;
+            internal object tag_ = "";
+            internal object traceContext_ = "";
             // Mutable counterpart of SystemProperties; see buildPartial for how its presence bits
             // differ from the message's. This merge copies every field that is present in other.
             // Fields with presence are judged by their has-methods, and implicit ones count when
@@ -3010,7 +3073,7 @@ namespace apache.rocketmq.v2
                 return global::apache.rocketmq.v2.MQDomain.internal_static_apache_rocketmq_v2_SystemProperties_descriptor;
             }
 
-            protected override global::com.google.protobuf.GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
+            protected internal override global::com.google.protobuf.GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
             {
                 return global::apache.rocketmq.v2.MQDomain.internal_static_apache_rocketmq_v2_SystemProperties_fieldAccessorTable.ensureFieldAccessorsInitialized(global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::apache.rocketmq.v2.SystemProperties).TypeHandle), global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::apache.rocketmq.v2.SystemProperties.Builder).TypeHandle));
             }

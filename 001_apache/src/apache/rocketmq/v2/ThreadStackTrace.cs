@@ -21,6 +21,12 @@ namespace apache.rocketmq.v2
 	[Implements(new string[] { "apache.rocketmq.v2.ThreadStackTraceOrBuilder" })]
 	public sealed partial class ThreadStackTrace : GeneratedMessageV3, ThreadStackTraceOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
 	{
+		internal static global::apache.rocketmq.v2.ThreadStackTrace DEFAULT_INSTANCE;
+		internal static global::com.google.protobuf.Parser PARSER;
+		internal int bitField0_;
+		internal byte memoizedIsInitialized = unchecked((byte)(-1));
+		internal object nonce_ = "";
+		internal object threadStackTrace_ = "";
 		[SpecialName]
 		public static void classInit()
 		{
@@ -729,6 +735,9 @@ namespace apache.rocketmq.v2
 		[Implements(new string[] { "apache.rocketmq.v2.ThreadStackTraceOrBuilder" })]
 		public sealed partial class Builder : GeneratedMessageV3.Builder, ThreadStackTraceOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
 		{
+			internal int bitField0_;
+			internal object nonce_ = "";
+			internal object threadStackTrace_ = "";
 			[LineNumberTable(new byte[]
 			{
 				161, 107, 106, 109, 108, 134, 104, 110, 108, 134,
@@ -1195,17 +1204,9 @@ namespace apache.rocketmq.v2
 			/// </summary>
 			[Throws(new string[] { "com.google.protobuf.InvalidProtocolBufferException" })]
 			[LineNumberTable((ushort)708)]
-			public virtual ThreadStackTrace parsePartialFrom([In] CodedInputStream input, [In] ExtensionRegistryLite extensionRegistry)
-			{
-				return new ThreadStackTrace(input, extensionRegistry, (ThreadStackTraceParser)null);
-			}
-
-			[Throws(new string[] { "com.google.protobuf.InvalidProtocolBufferException" })]
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[LineNumberTable((ushort)702)]
 			public override object parsePartialFrom([In] CodedInputStream input, [In] ExtensionRegistryLite extensionRegistry)
 			{
-				return parsePartialFrom(input, extensionRegistry);
+				return new ThreadStackTrace(input, extensionRegistry, (ThreadStackTraceParser)null);
 			}
 
 			[HideFromJava]

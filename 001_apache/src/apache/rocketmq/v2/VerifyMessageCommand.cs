@@ -8,8 +8,16 @@ namespace apache.rocketmq.v2
 {
 	public sealed partial class VerifyMessageCommand : GeneratedMessageV3, VerifyMessageCommandOrBuilder, com.google.protobuf.MessageOrBuilder, MessageLiteOrBuilder
 	{
+		internal static global::apache.rocketmq.v2.VerifyMessageCommand DEFAULT_INSTANCE;
+		internal static global::com.google.protobuf.Parser PARSER;
+		internal byte memoizedIsInitialized = unchecked((byte)(-1));
+		internal global::apache.rocketmq.v2.Message message_;
+		internal object nonce_ = "";
 		public sealed partial class Builder : GeneratedMessageV3.Builder, VerifyMessageCommandOrBuilder, com.google.protobuf.MessageOrBuilder, MessageLiteOrBuilder
 		{
+			internal global::com.google.protobuf.SingleFieldBuilderV3 messageBuilder_;
+			internal global::apache.rocketmq.v2.Message message_;
+			internal object nonce_ = "";
 			public Builder mergeFrom(VerifyMessageCommand other)
 			{
 				// Merging the default instance would change nothing, so it returns before

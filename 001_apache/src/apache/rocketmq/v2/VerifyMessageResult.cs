@@ -3,6 +3,10 @@ namespace apache.rocketmq.v2 {
     [global::IKVM.Attributes.ImplementsAttribute(new string[] {
         "apache.rocketmq.v2.VerifyMessageResultOrBuilder"})]
     public sealed partial class VerifyMessageResult : com.google.protobuf.GeneratedMessageV3, VerifyMessageResultOrBuilder, global::com.google.protobuf.MessageOrBuilder, global::com.google.protobuf.MessageLiteOrBuilder {
+        internal static global::apache.rocketmq.v2.VerifyMessageResult DEFAULT_INSTANCE;
+        internal static global::com.google.protobuf.Parser PARSER;
+        internal byte memoizedIsInitialized = unchecked((byte)(-1));
+        internal object nonce_ = "";
         [global::System.Runtime.CompilerServices.SpecialName]
         public static void triggerStaticInit() {
         }
@@ -254,7 +258,7 @@ namespace apache.rocketmq.v2 {
             return DEFAULT_INSTANCE;
         }
 
-        protected override object newInstance(global::com.google.protobuf.GeneratedMessageV3.UnusedPrivateParameter unused) {
+        protected internal override object newInstance(global::com.google.protobuf.GeneratedMessageV3.UnusedPrivateParameter unused) {
             // Returns an empty message whose nonce is "".
             return new VerifyMessageResult();
         }
@@ -266,7 +270,7 @@ namespace apache.rocketmq.v2 {
         // The accessor table is bound to the message and builder classes on first use.
         // Descriptor-driven access such as setField, clearField and the fallback merge goes
         // through it.
-        protected override global::com.google.protobuf.GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable() {
+        protected internal override global::com.google.protobuf.GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable() {
             return MQService.internal_static_apache_rocketmq_v2_VerifyMessageResult_fieldAccessorTable.ensureFieldAccessorsInitialized((java.lang.Class)(object)global::IKVM.Runtime.ClassLiteral<VerifyMessageResult>.Value,
             (java.lang.Class)(object)global::IKVM.Runtime.ClassLiteral<VerifyMessageResult.Builder>.Value);
         }
@@ -454,6 +458,7 @@ namespace apache.rocketmq.v2 {
         [global::IKVM.Attributes.ImplementsAttribute(new string[] {
             "apache.rocketmq.v2.VerifyMessageResultOrBuilder"})]
         public sealed partial class Builder : global::com.google.protobuf.GeneratedMessageV3.Builder, VerifyMessageResultOrBuilder, global::com.google.protobuf.MessageOrBuilder, global::com.google.protobuf.MessageLiteOrBuilder {
+            internal object nonce_ = "";
             public VerifyMessageResult.Builder mergeFrom(VerifyMessageResult other) {
                 // This is a reference check only, so merging the shared default instance returns
                 // at once. An equal but distinct empty message takes the normal path with the same
@@ -607,7 +612,7 @@ namespace apache.rocketmq.v2 {
                 return MQService.internal_static_apache_rocketmq_v2_VerifyMessageResult_descriptor;
             }
 
-            protected override global::com.google.protobuf.GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable() {
+            protected internal override global::com.google.protobuf.GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable() {
                 return MQService.internal_static_apache_rocketmq_v2_VerifyMessageResult_fieldAccessorTable.ensureFieldAccessorsInitialized((java.lang.Class)(object)global::IKVM.Runtime.ClassLiteral<VerifyMessageResult>.Value,
                 (java.lang.Class)(object)global::IKVM.Runtime.ClassLiteral<VerifyMessageResult.Builder>.Value);
             }
@@ -721,7 +726,7 @@ namespace apache.rocketmq.v2 {
 
             [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "com.google.protobuf.InvalidProtocolBufferException"})]
-            public virtual VerifyMessageResult parsePartialFrom(global::com.google.protobuf.CodedInputStream input, global::com.google.protobuf.ExtensionRegistryLite extensionRegistry)
+            public override object parsePartialFrom(global::com.google.protobuf.CodedInputStream input, global::com.google.protobuf.ExtensionRegistryLite extensionRegistry)
             {
                 // Builds the message straight from the stream. Parse errors come back as
                 // InvalidProtocolBufferException with the partly read message attached.
@@ -730,10 +735,6 @@ namespace apache.rocketmq.v2 {
 
             [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "com.google.protobuf.InvalidProtocolBufferException"})]
-            [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge)]
-            public override object parsePartialFrom(global::com.google.protobuf.CodedInputStream input, global::com.google.protobuf.ExtensionRegistryLite extensionRegistry) {
-                return this.parsePartialFrom(input, extensionRegistry);
-            }
 
             [global::IKVM.Attributes.HideFromJavaAttribute]
             static ResultParser()

@@ -12,6 +12,13 @@ namespace apache.rocketmq.v2
 	[Implements(new string[] { "apache.rocketmq.v2.UAOrBuilder" })]
 	public sealed partial class UA : com.google.protobuf.GeneratedMessageV3, UAOrBuilder, com.google.protobuf.MessageOrBuilder, com.google.protobuf.MessageLiteOrBuilder
 	{
+		internal static global::apache.rocketmq.v2.UA DEFAULT_INSTANCE;
+		internal static global::com.google.protobuf.Parser PARSER;
+		internal object hostname_ = "";
+		internal int language_;
+		internal byte memoizedIsInitialized = unchecked((byte)(-1));
+		internal object platform_ = "";
+		internal object version_ = "";
 		// Fields are 1 language (an enum number), 2 version, 3 platform and 4 hostname. The three
 		// string fields are typed object because each holds either a string or a ByteString.
 		[LineNumberTable(new byte[] { 159, 164, 232, 161, 4, 231, 158, 253, 103, 109, 109, 114 })]
@@ -936,6 +943,10 @@ namespace apache.rocketmq.v2
 		[Implements(new string[] { "apache.rocketmq.v2.UAOrBuilder" })]
 		public sealed partial class Builder : com.google.protobuf.GeneratedMessageV3.Builder, UAOrBuilder, com.google.protobuf.MessageOrBuilder, com.google.protobuf.MessageLiteOrBuilder
 		{
+			internal object hostname_ = "";
+			internal int language_;
+			internal object platform_ = "";
+			internal object version_ = "";
 			[LineNumberTable(new byte[]
 			{
 				161,

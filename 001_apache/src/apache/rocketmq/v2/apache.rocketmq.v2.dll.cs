@@ -642,7 +642,7 @@ namespace apache.rocketmq.v2
             return Settings.DEFAULT_INSTANCE;
         }
 
-        protected override object newInstance(GeneratedMessageV3.UnusedPrivateParameter
+        protected internal override object newInstance(GeneratedMessageV3.UnusedPrivateParameter
             unused)
         {
             return new Settings();
@@ -653,7 +653,7 @@ namespace apache.rocketmq.v2
             return unknownFields;
         }
 
-        protected override GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
+        protected internal override GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
         {
             return MQDomain.internal_static_apache_rocketmq_v2_Settings_fieldAccessorTable.
                 ensureFieldAccessorsInitialized(typeof(Settings),
@@ -1990,7 +1990,7 @@ namespace apache.rocketmq.v2
                 return MQDomain.internal_static_apache_rocketmq_v2_Settings_descriptor;
             }
 
-            protected override GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
+            protected internal override GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
             {
                 return MQDomain.internal_static_apache_rocketmq_v2_Settings_fieldAccessorTable.
                     ensureFieldAccessorsInitialized(typeof(Settings),
