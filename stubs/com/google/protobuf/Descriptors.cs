@@ -104,7 +104,7 @@ namespace com.google.protobuf
 			public int getIndex() { return proto.Index; }
 			public FileDescriptor getFile() { return of(proto.File); }
 			public java.util.List getFields() { return list(proto.Fields.InDeclarationOrder(), d => of(d)); }
-			public java.util.List getOneofs() { return list(System.Linq.Enumerable.Where(proto.Oneofs, o => !o.IsSynthetic), d => of(d)); }
+			public java.util.List getOneofs() { return list(proto.Oneofs, d => of(d)); }
 			public java.util.List getNestedTypes() { return list(proto.NestedTypes, d => of(d)); }
 			public java.util.List getEnumTypes() { return list(proto.EnumTypes, d => of(d)); }
 			public FieldDescriptor findFieldByName(string name) { return of(proto.FindFieldByName(name)); }
@@ -127,7 +127,7 @@ namespace com.google.protobuf
 			/// <summary>Position among the message's fields in declaration order.</summary>
 			public int getIndex() { return proto.ContainingType.Fields.InDeclarationOrder().IndexOf(proto); }
 			public Descriptor getContainingType() { return of(proto.ContainingType); }
-			public OneofDescriptor getContainingOneof() { return of(proto.RealContainingOneof); }
+			public OneofDescriptor getContainingOneof() { return of(proto.ContainingOneof); }
 			public bool isRepeated() { return proto.IsRepeated; }
 			public bool isMapField() { return proto.IsMap; }
 			public Descriptor getMessageType() { return proto.FieldType == GR.FieldType.Message ? of(proto.MessageType) : null; }
