@@ -15,7 +15,7 @@ namespace apache.rocketmq.v2;
 
 [Implements(new string[] { "apache.rocketmq.v2.AckMessageRequestOrBuilder" })]
 [Serializable]
-public sealed partial class AckMessageRequest : GeneratedMessageV3, AckMessageRequestOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
+public sealed partial class AckMessageRequest : GeneratedMessageV3, AckMessageRequestOrBuilder, com.google.protobuf.MessageOrBuilder, MessageLiteOrBuilder
 {
 	[LineNumberTable(114)]
 	[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final)]
@@ -637,7 +637,7 @@ public sealed partial class AckMessageRequest : GeneratedMessageV3, AckMessageRe
 		PARSER = new MessageParser();
 	}
 
-	Message MessageOrBuilder.getDefaultInstanceForType()
+	com.google.protobuf.Message com.google.protobuf.MessageOrBuilder.getDefaultInstanceForType()
 	{
 		return getDefaultInstanceForType();
 	}

@@ -19,7 +19,7 @@ public sealed partial class AckMessageRequest
 	internal global::apache.rocketmq.v2.Resource topic_;
 	[Signature("Lcom/google/protobuf/GeneratedMessageV3$Builder<Lapache/rocketmq/v2/AckMessageRequest$Builder;>;Lapache/rocketmq/v2/AckMessageRequestOrBuilder;")]
 	[Implements(new string[] { "apache.rocketmq.v2.AckMessageRequestOrBuilder" })]
-	public sealed partial class Builder : GeneratedMessageV3.Builder, AckMessageRequestOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
+	public sealed partial class Builder : GeneratedMessageV3.Builder, AckMessageRequestOrBuilder, com.google.protobuf.MessageOrBuilder, MessageLiteOrBuilder
 	{
 		internal int bitField0_;
 		internal global::com.google.protobuf.RepeatedFieldBuilderV3 entriesBuilder_;
@@ -305,7 +305,7 @@ public sealed partial class AckMessageRequest
 		{
 			161, 177, 104, 143, 104
 		})]
-		public Builder mergeFrom(Message other)
+		public Builder mergeFrom(com.google.protobuf.Message other)
 		{
 			if (other is AckMessageRequest)
 			{
@@ -963,7 +963,7 @@ public sealed partial class AckMessageRequest
 			return (Builder)base.clone();
 		}
 
-		Message MessageOrBuilder.getDefaultInstanceForType()
+		com.google.protobuf.Message com.google.protobuf.MessageOrBuilder.getDefaultInstanceForType()
 		{
 			return getDefaultInstanceForType();
 		}

@@ -9,7 +9,7 @@ namespace apache.rocketmq.v2
 {
     [global::IKVM.Attributes.Implements(new string[] { "apache.rocketmq.v2.AckMessageResultEntryOrBuilder" })]
     [global::System.Serializable]
-    public sealed partial class AckMessageResultEntry : GeneratedMessageV3 , AckMessageResultEntryOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
+    public sealed partial class AckMessageResultEntry : GeneratedMessageV3 , AckMessageResultEntryOrBuilder, com.google.protobuf.MessageOrBuilder, MessageLiteOrBuilder
     {
         internal static global::apache.rocketmq.v2.AckMessageResultEntry DEFAULT_INSTANCE;
         internal static global::com.google.protobuf.Parser PARSER;
@@ -685,7 +685,7 @@ namespace apache.rocketmq.v2
             PARSER = new EntryParser();
         }
         
-        Message MessageOrBuilder.getDefaultInstanceForType()
+        com.google.protobuf.Message com.google.protobuf.MessageOrBuilder.getDefaultInstanceForType()
         {
             return getDefaultInstanceForType();
         }
@@ -723,7 +723,7 @@ namespace apache.rocketmq.v2
         
         [global::IKVM.Attributes.Implements(new string[] { "apache.rocketmq.v2.AckMessageResultEntryOrBuilder" })]
         [global::IKVM.Attributes.Signature("Lcom/google/protobuf/GeneratedMessageV3$Builder<Lapache/rocketmq/v2/AckMessageResultEntry$Builder;>;Lapache/rocketmq/v2/AckMessageResultEntryOrBuilder;")]
-        public sealed partial class Builder : GeneratedMessageV3.Builder , AckMessageResultEntryOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
+        public sealed partial class Builder : GeneratedMessageV3.Builder , AckMessageResultEntryOrBuilder, com.google.protobuf.MessageOrBuilder, MessageLiteOrBuilder
         {
             internal object messageId_ = "";
             internal object receiptHandle_ = "";
@@ -982,7 +982,7 @@ namespace apache.rocketmq.v2
             // Another AckMessageResultEntry takes the typed merge. Any other message type goes
             // through the base class's descriptor-based merge.
             [global::IKVM.Attributes.LineNumberTable(new byte[] {161, 161, 104, 143, 104})]
-            public override Builder mergeFrom(Message other)
+            public override Builder mergeFrom(com.google.protobuf.Message other)
             {
                 if (other is AckMessageResultEntry)
                 {
@@ -1245,7 +1245,7 @@ namespace apache.rocketmq.v2
                 return status_ != null ? status_ : Status.getDefaultInstance();
             }
             
-            Message MessageOrBuilder.getDefaultInstanceForType()
+            com.google.protobuf.Message com.google.protobuf.MessageOrBuilder.getDefaultInstanceForType()
             {
                 return getDefaultInstanceForType();
             }

@@ -150,7 +150,7 @@ namespace apache.rocketmq.v2
 			/// Any message type other than Assignment goes through the reflective merge in the base
 			/// class.
 			/// </summary>
-			public Assignment.Builder mergeFrom(Message other)
+			public Assignment.Builder mergeFrom(com.google.protobuf.Message other)
 			{
 				if (other is Assignment)
 				{
@@ -331,7 +331,7 @@ namespace apache.rocketmq.v2
 				return (Assignment.Builder)base.clone();
 			}
 
-			Message MessageOrBuilder.getDefaultInstanceForType()
+			com.google.protobuf.Message com.google.protobuf.MessageOrBuilder.getDefaultInstanceForType()
 			{
 				return this.getDefaultInstanceForType();
 			}
@@ -690,7 +690,7 @@ namespace apache.rocketmq.v2
 		{
 		}
 
-		Message MessageOrBuilder.getDefaultInstanceForType()
+		com.google.protobuf.Message com.google.protobuf.MessageOrBuilder.getDefaultInstanceForType()
 		{
 			return this.getDefaultInstanceForType();
 		}

@@ -21,13 +21,13 @@ namespace apache.rocketmq.v2
 	/// </summary>
 	[Serializable]
 	[Implements(new string[] { "apache.rocketmq.v2.ChangeInvisibleDurationRequestOrBuilder" })]
-	public sealed class ChangeInvisibleDurationRequest : GeneratedMessageV3, ChangeInvisibleDurationRequestOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
+	public sealed class ChangeInvisibleDurationRequest : GeneratedMessageV3, ChangeInvisibleDurationRequestOrBuilder, com.google.protobuf.MessageOrBuilder, MessageLiteOrBuilder
 	{
 		// This is the mutable builder. Each message field is held either in its plain field or,
 		// once its nested builder has been requested, in that nested builder, never both.
 		[Implements(new string[] { "apache.rocketmq.v2.ChangeInvisibleDurationRequestOrBuilder" })]
 		[Signature("Lcom/google/protobuf/GeneratedMessageV3$Builder<Lapache/rocketmq/v2/ChangeInvisibleDurationRequest$Builder;>;Lapache/rocketmq/v2/ChangeInvisibleDurationRequestOrBuilder;")]
-		public sealed class Builder : GeneratedMessageV3.Builder, ChangeInvisibleDurationRequestOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
+		public sealed class Builder : GeneratedMessageV3.Builder, ChangeInvisibleDurationRequestOrBuilder, com.google.protobuf.MessageOrBuilder, MessageLiteOrBuilder
 		{
 			private Resource group_;
 
@@ -436,7 +436,7 @@ namespace apache.rocketmq.v2
 			}
 
 			[LineNumberTable(new byte[] { 162, 47, 104, 143, 104 })]
-			public ChangeInvisibleDurationRequest.Builder mergeFrom(Message other)
+			public ChangeInvisibleDurationRequest.Builder mergeFrom(com.google.protobuf.Message other)
 			{
 				if (other is ChangeInvisibleDurationRequest)
 				{
@@ -454,7 +454,7 @@ namespace apache.rocketmq.v2
 				ChangeInvisibleDurationRequest changeInvisibleDurationRequest = buildPartial();
 				if (!changeInvisibleDurationRequest.isInitialized())
 				{
-					throw Throwable.__nb13fd5996ee5e4f6b5d3ea20(AbstractMessage.Builder.newUninitializedMessageException((Message)changeInvisibleDurationRequest));
+					throw Throwable.__nb13fd5996ee5e4f6b5d3ea20(AbstractMessage.Builder.newUninitializedMessageException((com.google.protobuf.Message)changeInvisibleDurationRequest));
 				}
 				return changeInvisibleDurationRequest;
 			}
@@ -887,7 +887,7 @@ namespace apache.rocketmq.v2
 			}
 
 			// Both interface lookups of the default instance are routed through one member.
-			Message MessageOrBuilder.getDefaultInstanceForType()
+			com.google.protobuf.Message com.google.protobuf.MessageOrBuilder.getDefaultInstanceForType()
 			{
 				return getDefaultInstanceForType();
 			}
@@ -1122,20 +1122,20 @@ namespace apache.rocketmq.v2
 				// unfinished message. Builder.mergeFrom(CodedInputStream, ...) relies on that to
 				// keep whatever was read before the error.
 				InvalidProtocolBufferException ex = ByteCodeHelper.MapException<InvalidProtocolBufferException>(ex4, ByteCodeHelper.MapFlags.NoRemapping);
-				throw Throwable.__nb13fd5996ee5e4f6b5d3ea20(ex.setUnfinishedMessage((Message)changeInvisibleDurationRequest));
+				throw Throwable.__nb13fd5996ee5e4f6b5d3ea20(ex.setUnfinishedMessage((com.google.protobuf.Message)changeInvisibleDurationRequest));
 			}
 			catch (UninitializedMessageException ex5)
 			{
 				// A nested message that fails its own check is reported as an
 				// InvalidProtocolBufferException, so callers see one exception type for bad input.
 				UninitializedMessageException ex2 = ByteCodeHelper.MapException<UninitializedMessageException>(ex5, ByteCodeHelper.MapFlags.NoRemapping);
-				throw Throwable.__nb13fd5996ee5e4f6b5d3ea20(ex2.asInvalidProtocolBufferException().setUnfinishedMessage((Message)changeInvisibleDurationRequest));
+				throw Throwable.__nb13fd5996ee5e4f6b5d3ea20(ex2.asInvalidProtocolBufferException().setUnfinishedMessage((com.google.protobuf.Message)changeInvisibleDurationRequest));
 			}
 			catch (IOException ex6)
 			{
 				// Plain I/O errors are wrapped the same way, with the unfinished message attached.
 				IOException ex3 = ByteCodeHelper.MapException<IOException>(ex6, ByteCodeHelper.MapFlags.NoRemapping);
-				throw Throwable.__nb13fd5996ee5e4f6b5d3ea20(new InvalidProtocolBufferException(ex3).setUnfinishedMessage((Message)changeInvisibleDurationRequest));
+				throw Throwable.__nb13fd5996ee5e4f6b5d3ea20(new InvalidProtocolBufferException(ex3).setUnfinishedMessage((com.google.protobuf.Message)changeInvisibleDurationRequest));
 			}
 			finally
 			{
@@ -1661,7 +1661,7 @@ namespace apache.rocketmq.v2
 			PARSER = new ChangeInvisibleDurationRequest.RequestParser();
 		}
 
-		Message MessageOrBuilder.getDefaultInstanceForType()
+		com.google.protobuf.Message com.google.protobuf.MessageOrBuilder.getDefaultInstanceForType()
 		{
 			return getDefaultInstanceForType();
 		}

@@ -7,7 +7,7 @@ namespace apache.rocketmq.v2
     /// and transaction ids, the resolution and its source, and a trace context. Apart from the
     /// cached string form, fields are not changed after construction; changes go through Builder.
     /// </summary>
-    public sealed class EndTransactionRequest : GeneratedMessageV3, EndTransactionRequestOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
+    public sealed class EndTransactionRequest : GeneratedMessageV3, EndTransactionRequestOrBuilder, com.google.protobuf.MessageOrBuilder, MessageLiteOrBuilder
     {
         private static readonly EndTransactionRequest DEFAULT_INSTANCE;
         private static readonly Parser PARSER;
@@ -549,7 +549,7 @@ namespace apache.rocketmq.v2
             return this != DEFAULT_INSTANCE ? new EndTransactionRequest.Builder().mergeFrom(this) : new EndTransactionRequest.Builder();
         }
 
-        protected internal override Message.Builder newBuilderForType(GeneratedMessageV3.BuilderParent parent)
+        protected internal override com.google.protobuf.Message.Builder newBuilderForType(GeneratedMessageV3.BuilderParent parent)
         {
             EndTransactionRequest.Builder builder = new EndTransactionRequest.Builder(parent);
             return builder;
@@ -575,7 +575,7 @@ namespace apache.rocketmq.v2
             return DEFAULT_INSTANCE;
         }
 
-        Message MessageOrBuilder.getDefaultInstanceForType()
+        com.google.protobuf.Message com.google.protobuf.MessageOrBuilder.getDefaultInstanceForType()
         {
             return getDefaultInstanceForType();
         }
@@ -589,7 +589,7 @@ namespace apache.rocketmq.v2
         /// Mutable counterpart of the request. build or buildPartial turn its fields into a new
         /// EndTransactionRequest.
         /// </summary>
-        public sealed class Builder : GeneratedMessageV3.Builder, EndTransactionRequestOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
+        public sealed class Builder : GeneratedMessageV3.Builder, EndTransactionRequestOrBuilder, com.google.protobuf.MessageOrBuilder, MessageLiteOrBuilder
         {
             /// <summary>
             /// The topic lives in exactly one place. It sits in topic_ until getTopicFieldBuilder
@@ -666,7 +666,7 @@ namespace apache.rocketmq.v2
                 return EndTransactionRequest.getDefaultInstance();
             }
 
-            Message MessageOrBuilder.getDefaultInstanceForType()
+            com.google.protobuf.Message com.google.protobuf.MessageOrBuilder.getDefaultInstanceForType()
             {
                 return getDefaultInstanceForType();
             }
@@ -742,7 +742,7 @@ namespace apache.rocketmq.v2
                 return (EndTransactionRequest.Builder)base.addRepeatedField(field, value);
             }
 
-            public EndTransactionRequest.Builder mergeFrom(Message other)
+            public EndTransactionRequest.Builder mergeFrom(com.google.protobuf.Message other)
             {
                 if (other is EndTransactionRequest)
                 {

@@ -16,7 +16,7 @@ namespace apache.rocketmq.v2;
     "apache.rocketmq.v2.QueryRouteRequestOrBuilder"
 })]
 [Serializable]
-public sealed partial class QueryRouteRequest : GeneratedMessageV3, QueryRouteRequestOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
+public sealed partial class QueryRouteRequest : GeneratedMessageV3, QueryRouteRequestOrBuilder, com.google.protobuf.MessageOrBuilder, MessageLiteOrBuilder
 {
     internal static global::apache.rocketmq.v2.QueryRouteRequest DEFAULT_INSTANCE;
     internal static global::com.google.protobuf.Parser PARSER;
@@ -222,7 +222,7 @@ public sealed partial class QueryRouteRequest : GeneratedMessageV3, QueryRouteRe
         return result;
     }
 
-    Message MessageOrBuilder.getDefaultInstanceForType()
+    com.google.protobuf.Message com.google.protobuf.MessageOrBuilder.getDefaultInstanceForType()
     {
         return getDefaultInstanceForType();
     }
@@ -581,7 +581,7 @@ public sealed partial class QueryRouteRequest : GeneratedMessageV3, QueryRouteRe
     [Implements(new string[] {
         "apache.rocketmq.v2.QueryRouteRequestOrBuilder"
     })]
-    public sealed partial class Builder : GeneratedMessageV3.Builder, QueryRouteRequestOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
+    public sealed partial class Builder : GeneratedMessageV3.Builder, QueryRouteRequestOrBuilder, com.google.protobuf.MessageOrBuilder, MessageLiteOrBuilder
     {
         internal global::com.google.protobuf.SingleFieldBuilderV3 endpointsBuilder_;
         internal global::apache.rocketmq.v2.Endpoints endpoints_;
@@ -924,7 +924,7 @@ public sealed partial class QueryRouteRequest : GeneratedMessageV3, QueryRouteRe
         }
 
         [LineNumberTable(new byte[] { 161, 127, 104, 143, 104 })]
-        public Builder mergeFrom(Message other)
+        public Builder mergeFrom(com.google.protobuf.Message other)
         {
             if (other is QueryRouteRequest)
             {
@@ -1167,7 +1167,7 @@ public sealed partial class QueryRouteRequest : GeneratedMessageV3, QueryRouteRe
             return endpoints_ != null ? endpoints_ : Endpoints.getDefaultInstance();
         }
 
-        Message MessageOrBuilder.getDefaultInstanceForType()
+        com.google.protobuf.Message com.google.protobuf.MessageOrBuilder.getDefaultInstanceForType()
         {
             return getDefaultInstanceForType();
         }

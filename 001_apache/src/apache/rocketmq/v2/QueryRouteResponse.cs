@@ -8,10 +8,10 @@ namespace apache.rocketmq.v2
 {
     [Implements(new string[] { "apache.rocketmq.v2.QueryRouteResponseOrBuilder" })]
     [Serializable]
-    public sealed partial class QueryRouteResponse : GeneratedMessageV3, QueryRouteResponseOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
+    public sealed partial class QueryRouteResponse : GeneratedMessageV3, QueryRouteResponseOrBuilder, com.google.protobuf.MessageOrBuilder, MessageLiteOrBuilder
     {
         [Implements(new string[] { "apache.rocketmq.v2.QueryRouteResponseOrBuilder" })]
-        public sealed partial class Builder : GeneratedMessageV3.Builder, QueryRouteResponseOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
+        public sealed partial class Builder : GeneratedMessageV3.Builder, QueryRouteResponseOrBuilder, com.google.protobuf.MessageOrBuilder, MessageLiteOrBuilder
         {
             internal int bitField0_;
             internal global::com.google.protobuf.RepeatedFieldBuilderV3 messageQueuesBuilder_;
@@ -297,7 +297,7 @@ namespace apache.rocketmq.v2
                 return this;
             }
 
-            public Builder mergeFrom(Message other)
+            public Builder mergeFrom(com.google.protobuf.Message other)
             {
                 if (other is QueryRouteResponse)
                 {
@@ -636,7 +636,7 @@ namespace apache.rocketmq.v2
                 return getMessageQueuesFieldBuilder().getBuilderList();
             }
 
-            Message MessageOrBuilder.getDefaultInstanceForType()
+            com.google.protobuf.Message com.google.protobuf.MessageOrBuilder.getDefaultInstanceForType()
             {
                 return getDefaultInstanceForType();
             }
@@ -1099,7 +1099,7 @@ namespace apache.rocketmq.v2
             PARSER = new ResponseParser();
         }
 
-        Message MessageOrBuilder.getDefaultInstanceForType()
+        com.google.protobuf.Message com.google.protobuf.MessageOrBuilder.getDefaultInstanceForType()
         {
             return getDefaultInstanceForType();
         }

@@ -15,7 +15,7 @@ namespace apache.rocketmq.v2
 	{
 		"apache.rocketmq.v2.StatusOrBuilder"
 	})]
-	public sealed partial class Status : GeneratedMessageV3, StatusOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
+	public sealed partial class Status : GeneratedMessageV3, StatusOrBuilder, com.google.protobuf.MessageOrBuilder, MessageLiteOrBuilder
 	{
 		internal static global::apache.rocketmq.v2.Status DEFAULT_INSTANCE;
 		internal static global::com.google.protobuf.Parser PARSER;
@@ -581,7 +581,7 @@ namespace apache.rocketmq.v2
 			Status.PARSER = new StatusParser();
 		}
 
-		Message MessageOrBuilder.getDefaultInstanceForType()
+		com.google.protobuf.Message com.google.protobuf.MessageOrBuilder.getDefaultInstanceForType()
 		{
 			return this.getDefaultInstanceForType();
 		}
@@ -601,7 +601,7 @@ namespace apache.rocketmq.v2
 			"apache.rocketmq.v2.StatusOrBuilder"
 		})]
 		[Signature("Lcom/google/protobuf/GeneratedMessageV3$Builder<Lapache/rocketmq/v2/Status$Builder;>;Lapache/rocketmq/v2/StatusOrBuilder;")]
-		public sealed partial class Builder : GeneratedMessageV3.Builder, StatusOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
+		public sealed partial class Builder : GeneratedMessageV3.Builder, StatusOrBuilder, com.google.protobuf.MessageOrBuilder, MessageLiteOrBuilder
 		{
 			internal int code_;
 			internal object message_ = "";
@@ -780,7 +780,7 @@ namespace apache.rocketmq.v2
 			}
 
 			[LineNumberTable(new byte[] { 161, 58, 104, 143, 104 })]
-			public Builder mergeFrom(Message other)
+			public Builder mergeFrom(com.google.protobuf.Message other)
 			{
 				// Other message types go through the base class, which merges field by field.
 				if (other is Status)
@@ -953,7 +953,7 @@ namespace apache.rocketmq.v2
 			{
 			}
 
-			Message MessageOrBuilder.getDefaultInstanceForType()
+			com.google.protobuf.Message com.google.protobuf.MessageOrBuilder.getDefaultInstanceForType()
 			{
 				return this.getDefaultInstanceForType();
 			}

@@ -8,7 +8,7 @@ namespace apache.rocketmq.v2
 {
 
 	[System.Serializable]
-	public sealed partial class Subscription : GeneratedMessageV3, SubscriptionOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
+	public sealed partial class Subscription : GeneratedMessageV3, SubscriptionOrBuilder, com.google.protobuf.MessageOrBuilder, MessageLiteOrBuilder
 	{
 		internal static global::apache.rocketmq.v2.Subscription DEFAULT_INSTANCE;
 		internal static global::com.google.protobuf.Parser PARSER;
@@ -616,7 +616,7 @@ namespace apache.rocketmq.v2
 			return getDefaultInstanceForType();
 		}
 
-		public sealed partial class Builder : GeneratedMessageV3.Builder, SubscriptionOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
+		public sealed partial class Builder : GeneratedMessageV3.Builder, SubscriptionOrBuilder, com.google.protobuf.MessageOrBuilder, MessageLiteOrBuilder
 		{
 			internal int bitField0_;
 			internal bool fifo_;
@@ -1038,7 +1038,7 @@ namespace apache.rocketmq.v2
 				return this;
 			}
 
-			public Builder mergeFrom(Message other)
+			public Builder mergeFrom(com.google.protobuf.Message other)
 			{
 				if (other is Subscription)
 				{

@@ -19,7 +19,7 @@ namespace apache.rocketmq.v2
 {
 	[Serializable]
 	[Implements(new string[] { "apache.rocketmq.v2.ThreadStackTraceOrBuilder" })]
-	public sealed partial class ThreadStackTrace : GeneratedMessageV3, ThreadStackTraceOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
+	public sealed partial class ThreadStackTrace : GeneratedMessageV3, ThreadStackTraceOrBuilder, com.google.protobuf.MessageOrBuilder, MessageLiteOrBuilder
 	{
 		internal static global::apache.rocketmq.v2.ThreadStackTrace DEFAULT_INSTANCE;
 		internal static global::com.google.protobuf.Parser PARSER;
@@ -714,7 +714,7 @@ namespace apache.rocketmq.v2
 			PARSER = new ThreadStackTraceParser();
 		}
 
-		Message MessageOrBuilder.getDefaultInstanceForType()
+		com.google.protobuf.Message com.google.protobuf.MessageOrBuilder.getDefaultInstanceForType()
 		{
 			return getDefaultInstanceForType();
 		}
@@ -733,7 +733,7 @@ namespace apache.rocketmq.v2
 
 		[Signature("Lcom/google/protobuf/GeneratedMessageV3$Builder<Lapache/rocketmq/v2/ThreadStackTrace$Builder;>;Lapache/rocketmq/v2/ThreadStackTraceOrBuilder;")]
 		[Implements(new string[] { "apache.rocketmq.v2.ThreadStackTraceOrBuilder" })]
-		public sealed partial class Builder : GeneratedMessageV3.Builder, ThreadStackTraceOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
+		public sealed partial class Builder : GeneratedMessageV3.Builder, ThreadStackTraceOrBuilder, com.google.protobuf.MessageOrBuilder, MessageLiteOrBuilder
 		{
 			internal int bitField0_;
 			internal object nonce_ = "";
@@ -931,7 +931,7 @@ namespace apache.rocketmq.v2
 			{
 				161, 98, 104, 143, 104
 			})]
-			public new ThreadStackTrace.Builder mergeFrom(Message other)
+			public new ThreadStackTrace.Builder mergeFrom(com.google.protobuf.Message other)
 			{
 				if (other is ThreadStackTrace)
 				{
@@ -1171,7 +1171,7 @@ namespace apache.rocketmq.v2
 			{
 			}
 
-			Message MessageOrBuilder.getDefaultInstanceForType()
+			com.google.protobuf.Message com.google.protobuf.MessageOrBuilder.getDefaultInstanceForType()
 			{
 				return getDefaultInstanceForType();
 			}
