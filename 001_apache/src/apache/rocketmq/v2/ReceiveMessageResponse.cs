@@ -12,7 +12,7 @@ namespace apache.rocketmq.v2
 		internal static global::apache.rocketmq.v2.ReceiveMessageResponse DEFAULT_INSTANCE;
 		internal static global::com.google.protobuf.Parser PARSER;
 		internal int contentCase_;
-		internal object content_ = "";
+		internal object content_;
 		internal byte memoizedIsInitialized = unchecked((byte)(-1));
 		// Shared empty instance with no content case set, whose getters all return defaults.
 		// toBuilder and Builder.mergeFrom recognise it by reference, so it must stay a single
@@ -659,7 +659,7 @@ namespace apache.rocketmq.v2
 		public sealed partial class Builder : com.google.protobuf.GeneratedMessageV3.Builder, ReceiveMessageResponseOrBuilder, com.google.protobuf.MessageOrBuilder, com.google.protobuf.MessageLiteOrBuilder
 		{
 			internal int contentCase_;
-			internal object content_ = "";
+			internal object content_;
 			internal global::com.google.protobuf.SingleFieldBuilderV3 deliveryTimestampBuilder_;
 			internal global::com.google.protobuf.SingleFieldBuilderV3 messageBuilder_;
 			internal global::com.google.protobuf.SingleFieldBuilderV3 statusBuilder_;
