@@ -58,6 +58,12 @@ namespace java.lang
 			throw new IllegalArgumentException("No enum constant " + enumType.getName() + "." + name);
 		}
 
+		/// <summary>The same, for a class given as a typed-object class literal or a .NET type.</summary>
+		public static Enum valueOf(object enumType, string name)
+		{
+			return valueOf(enumType as Class ?? Class.forType((global::System.Type)enumType), name);
+		}
+
 		private static Dictionary<string, Enum> collect(global::System.Type t)
 		{
 			var table = new Dictionary<string, Enum>();

@@ -21,9 +21,9 @@ namespace com.google.protobuf
 				this.camelCaseNames = camelCaseNames;
 			}
 
-			public FieldAccessorTable ensureFieldAccessorsInitialized(java.lang.Class messageClass, java.lang.Class builderClass)
+			public FieldAccessorTable ensureFieldAccessorsInitialized(object messageClass, object builderClass)
 			{
-				return ensureFieldAccessorsInitialized(messageClass.type, builderClass.type);
+				return ensureFieldAccessorsInitialized(((java.lang.Class)messageClass).type, ((java.lang.Class)builderClass).type);
 			}
 
 			public FieldAccessorTable ensureFieldAccessorsInitialized(global::System.Type messageClass, global::System.Type builderClass)

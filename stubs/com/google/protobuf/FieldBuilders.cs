@@ -12,9 +12,9 @@ namespace com.google.protobuf
 		private AbstractMessage message;
 		private bool isClean;
 
-		public SingleFieldBuilderV3(AbstractMessage message, GeneratedMessageV3.BuilderParent parent, bool isClean)
+		public SingleFieldBuilderV3(MessageOrBuilder message, GeneratedMessageV3.BuilderParent parent, bool isClean)
 		{
-			this.message = message ?? throw new java.lang.NullPointerException();
+			this.message = (AbstractMessage)message ?? throw new java.lang.NullPointerException();
 			this.parent = parent;
 			this.isClean = isClean;
 		}
@@ -48,9 +48,9 @@ namespace com.google.protobuf
 			return builder != null ? builder : message;
 		}
 
-		public SingleFieldBuilderV3 setMessage(AbstractMessage message)
+		public SingleFieldBuilderV3 setMessage(Message message)
 		{
-			this.message = message ?? throw new java.lang.NullPointerException();
+			this.message = (AbstractMessage)message ?? throw new java.lang.NullPointerException();
 			if (builder != null)
 			{
 				builder.dispose();
@@ -60,11 +60,11 @@ namespace com.google.protobuf
 			return this;
 		}
 
-		public SingleFieldBuilderV3 mergeFrom(AbstractMessage value)
+		public SingleFieldBuilderV3 mergeFrom(Message value)
 		{
 			if (builder == null && ReferenceEquals(message, ((MessageOrBuilder)message).getDefaultInstanceForType()))
 			{
-				message = value;
+				message = (AbstractMessage)value;
 			}
 			else
 			{
