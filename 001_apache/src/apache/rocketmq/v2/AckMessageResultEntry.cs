@@ -9,8 +9,14 @@ namespace apache.rocketmq.v2
 {
     [global::IKVM.Attributes.Implements(new string[] { "apache.rocketmq.v2.AckMessageResultEntryOrBuilder" })]
     [global::System.Serializable]
-    public sealed partial class AckMessageResultEntry : GeneratedMessageV3 , AckMessageResultEntryOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
+    public sealed partial class AckMessageResultEntry : GeneratedMessageV3 , AckMessageResultEntryOrBuilder, com.google.protobuf.MessageOrBuilder, MessageLiteOrBuilder
     {
+        internal static global::apache.rocketmq.v2.AckMessageResultEntry DEFAULT_INSTANCE;
+        internal static global::com.google.protobuf.Parser PARSER;
+        internal byte memoizedIsInitialized = unchecked((byte)(-1));
+        internal object messageId_ = "";
+        internal object receiptHandle_ = "";
+        internal global::apache.rocketmq.v2.Status status_;
         // The parser is shared by all callers. Its parsePartialFrom skips the initialization
         // check.
         [global::IKVM.Attributes.Signature("()Lcom/google/protobuf/Parser<Lapache/rocketmq/v2/AckMessageResultEntry;>;")]
@@ -679,7 +685,7 @@ namespace apache.rocketmq.v2
             PARSER = new EntryParser();
         }
         
-        Message MessageOrBuilder.getDefaultInstanceForType()
+        com.google.protobuf.Message com.google.protobuf.MessageOrBuilder.getDefaultInstanceForType()
         {
             return getDefaultInstanceForType();
         }
@@ -717,8 +723,12 @@ namespace apache.rocketmq.v2
         
         [global::IKVM.Attributes.Implements(new string[] { "apache.rocketmq.v2.AckMessageResultEntryOrBuilder" })]
         [global::IKVM.Attributes.Signature("Lcom/google/protobuf/GeneratedMessageV3$Builder<Lapache/rocketmq/v2/AckMessageResultEntry$Builder;>;Lapache/rocketmq/v2/AckMessageResultEntryOrBuilder;")]
-        public sealed partial class Builder : GeneratedMessageV3.Builder , AckMessageResultEntryOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
+        public sealed partial class Builder : GeneratedMessageV3.Builder , AckMessageResultEntryOrBuilder, com.google.protobuf.MessageOrBuilder, MessageLiteOrBuilder
         {
+            internal object messageId_ = "";
+            internal object receiptHandle_ = "";
+            internal global::com.google.protobuf.SingleFieldBuilderV3 statusBuilder_;
+            internal global::apache.rocketmq.v2.Status status_;
 
             // A string that is empty in other leaves this builder's value alone, so merging can
             // never clear an id or handle. Raw field values are copied, keeping whichever string
@@ -972,7 +982,7 @@ namespace apache.rocketmq.v2
             // Another AckMessageResultEntry takes the typed merge. Any other message type goes
             // through the base class's descriptor-based merge.
             [global::IKVM.Attributes.LineNumberTable(new byte[] {161, 161, 104, 143, 104})]
-            public override Builder mergeFrom(Message other)
+            public override Builder mergeFrom(com.google.protobuf.Message other)
             {
                 if (other is AckMessageResultEntry)
                 {
@@ -1235,7 +1245,7 @@ namespace apache.rocketmq.v2
                 return status_ != null ? status_ : Status.getDefaultInstance();
             }
             
-            Message MessageOrBuilder.getDefaultInstanceForType()
+            com.google.protobuf.Message com.google.protobuf.MessageOrBuilder.getDefaultInstanceForType()
             {
                 return getDefaultInstanceForType();
             }

@@ -2,6 +2,11 @@ namespace apache.rocketmq.v2 {
   [System.Serializable]
   [global::IKVM.Attributes.Implements(new string[] { "apache.rocketmq.v2.DeadLetterQueueOrBuilder" })]
   public sealed partial class DeadLetterQueue : global::com.google.protobuf.GeneratedMessageV3, global::apache.rocketmq.v2.DeadLetterQueueOrBuilder, global::com.google.protobuf.MessageOrBuilder, global::com.google.protobuf.MessageLiteOrBuilder {
+    internal static global::apache.rocketmq.v2.DeadLetterQueue DEFAULT_INSTANCE;
+    internal static global::com.google.protobuf.Parser PARSER;
+    internal byte memoizedIsInitialized = unchecked((byte)(-1));
+    internal object messageId_ = "";
+    internal object topic_ = "";
     public global::apache.rocketmq.v2.DeadLetterQueue.Builder toBuilder()
     {
       // The default instance has nothing to copy, so it skips the merge and returns a builder that
@@ -261,7 +266,7 @@ namespace apache.rocketmq.v2 {
       return global::apache.rocketmq.v2.DeadLetterQueue.DEFAULT_INSTANCE;
     }
 
-    protected override object newInstance(global::com.google.protobuf.GeneratedMessageV3.UnusedPrivateParameter gmvups)
+    protected internal override object newInstance(global::com.google.protobuf.GeneratedMessageV3.UnusedPrivateParameter gmvups)
     {
       return new global::apache.rocketmq.v2.DeadLetterQueue();
     }
@@ -271,7 +276,7 @@ namespace apache.rocketmq.v2 {
       return this.unknownFields;
     }
 
-    protected override global::com.google.protobuf.GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
+    protected internal override global::com.google.protobuf.GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
     {
       // Binds the message and builder types to the shared accessor table, so reading and writing
       // fields by descriptor reaches these two fields.
@@ -472,55 +477,6 @@ namespace apache.rocketmq.v2 {
       return global::apache.rocketmq.v2.DeadLetterQueue.PARSER;
     }
 
-    [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Protected | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    protected internal global::com.google.protobuf.Message.Builder __n19d7ef6c9e27195ab72dcbd4(global::com.google.protobuf.GeneratedMessageV3.BuilderParent gmvbp)
-    {
-      return this.newBuilderForType(gmvbp);
-    }
-
-    [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public global::com.google.protobuf.Message.Builder __n6d8585a04abcb6470d26aa06()
-    {
-      return this.toBuilder();
-    }
-
-    [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public global::com.google.protobuf.Message.Builder __n19d7ef6c9e27195ab72dcbd4()
-    {
-      return this.newBuilderForType();
-    }
-
-    [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public global::com.google.protobuf.MessageLite.Builder __n6d8585a04abcb6470d26aa06()
-    {
-      return this.toBuilder();
-    }
-
-    [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public global::com.google.protobuf.MessageLite.Builder __n19d7ef6c9e27195ab72dcbd4()
-    {
-      return this.newBuilderForType();
-    }
-
-    [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public global::com.google.protobuf.MessageLite __n9c734c7d9ca7f4af762bec1e()
-    {
-      return this.getDefaultInstanceForType();
-    }
-
-    [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public global::com.google.protobuf.Message __n9c734c7d9ca7f4af762bec1e()
-    {
-      return this.getDefaultInstanceForType();
-    }
-
     [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Synthetic)]
     internal static bool useFieldBuilders()
     {
@@ -607,12 +563,12 @@ namespace apache.rocketmq.v2 {
     // caller uses.
     global::com.google.protobuf.Message global::com.google.protobuf.MessageOrBuilder.getDefaultInstanceForType()
     {
-      return this.__n9c734c7d9ca7f4af762bec1e();
+      return this.getDefaultInstanceForType();
     }
 
     global::com.google.protobuf.MessageLite global::com.google.protobuf.MessageLiteOrBuilder.getDefaultInstanceForType()
     {
-      return this.__n9c734c7d9ca7f4af762bec1e();
+      return this.getDefaultInstanceForType();
     }
 
     [global::IKVM.Attributes.HideFromJava]
@@ -627,7 +583,7 @@ namespace apache.rocketmq.v2 {
     internal class DeadLetterQueueParser : global::com.google.protobuf.AbstractParser
     {
       [global::IKVM.Attributes.Throws(new string[] { "com.google.protobuf.InvalidProtocolBufferException" })]
-      public virtual global::apache.rocketmq.v2.DeadLetterQueue parsePartialFrom(global::com.google.protobuf.CodedInputStream input, global::com.google.protobuf.ExtensionRegistryLite extensionRegistry)
+      public override object parsePartialFrom(global::com.google.protobuf.CodedInputStream input, global::com.google.protobuf.ExtensionRegistryLite extensionRegistry)
       {
         // The parser always goes through the parsing constructor. Any failure there carries the
         // partial message set in its catch blocks.
@@ -638,18 +594,14 @@ namespace apache.rocketmq.v2 {
       {
       }
 
-      [global::IKVM.Attributes.Throws(new string[] { "com.google.protobuf.InvalidProtocolBufferException" })]
-      [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      public override object parsePartialFrom(global::com.google.protobuf.CodedInputStream input, global::com.google.protobuf.ExtensionRegistryLite extensionRegistry)
-      {
-        return this.parsePartialFrom(input, extensionRegistry);
-      }
     }
 
     [global::IKVM.Attributes.Signature("Lcom/google/protobuf/GeneratedMessageV3$Builder<Lapache/rocketmq/v2/DeadLetterQueue$Builder;>;Lapache/rocketmq/v2/DeadLetterQueueOrBuilder;")]
     [global::IKVM.Attributes.Implements(new string[] { "apache.rocketmq.v2.DeadLetterQueueOrBuilder" })]
     public sealed partial class Builder : global::com.google.protobuf.GeneratedMessageV3.Builder, global::apache.rocketmq.v2.DeadLetterQueueOrBuilder, global::com.google.protobuf.MessageOrBuilder, global::com.google.protobuf.MessageLiteOrBuilder
     {
+      internal object messageId_ = "";
+      internal object topic_ = "";
       // This merges with proto3 rules. A field is copied only when it is non-empty in other, so an
       // empty field never wipes out a value the builder already holds.
       public global::apache.rocketmq.v2.DeadLetterQueue.Builder mergeFrom(global::apache.rocketmq.v2.DeadLetterQueue other)
@@ -841,7 +793,7 @@ namespace apache.rocketmq.v2 {
         return global::apache.rocketmq.v2.MQDomain.internal_static_apache_rocketmq_v2_DeadLetterQueue_descriptor;
       }
 
-      protected override global::com.google.protobuf.GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
+      protected internal override global::com.google.protobuf.GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
       {
         return global::apache.rocketmq.v2.MQDomain.internal_static_apache_rocketmq_v2_DeadLetterQueue_fieldAccessorTable.ensureFieldAccessorsInitialized(global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::apache.rocketmq.v2.DeadLetterQueue).TypeHandle), global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::apache.rocketmq.v2.DeadLetterQueue.Builder).TypeHandle));
       }
@@ -978,285 +930,14 @@ namespace apache.rocketmq.v2 {
         return this;
       }
 
-      [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public global::com.google.protobuf.GeneratedMessageV3.Builder __n8418ee9d0054e71639886146(global::com.google.protobuf.UnknownFieldSet ufs)
-      {
-        return this.mergeUnknownFields(ufs);
-      }
-
-      [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public global::com.google.protobuf.GeneratedMessageV3.Builder __n597fc2edc8455638a4d48ab7(global::com.google.protobuf.UnknownFieldSet ufs)
-      {
-        return this.setUnknownFields(ufs);
-      }
-
-      [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public global::com.google.protobuf.GeneratedMessageV3.Builder __nf55e394bae931816e175a318(global::com.google.protobuf.Descriptors.FieldDescriptor dfd, object obj)
-      {
-        return this.addRepeatedField(dfd, obj);
-      }
-
-      [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public global::com.google.protobuf.GeneratedMessageV3.Builder __nc0dcc052ed0f15c274b07016(global::com.google.protobuf.Descriptors.FieldDescriptor dfd, int i, object obj)
-      {
-        return this.setRepeatedField(dfd, i, obj);
-      }
-
-      [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public global::com.google.protobuf.GeneratedMessageV3.Builder __n6974a7cde9d46cc41a8a5fdf(global::com.google.protobuf.Descriptors.OneofDescriptor dod)
-      {
-        return this.clearOneof(dod);
-      }
-
-      [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public global::com.google.protobuf.GeneratedMessageV3.Builder __naf901670dd1cd61bb3ecb5d5(global::com.google.protobuf.Descriptors.FieldDescriptor dfd)
-      {
-        return this.clearField(dfd);
-      }
-
-      [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public global::com.google.protobuf.GeneratedMessageV3.Builder __n9e3d14d6d452837afc1dfc99(global::com.google.protobuf.Descriptors.FieldDescriptor dfd, object obj)
-      {
-        return this.setField(dfd, obj);
-      }
-
-      [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public global::com.google.protobuf.GeneratedMessageV3.Builder __ncf3599c2f6a0d24b1ef6a699()
-      {
-        return this.clear();
-      }
-
-      [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public global::com.google.protobuf.GeneratedMessageV3.Builder __n5a29863c39811c002e3c2751()
-      {
-        return this.clone();
-      }
-
-      [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public override global::com.google.protobuf.AbstractMessage.Builder __n8418ee9d0054e71639886146(global::com.google.protobuf.UnknownFieldSet ufs)
-      {
-        return this.mergeUnknownFields(ufs);
-      }
-
-      [global::IKVM.Attributes.Throws(new string[] { "java.io.IOException" })]
-      [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public global::com.google.protobuf.AbstractMessage.Builder __n6de6e4907d57b2d872625f2f(global::com.google.protobuf.CodedInputStream cis, global::com.google.protobuf.ExtensionRegistryLite erl)
-      {
-        return this.mergeFrom(cis, erl);
-      }
-
-      [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public global::com.google.protobuf.AbstractMessage.Builder __n6de6e4907d57b2d872625f2f(global::com.google.protobuf.Message m)
-      {
-        return this.mergeFrom(m);
-      }
-
-      [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public override global::com.google.protobuf.AbstractMessage.Builder __ncf3599c2f6a0d24b1ef6a699()
-      {
-        return this.clear();
-      }
-
-      [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public override global::com.google.protobuf.AbstractMessage.Builder __n6974a7cde9d46cc41a8a5fdf(global::com.google.protobuf.Descriptors.OneofDescriptor dod)
-      {
-        return this.clearOneof(dod);
-      }
-
-      [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public override global::com.google.protobuf.AbstractMessage.Builder __n5a29863c39811c002e3c2751()
-      {
-        return this.clone();
-      }
-
-      [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public override global::com.google.protobuf.Message.Builder __n8418ee9d0054e71639886146(global::com.google.protobuf.UnknownFieldSet ufs)
-      {
-        return this.mergeUnknownFields(ufs);
-      }
-
-      [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public override global::com.google.protobuf.Message.Builder __n597fc2edc8455638a4d48ab7(global::com.google.protobuf.UnknownFieldSet ufs)
-      {
-        return this.setUnknownFields(ufs);
-      }
-
-      [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public override global::com.google.protobuf.Message.Builder __nf55e394bae931816e175a318(global::com.google.protobuf.Descriptors.FieldDescriptor dfd, object obj)
-      {
-        return this.addRepeatedField(dfd, obj);
-      }
-
-      [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public override global::com.google.protobuf.Message.Builder __nc0dcc052ed0f15c274b07016(global::com.google.protobuf.Descriptors.FieldDescriptor dfd, int i, object obj)
-      {
-        return this.setRepeatedField(dfd, i, obj);
-      }
-
-      [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public override global::com.google.protobuf.Message.Builder __n6974a7cde9d46cc41a8a5fdf(global::com.google.protobuf.Descriptors.OneofDescriptor dod)
-      {
-        return this.clearOneof(dod);
-      }
-
-      [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public override global::com.google.protobuf.Message.Builder __naf901670dd1cd61bb3ecb5d5(global::com.google.protobuf.Descriptors.FieldDescriptor dfd)
-      {
-        return this.clearField(dfd);
-      }
-
-      [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public override global::com.google.protobuf.Message.Builder __n9e3d14d6d452837afc1dfc99(global::com.google.protobuf.Descriptors.FieldDescriptor dfd, object obj)
-      {
-        return this.setField(dfd, obj);
-      }
-
-      [global::IKVM.Attributes.Throws(new string[] { "java.io.IOException" })]
-      [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public override global::com.google.protobuf.Message.Builder __n6de6e4907d57b2d872625f2f(global::com.google.protobuf.CodedInputStream cis, global::com.google.protobuf.ExtensionRegistryLite erl)
-      {
-        return this.mergeFrom(cis, erl);
-      }
-
-      [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public override global::com.google.protobuf.Message.Builder __n5a29863c39811c002e3c2751()
-      {
-        return this.clone();
-      }
-
-      [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public global::com.google.protobuf.Message __ne4c47f9d09c996befe36e085()
-      {
-        return this.buildPartial();
-      }
-
-      [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public global::com.google.protobuf.Message __n54dadc30d9a157bc2a2072c3()
-      {
-        return this.build();
-      }
-
-      [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public override global::com.google.protobuf.Message.Builder __n6de6e4907d57b2d872625f2f(global::com.google.protobuf.Message m)
-      {
-        return this.mergeFrom(m);
-      }
-
-      [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public override global::com.google.protobuf.Message.Builder __ncf3599c2f6a0d24b1ef6a699()
-      {
-        return this.clear();
-      }
-
-      [global::IKVM.Attributes.Throws(new string[] { "java.io.IOException" })]
-      [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public override global::com.google.protobuf.MessageLite.Builder __n6de6e4907d57b2d872625f2f(global::com.google.protobuf.CodedInputStream cis, global::com.google.protobuf.ExtensionRegistryLite erl)
-      {
-        return this.mergeFrom(cis, erl);
-      }
-
-      [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public override global::com.google.protobuf.MessageLite.Builder __n5a29863c39811c002e3c2751()
-      {
-        return this.clone();
-      }
-
-      [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public global::com.google.protobuf.MessageLite __ne4c47f9d09c996befe36e085()
-      {
-        return this.buildPartial();
-      }
-
-      [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public global::com.google.protobuf.MessageLite __n54dadc30d9a157bc2a2072c3()
-      {
-        return this.build();
-      }
-
-      [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public override global::com.google.protobuf.MessageLite.Builder __ncf3599c2f6a0d24b1ef6a699()
-      {
-        return this.clear();
-      }
-
-      [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public global::com.google.protobuf.MessageLite __n9c734c7d9ca7f4af762bec1e()
-      {
-        return this.getDefaultInstanceForType();
-      }
-
-      [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public global::com.google.protobuf.Message __n9c734c7d9ca7f4af762bec1e()
-      {
-        return this.getDefaultInstanceForType();
-      }
-
-      [global::IKVM.Attributes.Throws(new string[] { "java.io.IOException" })]
-      [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public override global::com.google.protobuf.AbstractMessageLite.Builder __n6de6e4907d57b2d872625f2f(global::com.google.protobuf.CodedInputStream cis, global::com.google.protobuf.ExtensionRegistryLite erl)
-      {
-        return this.mergeFrom(cis, erl);
-      }
-
-      [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public override global::com.google.protobuf.AbstractMessageLite.Builder __n5a29863c39811c002e3c2751()
-      {
-        return this.clone();
-      }
-
-      [global::IKVM.Attributes.Throws(new string[] { "java.lang.CloneNotSupportedException" })]
-      [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public override object __n5a29863c39811c002e3c2751()
-      {
-        return this.clone();
-      }
-
       global::com.google.protobuf.Message global::com.google.protobuf.MessageOrBuilder.getDefaultInstanceForType()
       {
-        return this.__n9c734c7d9ca7f4af762bec1e();
+        return this.getDefaultInstanceForType();
       }
 
       global::com.google.protobuf.MessageLite global::com.google.protobuf.MessageLiteOrBuilder.getDefaultInstanceForType()
       {
-        return this.__n9c734c7d9ca7f4af762bec1e();
+        return this.getDefaultInstanceForType();
       }
     }
   }

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using System.Threading;
-using io = global::java.io;
 
 namespace apache.rocketmq.v2
 {
@@ -11,6 +10,12 @@ namespace apache.rocketmq.v2
     })]
     public sealed partial class Broker : com.google.protobuf.GeneratedMessageV3, global::apache.rocketmq.v2.BrokerOrBuilder, com.google.protobuf.MessageOrBuilder, com.google.protobuf.MessageLiteOrBuilder
     {
+        internal static global::apache.rocketmq.v2.Broker DEFAULT_INSTANCE;
+        internal static global::com.google.protobuf.Parser PARSER;
+        internal global::apache.rocketmq.v2.Endpoints endpoints_;
+        internal int id_;
+        internal byte memoizedIsInitialized = unchecked((byte)(-1));
+        internal object name_ = "";
         
         [global::System.Runtime.CompilerServices.SpecialName]
         public static void ensureInitialized()
@@ -233,7 +238,7 @@ namespace apache.rocketmq.v2
                 // InvalidProtocolBufferException.
                 throw ex2.asInvalidProtocolBufferException().setUnfinishedMessage(this);
             }
-            catch (io.IOException ex3)
+            catch (global::java.io.IOException ex3)
             {
                 // Plain I/O failures are wrapped as well. Builder.mergeFrom turns them back into
                 // the original IOException with unwrapIOException.
@@ -570,7 +575,7 @@ namespace apache.rocketmq.v2
             new byte[] {
             160, 230, 102, 42}
         )]
-        public static global::apache.rocketmq.v2.Broker parseFrom(io.InputStream input)
+        public static global::apache.rocketmq.v2.Broker parseFrom(global::java.io.InputStream input)
         {
             // The stream overloads let I/O failures surface as IOException instead of wrapping
             // them as protocol errors.
@@ -584,7 +589,7 @@ namespace apache.rocketmq.v2
             new byte[] {
             160, 237, 103, 42}
         )]
-        public static global::apache.rocketmq.v2.Broker parseFrom(io.InputStream input, com.google.protobuf.ExtensionRegistryLite extensionRegistry)
+        public static global::apache.rocketmq.v2.Broker parseFrom(global::java.io.InputStream input, com.google.protobuf.ExtensionRegistryLite extensionRegistry)
         {
             return (global::apache.rocketmq.v2.Broker)com.google.protobuf.GeneratedMessageV3.parseWithIOException(global::apache.rocketmq.v2.Broker.PARSER, input, extensionRegistry);
         }
@@ -596,7 +601,7 @@ namespace apache.rocketmq.v2
             new byte[] {
             160, 242, 102, 42}
         )]
-        public static global::apache.rocketmq.v2.Broker parseDelimitedFrom(io.InputStream input)
+        public static global::apache.rocketmq.v2.Broker parseDelimitedFrom(global::java.io.InputStream input)
         {
             // Reads a varint length prefix first and then exactly that many bytes, so several
             // messages can be read one after another from one stream.
@@ -610,7 +615,7 @@ namespace apache.rocketmq.v2
             new byte[] {
             160, 249, 103, 42}
         )]
-        public static global::apache.rocketmq.v2.Broker parseDelimitedFrom(io.InputStream input, com.google.protobuf.ExtensionRegistryLite extensionRegistry)
+        public static global::apache.rocketmq.v2.Broker parseDelimitedFrom(global::java.io.InputStream input, com.google.protobuf.ExtensionRegistryLite extensionRegistry)
         {
             return (global::apache.rocketmq.v2.Broker)com.google.protobuf.GeneratedMessageV3.parseDelimitedWithIOException(global::apache.rocketmq.v2.Broker.PARSER, input, extensionRegistry);
         }
@@ -653,65 +658,6 @@ namespace apache.rocketmq.v2
             return global::apache.rocketmq.v2.Broker.PARSER;
         }
 
-        [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4164)]
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        [global::IKVM.Attributes.LineNumberTableAttribute(9)]
-        protected internal com.google.protobuf.Message.Builder __n19d7ef6c9e27195ab72dcbd4(com.google.protobuf.GeneratedMessageV3.BuilderParent gmvbp)
-        {
-            return newBuilderForType(gmvbp);
-        }
-        
-        [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        [global::IKVM.Attributes.LineNumberTableAttribute(9)]
-        public com.google.protobuf.Message.Builder __n6d8585a04abcb6470d26aa06()
-        {
-            // This and the other members with these generated names expose the typed methods under
-            // the wider Message and MessageLite return types, forwarding to them without adding
-            // behaviour.
-            return toBuilder();
-        }
-        
-        [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        [global::IKVM.Attributes.LineNumberTableAttribute(9)]
-        public com.google.protobuf.Message.Builder __n19d7ef6c9e27195ab72dcbd4()
-        {
-            return newBuilderForType();
-        }
-        
-        [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        [global::IKVM.Attributes.LineNumberTableAttribute(9)]
-        public com.google.protobuf.MessageLite.Builder __n6d8585a04abcb6470d26aa06()
-        {
-            return toBuilder();
-        }
-        
-        [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        [global::IKVM.Attributes.LineNumberTableAttribute(9)]
-        public com.google.protobuf.MessageLite.Builder __n19d7ef6c9e27195ab72dcbd4()
-        {
-            return newBuilderForType();
-        }
-        
-        [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        [global::IKVM.Attributes.LineNumberTableAttribute(9)]
-        public com.google.protobuf.MessageLite __n9c734c7d9ca7f4af762bec1e()
-        {
-            return getDefaultInstanceForType();
-        }
-        
-        [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        [global::IKVM.Attributes.LineNumberTableAttribute(9)]
-        public com.google.protobuf.Message __n9c734c7d9ca7f4af762bec1e()
-        {
-            return getDefaultInstanceForType();
-        }
-        
         [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4104)]
         internal static bool useFieldBuilders()
         {
@@ -811,12 +757,12 @@ namespace apache.rocketmq.v2
         // Both interface views return the same default instance.
         com.google.protobuf.Message com.google.protobuf.MessageOrBuilder.getDefaultInstanceForType()
         {
-            return __n9c734c7d9ca7f4af762bec1e();
+            return getDefaultInstanceForType();
         }
         
         com.google.protobuf.MessageLite com.google.protobuf.MessageLiteOrBuilder.getDefaultInstanceForType()
         {
-            return __n9c734c7d9ca7f4af762bec1e();
+            return getDefaultInstanceForType();
         }
         
         [global::IKVM.Attributes.HideFromJavaAttribute]
@@ -830,6 +776,10 @@ namespace apache.rocketmq.v2
         })]
         public sealed partial class Builder : com.google.protobuf.GeneratedMessageV3.Builder, global::apache.rocketmq.v2.BrokerOrBuilder, com.google.protobuf.MessageOrBuilder, com.google.protobuf.MessageLiteOrBuilder
         {
+            internal global::com.google.protobuf.SingleFieldBuilderV3 endpointsBuilder_;
+            internal global::apache.rocketmq.v2.Endpoints endpoints_;
+            internal int id_;
+            internal object name_ = "";
             [global::IKVM.Attributes.LineNumberTableAttribute(
                 new byte[] {
                 161, 158, 106, 109, 108, 134, 104, 141, 104, 141, 
@@ -1401,333 +1351,14 @@ namespace apache.rocketmq.v2
                 return endpoints_ != null ? endpoints_ : global::apache.rocketmq.v2.Endpoints.getDefaultInstance();
             }
             
-            [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-            [global::IKVM.Attributes.LineNumberTableAttribute(403)]
-            public com.google.protobuf.GeneratedMessageV3.Builder __n8418ee9d0054e71639886146(com.google.protobuf.UnknownFieldSet ufs)
-            {
-                return mergeUnknownFields(ufs);
-            }
-
-            [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-            [global::IKVM.Attributes.LineNumberTableAttribute(403)]
-            public com.google.protobuf.GeneratedMessageV3.Builder __n597fc2edc8455638a4d48ab7(com.google.protobuf.UnknownFieldSet ufs)
-            {
-                return setUnknownFields(ufs);
-            }
-            
-            [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-            [global::IKVM.Attributes.LineNumberTableAttribute(403)]
-            public com.google.protobuf.GeneratedMessageV3.Builder __nf55e394bae931816e175a318(com.google.protobuf.Descriptors.FieldDescriptor dfd, object obj)
-            {
-                return addRepeatedField(dfd, obj);
-            }
-            
-            [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-            [global::IKVM.Attributes.LineNumberTableAttribute(403)]
-            public com.google.protobuf.GeneratedMessageV3.Builder __nc0dcc052ed0f15c274b07016(com.google.protobuf.Descriptors.FieldDescriptor dfd, int i, object obj)
-            {
-                return setRepeatedField(dfd, i, obj);
-            }
-            
-            [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-            [global::IKVM.Attributes.LineNumberTableAttribute(403)]
-            public com.google.protobuf.GeneratedMessageV3.Builder __n6974a7cde9d46cc41a8a5fdf(com.google.protobuf.Descriptors.OneofDescriptor dod)
-            {
-                return clearOneof(dod);
-            }
-            
-            [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-            [global::IKVM.Attributes.LineNumberTableAttribute(403)]
-            public com.google.protobuf.GeneratedMessageV3.Builder __naf901670dd1cd61bb3ecb5d5(com.google.protobuf.Descriptors.FieldDescriptor dfd)
-            {
-                return clearField(dfd);
-            }
-            
-            [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-            [global::IKVM.Attributes.LineNumberTableAttribute(403)]
-            public com.google.protobuf.GeneratedMessageV3.Builder __n9e3d14d6d452837afc1dfc99(com.google.protobuf.Descriptors.FieldDescriptor dfd, object obj)
-            {
-                return setField(dfd, obj);
-            }
-            
-            [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-            [global::IKVM.Attributes.LineNumberTableAttribute(403)]
-            public com.google.protobuf.GeneratedMessageV3.Builder __ncf3599c2f6a0d24b1ef6a699()
-            {
-                return clear();
-            }
-            
-            [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-            [global::IKVM.Attributes.LineNumberTableAttribute(403)]
-            public com.google.protobuf.GeneratedMessageV3.Builder __n5a29863c39811c002e3c2751()
-            {
-                return clone();
-            }
-
-            [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-            [global::IKVM.Attributes.LineNumberTableAttribute(403)]
-            public override com.google.protobuf.AbstractMessage.Builder __n8418ee9d0054e71639886146(com.google.protobuf.UnknownFieldSet ufs)
-            {
-                return mergeUnknownFields(ufs);
-            }
-
-            [global::IKVM.Attributes.ThrowsAttribute(new string[] {
-            "java.io.IOException"
-            })]
-            [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-            [global::IKVM.Attributes.LineNumberTableAttribute(403)]
-            public com.google.protobuf.AbstractMessage.Builder __n6de6e4907d57b2d872625f2f(com.google.protobuf.CodedInputStream cis, com.google.protobuf.ExtensionRegistryLite erl)
-            {
-                return mergeFrom(cis, erl);
-            }
-            
-            [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-            [global::IKVM.Attributes.LineNumberTableAttribute(403)]
-            public com.google.protobuf.AbstractMessage.Builder __n6de6e4907d57b2d872625f2f(com.google.protobuf.Message m)
-            {
-                return mergeFrom(m);
-            }
-            
-            [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-            [global::IKVM.Attributes.LineNumberTableAttribute(403)]
-            public override com.google.protobuf.AbstractMessage.Builder __ncf3599c2f6a0d24b1ef6a699()
-            {
-                return clear();
-            }
-            
-            [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-            [global::IKVM.Attributes.LineNumberTableAttribute(403)]
-            public override com.google.protobuf.AbstractMessage.Builder __n6974a7cde9d46cc41a8a5fdf(com.google.protobuf.Descriptors.OneofDescriptor dod)
-            {
-                return clearOneof(dod);
-            }
-            
-            [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-            [global::IKVM.Attributes.LineNumberTableAttribute(403)]
-            public override com.google.protobuf.AbstractMessage.Builder __n5a29863c39811c002e3c2751()
-            {
-                return clone();
-            }
-            
-            [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-            [global::IKVM.Attributes.LineNumberTableAttribute(403)]
-            public override com.google.protobuf.Message.Builder __n8418ee9d0054e71639886146(com.google.protobuf.UnknownFieldSet ufs)
-            {
-                return mergeUnknownFields(ufs);
-            }
-            
-            [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-            [global::IKVM.Attributes.LineNumberTableAttribute(403)]
-            public override com.google.protobuf.Message.Builder __n597fc2edc8455638a4d48ab7(com.google.protobuf.UnknownFieldSet ufs)
-            {
-                return setUnknownFields(ufs);
-            }
-            
-            [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-            [global::IKVM.Attributes.LineNumberTableAttribute(403)]
-            public override com.google.protobuf.Message.Builder __nf55e394bae931816e175a318(com.google.protobuf.Descriptors.FieldDescriptor dfd, object obj)
-            {
-                return addRepeatedField(dfd, obj);
-            }
-            
-            [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-            [global::IKVM.Attributes.LineNumberTableAttribute(403)]
-            public override com.google.protobuf.Message.Builder __nc0dcc052ed0f15c274b07016(com.google.protobuf.Descriptors.FieldDescriptor dfd, int i, object obj)
-            {
-                return setRepeatedField(dfd, i, obj);
-            }
-
-            [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-            [global::IKVM.Attributes.LineNumberTableAttribute(403)]
-            public override com.google.protobuf.Message.Builder __n6974a7cde9d46cc41a8a5fdf(com.google.protobuf.Descriptors.OneofDescriptor dod)
-            {
-                return clearOneof(dod);
-            }
-            
-            [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-            [global::IKVM.Attributes.LineNumberTableAttribute(403)]
-            public override com.google.protobuf.Message.Builder __naf901670dd1cd61bb3ecb5d5(com.google.protobuf.Descriptors.FieldDescriptor dfd)
-            {
-                return clearField(dfd);
-            }
-
-            [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-            [global::IKVM.Attributes.LineNumberTableAttribute(403)]
-            public override com.google.protobuf.Message.Builder __n9e3d14d6d452837afc1dfc99(com.google.protobuf.Descriptors.FieldDescriptor dfd, object obj)
-            {
-                return setField(dfd, obj);
-            }
-
-            [global::IKVM.Attributes.ThrowsAttribute(new string[] {
-            "java.io.IOException"
-            })]
-            [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-            [global::IKVM.Attributes.LineNumberTableAttribute(403)]
-            public override com.google.protobuf.Message.Builder __n6de6e4907d57b2d872625f2f(com.google.protobuf.CodedInputStream cis, com.google.protobuf.ExtensionRegistryLite erl)
-            {
-                return mergeFrom(cis, erl);
-            }
-
-            [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-            [global::IKVM.Attributes.LineNumberTableAttribute(403)]
-            public override com.google.protobuf.Message.Builder __n5a29863c39811c002e3c2751()
-            {
-                return clone();
-            }
-            
-            [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-            [global::IKVM.Attributes.LineNumberTableAttribute(403)]
-            public com.google.protobuf.Message __ne4c47f9d09c996befe36e085()
-            {
-                return buildPartial();
-            }
-
-            [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-            [global::IKVM.Attributes.LineNumberTableAttribute(403)]
-            public com.google.protobuf.Message __n54dadc30d9a157bc2a2072c3()
-            {
-                return build();
-            }
-
-            [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-            [global::IKVM.Attributes.LineNumberTableAttribute(403)]
-            public override com.google.protobuf.Message.Builder __n6de6e4907d57b2d872625f2f(com.google.protobuf.Message m)
-            {
-                return mergeFrom(m);
-            }
-            
-            [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-            [global::IKVM.Attributes.LineNumberTableAttribute(403)]
-            public override com.google.protobuf.Message.Builder __ncf3599c2f6a0d24b1ef6a699()
-            {
-                return clear();
-            }
-
-            [global::IKVM.Attributes.ThrowsAttribute(new string[] {
-            "java.io.IOException"
-            })]
-            [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-            [global::IKVM.Attributes.LineNumberTableAttribute(403)]
-            public override com.google.protobuf.MessageLite.Builder __n6de6e4907d57b2d872625f2f(com.google.protobuf.CodedInputStream cis, com.google.protobuf.ExtensionRegistryLite erl)
-            {
-                return mergeFrom(cis, erl);
-            }
-
-            [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-            [global::IKVM.Attributes.LineNumberTableAttribute(403)]
-            public override com.google.protobuf.MessageLite.Builder __n5a29863c39811c002e3c2751()
-            {
-                return clone();
-            }
-            
-            [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-            [global::IKVM.Attributes.LineNumberTableAttribute(403)]
-            public com.google.protobuf.MessageLite __ne4c47f9d09c996befe36e085()
-            {
-                return buildPartial();
-            }
-            
-            [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-            [global::IKVM.Attributes.LineNumberTableAttribute(403)]
-            public com.google.protobuf.MessageLite __n54dadc30d9a157bc2a2072c3()
-            {
-                return build();
-            }
-            
-            [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-            [global::IKVM.Attributes.LineNumberTableAttribute(403)]
-            public override com.google.protobuf.MessageLite.Builder __ncf3599c2f6a0d24b1ef6a699()
-            {
-                return clear();
-            }
-            
-            [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-            [global::IKVM.Attributes.LineNumberTableAttribute(403)]
-            public com.google.protobuf.MessageLite __n9c734c7d9ca7f4af762bec1e()
-            {
-                return getDefaultInstanceForType();
-            }
-            
-            [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-            [global::IKVM.Attributes.LineNumberTableAttribute(403)]
-            public com.google.protobuf.Message __n9c734c7d9ca7f4af762bec1e()
-            {
-                return getDefaultInstanceForType();
-            }
-            
-            [global::IKVM.Attributes.ThrowsAttribute(new string[] {
-            "java.io.IOException"
-            })]
-            [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-            [global::IKVM.Attributes.LineNumberTableAttribute(403)]
-            public override com.google.protobuf.AbstractMessageLite.Builder __n6de6e4907d57b2d872625f2f(com.google.protobuf.CodedInputStream cis, com.google.protobuf.ExtensionRegistryLite erl)
-            {
-                return mergeFrom(cis, erl);
-            }
-            
-            [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-            [global::IKVM.Attributes.LineNumberTableAttribute(403)]
-            public override com.google.protobuf.AbstractMessageLite.Builder __n5a29863c39811c002e3c2751()
-            {
-                return clone();
-            }
-            
-            [global::IKVM.Attributes.ThrowsAttribute(new string[] {
-            "java.lang.CloneNotSupportedException"
-            })]
-            [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-            [global::IKVM.Attributes.LineNumberTableAttribute(403)]
-            public override object __n5a29863c39811c002e3c2751()
-            {
-                return clone();
-            }
-            
             com.google.protobuf.Message com.google.protobuf.MessageOrBuilder.getDefaultInstanceForType()
             {
-                return __n9c734c7d9ca7f4af762bec1e();
+                return getDefaultInstanceForType();
             }
             
             com.google.protobuf.MessageLite com.google.protobuf.MessageLiteOrBuilder.getDefaultInstanceForType()
             {
-                return __n9c734c7d9ca7f4af762bec1e();
+                return getDefaultInstanceForType();
             }
         }
 
@@ -1752,7 +1383,7 @@ namespace apache.rocketmq.v2
                 "com.google.protobuf.InvalidProtocolBufferException"
             })]
             [global::IKVM.Attributes.LineNumberTableAttribute(924)]
-            public virtual global::apache.rocketmq.v2.Broker parsePartialFrom(com.google.protobuf.CodedInputStream input, com.google.protobuf.ExtensionRegistryLite extensionRegistry)
+            public override object parsePartialFrom(com.google.protobuf.CodedInputStream input, com.google.protobuf.ExtensionRegistryLite extensionRegistry)
             {
                 // Each call builds a fresh Broker straight from the stream.
                 return new global::apache.rocketmq.v2.Broker(input, extensionRegistry, (global::apache.rocketmq.v2.Broker.BrokerParser)null);
@@ -1761,12 +1392,6 @@ namespace apache.rocketmq.v2
             [global::IKVM.Attributes.ThrowsAttribute(new string[] {
             "com.google.protobuf.InvalidProtocolBufferException"
             })]
-            [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
-            [global::IKVM.Attributes.LineNumberTableAttribute(918)]
-            public override object parsePartialFrom(com.google.protobuf.CodedInputStream input, com.google.protobuf.ExtensionRegistryLite extensionRegistry)
-            {
-                return parsePartialFrom(input, extensionRegistry);
-            }
             
             [global::IKVM.Attributes.HideFromJavaAttribute]
             static BrokerParser()

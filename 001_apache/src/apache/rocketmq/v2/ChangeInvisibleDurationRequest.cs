@@ -21,13 +21,13 @@ namespace apache.rocketmq.v2
 	/// </summary>
 	[Serializable]
 	[Implements(new string[] { "apache.rocketmq.v2.ChangeInvisibleDurationRequestOrBuilder" })]
-	public sealed class ChangeInvisibleDurationRequest : GeneratedMessageV3, ChangeInvisibleDurationRequestOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
+	public sealed class ChangeInvisibleDurationRequest : GeneratedMessageV3, ChangeInvisibleDurationRequestOrBuilder, com.google.protobuf.MessageOrBuilder, MessageLiteOrBuilder
 	{
 		// This is the mutable builder. Each message field is held either in its plain field or,
 		// once its nested builder has been requested, in that nested builder, never both.
 		[Implements(new string[] { "apache.rocketmq.v2.ChangeInvisibleDurationRequestOrBuilder" })]
 		[Signature("Lcom/google/protobuf/GeneratedMessageV3$Builder<Lapache/rocketmq/v2/ChangeInvisibleDurationRequest$Builder;>;Lapache/rocketmq/v2/ChangeInvisibleDurationRequestOrBuilder;")]
-		public sealed class Builder : GeneratedMessageV3.Builder, ChangeInvisibleDurationRequestOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
+		public sealed class Builder : GeneratedMessageV3.Builder, ChangeInvisibleDurationRequestOrBuilder, com.google.protobuf.MessageOrBuilder, MessageLiteOrBuilder
 		{
 			private Resource group_;
 
@@ -436,7 +436,7 @@ namespace apache.rocketmq.v2
 			}
 
 			[LineNumberTable(new byte[] { 162, 47, 104, 143, 104 })]
-			public ChangeInvisibleDurationRequest.Builder mergeFrom(Message other)
+			public ChangeInvisibleDurationRequest.Builder mergeFrom(com.google.protobuf.Message other)
 			{
 				if (other is ChangeInvisibleDurationRequest)
 				{
@@ -454,7 +454,7 @@ namespace apache.rocketmq.v2
 				ChangeInvisibleDurationRequest changeInvisibleDurationRequest = buildPartial();
 				if (!changeInvisibleDurationRequest.isInitialized())
 				{
-					throw Throwable.__nb13fd5996ee5e4f6b5d3ea20(AbstractMessage.Builder.newUninitializedMessageException((Message)changeInvisibleDurationRequest));
+					throw Throwable.__nb13fd5996ee5e4f6b5d3ea20(AbstractMessage.Builder.newUninitializedMessageException((com.google.protobuf.Message)changeInvisibleDurationRequest));
 				}
 				return changeInvisibleDurationRequest;
 			}
@@ -872,317 +872,6 @@ namespace apache.rocketmq.v2
 				return this;
 			}
 
-			// These untyped members forward to the typed methods above, so calls made through the
-			// base types and interfaces reach them. Change the typed methods, not these.
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[LineNumberTable(535)]
-			public GeneratedMessageV3.Builder __n8418ee9d0054e71639886146(UnknownFieldSet ufs)
-			{
-				return mergeUnknownFields(ufs);
-			}
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[LineNumberTable(535)]
-			public GeneratedMessageV3.Builder __n597fc2edc8455638a4d48ab7(UnknownFieldSet ufs)
-			{
-				return setUnknownFields(ufs);
-			}
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[LineNumberTable(535)]
-			public GeneratedMessageV3.Builder __nf55e394bae931816e175a318(Descriptors.FieldDescriptor dfd, object obj)
-			{
-				return addRepeatedField(dfd, obj);
-			}
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[LineNumberTable(535)]
-			public GeneratedMessageV3.Builder __nc0dcc052ed0f15c274b07016(Descriptors.FieldDescriptor dfd, int i, object obj)
-			{
-				return setRepeatedField(dfd, i, obj);
-			}
-
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable(535)]
-			public GeneratedMessageV3.Builder __n6974a7cde9d46cc41a8a5fdf(Descriptors.OneofDescriptor dod)
-			{
-				return clearOneof(dod);
-			}
-
-			[LineNumberTable(535)]
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public GeneratedMessageV3.Builder __naf901670dd1cd61bb3ecb5d5(Descriptors.FieldDescriptor dfd)
-			{
-				return clearField(dfd);
-			}
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[LineNumberTable(535)]
-			public GeneratedMessageV3.Builder __n9e3d14d6d452837afc1dfc99(Descriptors.FieldDescriptor dfd, object obj)
-			{
-				return setField(dfd, obj);
-			}
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable(535)]
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			public GeneratedMessageV3.Builder __ncf3599c2f6a0d24b1ef6a699()
-			{
-				return clear();
-			}
-
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[LineNumberTable(535)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public GeneratedMessageV3.Builder __n5a29863c39811c002e3c2751()
-			{
-				return clone();
-			}
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable(535)]
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			public override AbstractMessage.Builder __n8418ee9d0054e71639886146(UnknownFieldSet ufs)
-			{
-				return mergeUnknownFields(ufs);
-			}
-
-			[Throws(new string[] { "java.io.IOException" })]
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable(535)]
-			public AbstractMessage.Builder __n6de6e4907d57b2d872625f2f(CodedInputStream cis, ExtensionRegistryLite erl)
-			{
-				return this.mergeFrom(cis, erl);
-			}
-
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[LineNumberTable(535)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public AbstractMessage.Builder __n6de6e4907d57b2d872625f2f(Message m)
-			{
-				return this.mergeFrom(m);
-			}
-
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[LineNumberTable(535)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public override AbstractMessage.Builder __ncf3599c2f6a0d24b1ef6a699()
-			{
-				return clear();
-			}
-
-			[LineNumberTable(535)]
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public override AbstractMessage.Builder __n6974a7cde9d46cc41a8a5fdf(Descriptors.OneofDescriptor dod)
-			{
-				return clearOneof(dod);
-			}
-
-			[LineNumberTable(535)]
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public override AbstractMessage.Builder __n5a29863c39811c002e3c2751()
-			{
-				return clone();
-			}
-
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable(535)]
-			public override Message.Builder __n8418ee9d0054e71639886146(UnknownFieldSet ufs)
-			{
-				return mergeUnknownFields(ufs);
-			}
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable(535)]
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			public override Message.Builder __n597fc2edc8455638a4d48ab7(UnknownFieldSet ufs)
-			{
-				return setUnknownFields(ufs);
-			}
-
-			[LineNumberTable(535)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			public override Message.Builder __nf55e394bae931816e175a318(Descriptors.FieldDescriptor dfd, object obj)
-			{
-				return addRepeatedField(dfd, obj);
-			}
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable(535)]
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			public override Message.Builder __nc0dcc052ed0f15c274b07016(Descriptors.FieldDescriptor dfd, int i, object obj)
-			{
-				return setRepeatedField(dfd, i, obj);
-			}
-
-			[LineNumberTable(535)]
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public override Message.Builder __n6974a7cde9d46cc41a8a5fdf(Descriptors.OneofDescriptor dod)
-			{
-				return clearOneof(dod);
-			}
-
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable(535)]
-			public override Message.Builder __naf901670dd1cd61bb3ecb5d5(Descriptors.FieldDescriptor dfd)
-			{
-				return clearField(dfd);
-			}
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable(535)]
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			public override Message.Builder __n9e3d14d6d452837afc1dfc99(Descriptors.FieldDescriptor dfd, object obj)
-			{
-				return setField(dfd, obj);
-			}
-
-			[LineNumberTable(535)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[Throws(new string[] { "java.io.IOException" })]
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			public override Message.Builder __n6de6e4907d57b2d872625f2f(CodedInputStream cis, ExtensionRegistryLite erl)
-			{
-				return this.mergeFrom(cis, erl);
-			}
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable(535)]
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			public override Message.Builder __n5a29863c39811c002e3c2751()
-			{
-				return clone();
-			}
-
-			[LineNumberTable(535)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			public Message __ne4c47f9d09c996befe36e085()
-			{
-				return buildPartial();
-			}
-
-			[LineNumberTable(535)]
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public Message __n54dadc30d9a157bc2a2072c3()
-			{
-				return build();
-			}
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable(535)]
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			public override Message.Builder __n6de6e4907d57b2d872625f2f(Message m)
-			{
-				return this.mergeFrom(m);
-			}
-
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable(535)]
-			public override Message.Builder __ncf3599c2f6a0d24b1ef6a699()
-			{
-				return clear();
-			}
-
-			[Throws(new string[] { "java.io.IOException" })]
-			[LineNumberTable(535)]
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public override MessageLite.Builder __n6de6e4907d57b2d872625f2f(CodedInputStream cis, ExtensionRegistryLite erl)
-			{
-				return this.mergeFrom(cis, erl);
-			}
-
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[LineNumberTable(535)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public override MessageLite.Builder __n5a29863c39811c002e3c2751()
-			{
-				return clone();
-			}
-
-			[LineNumberTable(535)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			public MessageLite __ne4c47f9d09c996befe36e085()
-			{
-				return buildPartial();
-			}
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable(535)]
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			public MessageLite __n54dadc30d9a157bc2a2072c3()
-			{
-				return build();
-			}
-
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[LineNumberTable(535)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public override MessageLite.Builder __ncf3599c2f6a0d24b1ef6a699()
-			{
-				return clear();
-			}
-
-			[LineNumberTable(535)]
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public MessageLite __n9c734c7d9ca7f4af762bec1e()
-			{
-				return getDefaultInstanceForType();
-			}
-
-			[LineNumberTable(535)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			public Message __n9c734c7d9ca7f4af762bec1e()
-			{
-				return getDefaultInstanceForType();
-			}
-
-			[Throws(new string[] { "java.io.IOException" })]
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable(535)]
-			public override AbstractMessageLite.Builder __n6de6e4907d57b2d872625f2f(CodedInputStream cis, ExtensionRegistryLite erl)
-			{
-				return this.mergeFrom(cis, erl);
-			}
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable(535)]
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			public override AbstractMessageLite.Builder __n5a29863c39811c002e3c2751()
-			{
-				return clone();
-			}
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[Throws(new string[] { "java.lang.CloneNotSupportedException" })]
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[LineNumberTable(535)]
-			public override object __n5a29863c39811c002e3c2751()
-			{
-				return this.clone();
-			}
-
 			[LineNumberTable(535)]
 			[Modifiers(Modifiers.Synthetic)]
 			internal Builder(ChangeInvisibleDurationRequest.RequestParser A_1)
@@ -1198,14 +887,14 @@ namespace apache.rocketmq.v2
 			}
 
 			// Both interface lookups of the default instance are routed through one member.
-			Message MessageOrBuilder.getDefaultInstanceForType()
+			com.google.protobuf.Message com.google.protobuf.MessageOrBuilder.getDefaultInstanceForType()
 			{
-				return __n9c734c7d9ca7f4af762bec1e();
+				return getDefaultInstanceForType();
 			}
 
 			MessageLite MessageLiteOrBuilder.getDefaultInstanceForType()
 			{
-				return __n9c734c7d9ca7f4af762bec1e();
+				return getDefaultInstanceForType();
 			}
 		}
 
@@ -1230,18 +919,11 @@ namespace apache.rocketmq.v2
 
 			[Throws(new string[] { "com.google.protobuf.InvalidProtocolBufferException" })]
 			[LineNumberTable(1346)]
-			public virtual ChangeInvisibleDurationRequest parsePartialFrom(CodedInputStream A_1, ExtensionRegistryLite A_2)
+			public override object parsePartialFrom(CodedInputStream A_1, ExtensionRegistryLite A_2)
 			{
 				return new ChangeInvisibleDurationRequest(A_1, A_2, (ChangeInvisibleDurationRequest.RequestParser)null);
 			}
 
-			[LineNumberTable(1340)]
-			[Throws(new string[] { "com.google.protobuf.InvalidProtocolBufferException" })]
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			public override object parsePartialFrom(CodedInputStream A_1, ExtensionRegistryLite A_2)
-			{
-				return this.parsePartialFrom(A_1, A_2);
-			}
 		}
 
 		// This is the shared empty message. mergeFrom and toBuilder detect it by reference, so it
@@ -1440,20 +1122,20 @@ namespace apache.rocketmq.v2
 				// unfinished message. Builder.mergeFrom(CodedInputStream, ...) relies on that to
 				// keep whatever was read before the error.
 				InvalidProtocolBufferException ex = ByteCodeHelper.MapException<InvalidProtocolBufferException>(ex4, ByteCodeHelper.MapFlags.NoRemapping);
-				throw Throwable.__nb13fd5996ee5e4f6b5d3ea20(ex.setUnfinishedMessage((Message)changeInvisibleDurationRequest));
+				throw Throwable.__nb13fd5996ee5e4f6b5d3ea20(ex.setUnfinishedMessage((com.google.protobuf.Message)changeInvisibleDurationRequest));
 			}
 			catch (UninitializedMessageException ex5)
 			{
 				// A nested message that fails its own check is reported as an
 				// InvalidProtocolBufferException, so callers see one exception type for bad input.
 				UninitializedMessageException ex2 = ByteCodeHelper.MapException<UninitializedMessageException>(ex5, ByteCodeHelper.MapFlags.NoRemapping);
-				throw Throwable.__nb13fd5996ee5e4f6b5d3ea20(ex2.asInvalidProtocolBufferException().setUnfinishedMessage((Message)changeInvisibleDurationRequest));
+				throw Throwable.__nb13fd5996ee5e4f6b5d3ea20(ex2.asInvalidProtocolBufferException().setUnfinishedMessage((com.google.protobuf.Message)changeInvisibleDurationRequest));
 			}
 			catch (IOException ex6)
 			{
 				// Plain I/O errors are wrapped the same way, with the unfinished message attached.
 				IOException ex3 = ByteCodeHelper.MapException<IOException>(ex6, ByteCodeHelper.MapFlags.NoRemapping);
-				throw Throwable.__nb13fd5996ee5e4f6b5d3ea20(new InvalidProtocolBufferException(ex3).setUnfinishedMessage((Message)changeInvisibleDurationRequest));
+				throw Throwable.__nb13fd5996ee5e4f6b5d3ea20(new InvalidProtocolBufferException(ex3).setUnfinishedMessage((com.google.protobuf.Message)changeInvisibleDurationRequest));
 			}
 			finally
 			{
@@ -1970,62 +1652,6 @@ namespace apache.rocketmq.v2
 			return ChangeInvisibleDurationRequest.PARSER;
 		}
 
-		[Modifiers(Modifiers.Protected | Modifiers.Bridge | Modifiers.Synthetic)]
-		[LineNumberTable(9)]
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		protected internal Message.Builder __n19d7ef6c9e27195ab72dcbd4(GeneratedMessageV3.BuilderParent gmvbp)
-		{
-			return this.newBuilderForType(gmvbp);
-		}
-
-		[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-		[LineNumberTable(9)]
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public Message.Builder __n6d8585a04abcb6470d26aa06()
-		{
-			return toBuilder();
-		}
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-		[LineNumberTable(9)]
-		public Message.Builder __n19d7ef6c9e27195ab72dcbd4()
-		{
-			return newBuilderForType();
-		}
-
-		[LineNumberTable(9)]
-		[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public MessageLite.Builder __n6d8585a04abcb6470d26aa06()
-		{
-			return toBuilder();
-		}
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-		[LineNumberTable(9)]
-		public MessageLite.Builder __n19d7ef6c9e27195ab72dcbd4()
-		{
-			return newBuilderForType();
-		}
-
-		[LineNumberTable(9)]
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-		public MessageLite __n9c734c7d9ca7f4af762bec1e()
-		{
-			return getDefaultInstanceForType();
-		}
-
-		[LineNumberTable(9)]
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-		public Message __n9c734c7d9ca7f4af762bec1e()
-		{
-			return getDefaultInstanceForType();
-		}
-
 		// The default instance has both strings empty and both message fields null.
 		// getDefaultInstance always returns this same object.
 		[LineNumberTable(new byte[] { 164, 194, 234, 72 })]
@@ -2035,14 +1661,14 @@ namespace apache.rocketmq.v2
 			PARSER = new ChangeInvisibleDurationRequest.RequestParser();
 		}
 
-		Message MessageOrBuilder.getDefaultInstanceForType()
+		com.google.protobuf.Message com.google.protobuf.MessageOrBuilder.getDefaultInstanceForType()
 		{
-			return __n9c734c7d9ca7f4af762bec1e();
+			return getDefaultInstanceForType();
 		}
 
 		MessageLite MessageLiteOrBuilder.getDefaultInstanceForType()
 		{
-			return __n9c734c7d9ca7f4af762bec1e();
+			return getDefaultInstanceForType();
 		}
 
 		[LineNumberTable(161)]

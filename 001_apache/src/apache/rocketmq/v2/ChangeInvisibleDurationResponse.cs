@@ -1,4 +1,3 @@
-using java = global::java;
 
 namespace apache.rocketmq.v2
 {
@@ -13,6 +12,11 @@ namespace apache.rocketmq.v2
 	[global::IKVM.Attributes.Implements(new string[] { "apache.rocketmq.v2.ChangeInvisibleDurationResponseOrBuilder" })]
 	public sealed partial class ChangeInvisibleDurationResponse : global::com.google.protobuf.GeneratedMessageV3, ChangeInvisibleDurationResponseOrBuilder, global::com.google.protobuf.MessageOrBuilder, global::com.google.protobuf.MessageLiteOrBuilder
 	{
+		internal static global::apache.rocketmq.v2.ChangeInvisibleDurationResponse DEFAULT_INSTANCE;
+		internal static global::com.google.protobuf.Parser PARSER;
+		internal byte memoizedIsInitialized = unchecked((byte)(-1));
+		internal object receiptHandle_ = "";
+		internal global::apache.rocketmq.v2.Status status_;
 		[global::System.Runtime.CompilerServices.SpecialName]
 		public static void axie() { }
 		// The single shared empty message. toBuilder and Builder.mergeFrom compare against it by
@@ -605,64 +609,6 @@ namespace apache.rocketmq.v2
 			return PARSER;
 		}
 
-		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Protected | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		[global::IKVM.Attributes.LineNumberTable(9)]
-		protected internal new global::com.google.protobuf.Message.Builder __n19d7ef6c9e27195ab72dcbd4(global::com.google.protobuf.GeneratedMessageV3.BuilderParent gmvbp)
-		{
-			// Overloads with base return types let calls through the protobuf interfaces reach the
-			// typed methods here. Each one only forwards.
-			return newBuilderForType(gmvbp);
-		}
-
-		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		[global::IKVM.Attributes.LineNumberTable(9)]
-		public new global::com.google.protobuf.Message.Builder __n6d8585a04abcb6470d26aa06()
-		{
-			return toBuilder();
-		}
-
-		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		[global::IKVM.Attributes.LineNumberTable(9)]
-		public new global::com.google.protobuf.Message.Builder __n19d7ef6c9e27195ab72dcbd4()
-		{
-			return newBuilderForType();
-		}
-
-		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		[global::IKVM.Attributes.LineNumberTable(9)]
-		public new global::com.google.protobuf.MessageLite.Builder __n6d8585a04abcb6470d26aa06()
-		{
-			return toBuilder();
-		}
-
-		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		[global::IKVM.Attributes.LineNumberTable(9)]
-		public new global::com.google.protobuf.MessageLite.Builder __n19d7ef6c9e27195ab72dcbd4()
-		{
-			return newBuilderForType();
-		}
-
-		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		[global::IKVM.Attributes.LineNumberTable(9)]
-		public new global::com.google.protobuf.MessageLite __n9c734c7d9ca7f4af762bec1e()
-		{
-			return getDefaultInstanceForType();
-		}
-
-		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		[global::IKVM.Attributes.LineNumberTable(9)]
-		public new global::com.google.protobuf.Message __n9c734c7d9ca7f4af762bec1e()
-		{
-			return getDefaultInstanceForType();
-		}
-
 		[global::IKVM.Attributes.Throws("com.google.protobuf.InvalidProtocolBufferException")]
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic)]
 		[global::IKVM.Attributes.LineNumberTable(9)]
@@ -707,6 +653,9 @@ namespace apache.rocketmq.v2
 		[global::IKVM.Attributes.Implements(new string[] { "apache.rocketmq.v2.ChangeInvisibleDurationResponseOrBuilder" })]
 		public sealed partial class Builder : global::com.google.protobuf.GeneratedMessageV3.Builder, ChangeInvisibleDurationResponseOrBuilder, global::com.google.protobuf.MessageOrBuilder, global::com.google.protobuf.MessageLiteOrBuilder
 		{
+			internal object receiptHandle_ = "";
+			internal global::com.google.protobuf.SingleFieldBuilderV3 statusBuilder_;
+			internal global::apache.rocketmq.v2.Status status_;
 			[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 4, 233, 160, 254, 235, 159, 3, 104 })]
 			private Builder(global::com.google.protobuf.GeneratedMessageV3.BuilderParent parent) : base(parent)
 			{
@@ -1193,317 +1142,6 @@ namespace apache.rocketmq.v2
 				return this;
 			}
 
-			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.LineNumberTable(350)]
-			public new global::com.google.protobuf.GeneratedMessageV3.Builder __n8418ee9d0054e71639886146(global::com.google.protobuf.UnknownFieldSet ufs)
-			{
-				// Overloads with base return types let calls through the protobuf builder
-				// interfaces reach the typed methods. Each one only forwards.
-				return mergeUnknownFields(ufs);
-			}
-
-			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.LineNumberTable(350)]
-			public new global::com.google.protobuf.GeneratedMessageV3.Builder __n597fc2edc8455638a4d48ab7(global::com.google.protobuf.UnknownFieldSet ufs)
-			{
-				return setUnknownFields(ufs);
-			}
-
-			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.LineNumberTable(350)]
-			public new global::com.google.protobuf.GeneratedMessageV3.Builder __nf55e394bae931816e175a318(global::com.google.protobuf.Descriptors.FieldDescriptor dfd, object obj)
-			{
-				return addRepeatedField(dfd, obj);
-			}
-
-			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.LineNumberTable(350)]
-			public new global::com.google.protobuf.GeneratedMessageV3.Builder __nc0dcc052ed0f15c274b07016(global::com.google.protobuf.Descriptors.FieldDescriptor dfd, int i, object obj)
-			{
-				return setRepeatedField(dfd, i, obj);
-			}
-
-			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.LineNumberTable(350)]
-			public new global::com.google.protobuf.GeneratedMessageV3.Builder __n6974a7cde9d46cc41a8a5fdf(global::com.google.protobuf.Descriptors.OneofDescriptor dod)
-			{
-				return clearOneof(dod);
-			}
-
-			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.LineNumberTable(350)]
-			public new global::com.google.protobuf.GeneratedMessageV3.Builder __naf901670dd1cd61bb3ecb5d5(global::com.google.protobuf.Descriptors.FieldDescriptor dfd)
-			{
-				return clearField(dfd);
-			}
-
-			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.LineNumberTable(350)]
-			public new global::com.google.protobuf.GeneratedMessageV3.Builder __n9e3d14d6d452837afc1dfc99(global::com.google.protobuf.Descriptors.FieldDescriptor dfd, object obj)
-			{
-				return setField(dfd, obj);
-			}
-
-			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.LineNumberTable(350)]
-			public new global::com.google.protobuf.GeneratedMessageV3.Builder __ncf3599c2f6a0d24b1ef6a699()
-			{
-				return clear();
-			}
-
-			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.LineNumberTable(350)]
-			public new global::com.google.protobuf.GeneratedMessageV3.Builder __n5a29863c39811c002e3c2751()
-			{
-				return clone();
-			}
-
-			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.LineNumberTable(350)]
-			public override global::com.google.protobuf.AbstractMessage.Builder __n8418ee9d0054e71639886146(global::com.google.protobuf.UnknownFieldSet ufs)
-			{
-				return mergeUnknownFields(ufs);
-			}
-
-			[global::IKVM.Attributes.Throws("java.io.IOException")]
-			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.LineNumberTable(350)]
-			public new global::com.google.protobuf.AbstractMessage.Builder __n6de6e4907d57b2d872625f2f(global::com.google.protobuf.CodedInputStream input, global::com.google.protobuf.ExtensionRegistryLite extensionRegistry)
-			{
-				return mergeFrom(input, extensionRegistry);
-			}
-
-			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.LineNumberTable(350)]
-			public new global::com.google.protobuf.AbstractMessage.Builder __n6de6e4907d57b2d872625f2f(global::com.google.protobuf.Message other)
-			{
-				return mergeFrom(other);
-			}
-
-			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.LineNumberTable(350)]
-			public override global::com.google.protobuf.AbstractMessage.Builder __ncf3599c2f6a0d24b1ef6a699()
-			{
-				return clear();
-			}
-
-			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.LineNumberTable(350)]
-			public override global::com.google.protobuf.AbstractMessage.Builder __n6974a7cde9d46cc41a8a5fdf(global::com.google.protobuf.Descriptors.OneofDescriptor dod)
-			{
-				return clearOneof(dod);
-			}
-
-			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.LineNumberTable(350)]
-			public override global::com.google.protobuf.AbstractMessage.Builder __n5a29863c39811c002e3c2751()
-			{
-				return clone();
-			}
-
-			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.LineNumberTable(350)]
-			public override global::com.google.protobuf.Message.Builder __n8418ee9d0054e71639886146(global::com.google.protobuf.UnknownFieldSet ufs)
-			{
-				return mergeUnknownFields(ufs);
-			}
-
-			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.LineNumberTable(350)]
-			public override global::com.google.protobuf.Message.Builder __n597fc2edc8455638a4d48ab7(global::com.google.protobuf.UnknownFieldSet ufs)
-			{
-				return setUnknownFields(ufs);
-			}
-
-			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.LineNumberTable(350)]
-			public override global::com.google.protobuf.Message.Builder __nf55e394bae931816e175a318(global::com.google.protobuf.Descriptors.FieldDescriptor dfd, object obj)
-			{
-				return addRepeatedField(dfd, obj);
-			}
-
-			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.LineNumberTable(350)]
-			public override global::com.google.protobuf.Message.Builder __nc0dcc052ed0f15c274b07016(global::com.google.protobuf.Descriptors.FieldDescriptor dfd, int i, object obj)
-			{
-				return setRepeatedField(dfd, i, obj);
-			}
-
-			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.LineNumberTable(350)]
-			public override global::com.google.protobuf.Message.Builder __n6974a7cde9d46cc41a8a5fdf(global::com.google.protobuf.Descriptors.OneofDescriptor dod)
-			{
-				return clearOneof(dod);
-			}
-
-			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.LineNumberTable(350)]
-			public override global::com.google.protobuf.Message.Builder __naf901670dd1cd61bb3ecb5d5(global::com.google.protobuf.Descriptors.FieldDescriptor dfd)
-			{
-				return clearField(dfd);
-			}
-
-			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.LineNumberTable(350)]
-			public override global::com.google.protobuf.Message.Builder __n9e3d14d6d452837afc1dfc99(global::com.google.protobuf.Descriptors.FieldDescriptor dfd, object obj)
-			{
-				return setField(dfd, obj);
-			}
-
-			[global::IKVM.Attributes.Throws("java.io.IOException")]
-			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.LineNumberTable(350)]
-			public override global::com.google.protobuf.Message.Builder __n6de6e4907d57b2d872625f2f(global::com.google.protobuf.CodedInputStream input, global::com.google.protobuf.ExtensionRegistryLite extensionRegistry)
-			{
-				return mergeFrom(input, extensionRegistry);
-			}
-
-			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.LineNumberTable(350)]
-			public override global::com.google.protobuf.Message.Builder __n5a29863c39811c002e3c2751()
-			{
-				return clone();
-			}
-
-			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.LineNumberTable(350)]
-			public global::com.google.protobuf.Message __ne4c47f9d09c996befe36e085()
-			{
-				return buildPartial();
-			}
-
-			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.LineNumberTable(350)]
-			public global::com.google.protobuf.Message __n54dadc30d9a157bc2a2072c3()
-			{
-				return build();
-			}
-
-			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.LineNumberTable(350)]
-			public override global::com.google.protobuf.Message.Builder __n6de6e4907d57b2d872625f2f(global::com.google.protobuf.Message other)
-			{
-				return mergeFrom(other);
-			}
-
-			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.LineNumberTable(350)]
-			public override global::com.google.protobuf.Message.Builder __ncf3599c2f6a0d24b1ef6a699()
-			{
-				return clear();
-			}
-
-			[global::IKVM.Attributes.Throws("java.io.IOException")]
-			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.LineNumberTable(350)]
-			public override global::com.google.protobuf.MessageLite.Builder __n6de6e4907d57b2d872625f2f(global::com.google.protobuf.CodedInputStream input, global::com.google.protobuf.ExtensionRegistryLite extensionRegistry)
-			{
-				return mergeFrom(input, extensionRegistry);
-			}
-
-			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.LineNumberTable(350)]
-			public override global::com.google.protobuf.MessageLite.Builder __n5a29863c39811c002e3c2751()
-			{
-				return clone();
-			}
-
-			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.LineNumberTable(350)]
-			public global::com.google.protobuf.MessageLite __ne4c47f9d09c996befe36e085()
-			{
-				return buildPartial();
-			}
-
-			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.LineNumberTable(350)]
-			public global::com.google.protobuf.MessageLite __n54dadc30d9a157bc2a2072c3()
-			{
-				return build();
-			}
-
-			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.LineNumberTable(350)]
-			public override global::com.google.protobuf.MessageLite.Builder __ncf3599c2f6a0d24b1ef6a699()
-			{
-				return clear();
-			}
-
-			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.LineNumberTable(350)]
-			public global::com.google.protobuf.MessageLite __n9c734c7d9ca7f4af762bec1e()
-			{
-				return getDefaultInstanceForType();
-			}
-
-			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.LineNumberTable(350)]
-			public global::com.google.protobuf.Message __n9c734c7d9ca7f4af762bec1e()
-			{
-				return getDefaultInstanceForType();
-			}
-
-			[global::IKVM.Attributes.Throws("java.io.IOException")]
-			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.LineNumberTable(350)]
-			public override global::com.google.protobuf.AbstractMessageLite.Builder __n6de6e4907d57b2d872625f2f(global::com.google.protobuf.CodedInputStream input, global::com.google.protobuf.ExtensionRegistryLite extensionRegistry)
-			{
-				return mergeFrom(input, extensionRegistry);
-			}
-
-			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.LineNumberTable(350)]
-			public override global::com.google.protobuf.AbstractMessageLite.Builder __n5a29863c39811c002e3c2751()
-			{
-				return clone();
-			}
-
-			[global::IKVM.Attributes.Throws("java.lang.CloneNotSupportedException")]
-			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.LineNumberTable(350)]
-			public override object __n5a29863c39811c002e3c2751()
-			{
-				return clone();
-			}
-
 			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic)]
 			[global::IKVM.Attributes.LineNumberTable(350)]
 			internal Builder(global::apache.rocketmq.v2.ChangeInvisibleDurationResponse.ResponseParser unused) : this()
@@ -1542,20 +1180,12 @@ namespace apache.rocketmq.v2
 
 			[global::IKVM.Attributes.Throws("com.google.protobuf.InvalidProtocolBufferException")]
 			[global::IKVM.Attributes.LineNumberTable(756)]
-			public virtual apache.rocketmq.v2.ChangeInvisibleDurationResponse parsePartialFrom(global::com.google.protobuf.CodedInputStream input, global::com.google.protobuf.ExtensionRegistryLite extensionRegistry)
+			public override object parsePartialFrom(global::com.google.protobuf.CodedInputStream input, global::com.google.protobuf.ExtensionRegistryLite extensionRegistry)
 			{
 				// Builds the message through the parsing constructor. Failures come out as
 				// InvalidProtocolBufferException carrying the partial message, and required fields
 				// are not checked here.
 				return new apache.rocketmq.v2.ChangeInvisibleDurationResponse(input, extensionRegistry, null);
-			}
-
-			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-			[global::IKVM.Attributes.Throws("com.google.protobuf.InvalidProtocolBufferException")]
-			[global::IKVM.Attributes.LineNumberTable(750)]
-			public override object parsePartialFrom(global::com.google.protobuf.CodedInputStream input, global::com.google.protobuf.ExtensionRegistryLite extensionRegistry)
-			{
-				return this.parsePartialFrom(input, extensionRegistry);
 			}
 
             [global::IKVM.Attributes.HideFromJava]

@@ -4,6 +4,11 @@ namespace apache.rocketmq.v2
     [global::IKVM.Attributes.Implements(new string[] { "apache.rocketmq.v2.EndpointsOrBuilder" })]
     public sealed partial class Endpoints : com.google.protobuf.GeneratedMessageV3, apache.rocketmq.v2.EndpointsOrBuilder, com.google.protobuf.MessageOrBuilder, com.google.protobuf.MessageLiteOrBuilder
     {
+        internal static global::apache.rocketmq.v2.Endpoints DEFAULT_INSTANCE;
+        internal static global::com.google.protobuf.Parser PARSER;
+        internal global::java.util.List addresses_ = global::java.util.Collections.emptyList();
+        internal byte memoizedIsInitialized = unchecked((byte)(-1));
+        internal int scheme_;
         // This reports the base-class alwaysUseFieldBuilders flag to builders when they are
         // constructed.
         [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Static)]
@@ -298,8 +303,8 @@ namespace apache.rocketmq.v2
         {
             apache.rocketmq.v2.AddressScheme scheme = apache.rocketmq.v2.AddressScheme.valueOf(scheme_);
             // Numbers that AddressScheme.valueOf does not recognize come back as null and are
-            // reported as AddressScheme.axmv. Use getSchemeValue to see the raw number.
-            return (object)scheme != null ? scheme : apache.rocketmq.v2.AddressScheme.axmv;
+            // reported as AddressScheme.UNRECOGNIZED. Use getSchemeValue to see the raw number.
+            return (object)scheme != null ? scheme : apache.rocketmq.v2.AddressScheme.UNRECOGNIZED;
         }
 
         [global::IKVM.Attributes.Signature("()Ljava/util/List<+Lapache/rocketmq/v2/AddressOrBuilder;>;")]
@@ -325,10 +330,10 @@ namespace apache.rocketmq.v2
         [global::IKVM.Attributes.Throws(new string[] { "java.io.IOException" })]
         public override void writeTo(com.google.protobuf.CodedOutputStream output)
         {
-            // Field 1 is skipped when it equals the number of AddressScheme.axmr. This skip
+            // Field 1 is skipped when it equals the number of AddressScheme.ADDRESS_SCHEME_UNSPECIFIED. This skip
             // condition must stay identical to the one in getSerializedSize, or the length a
             // parent message writes will not match these bytes.
-            if (scheme_ != apache.rocketmq.v2.AddressScheme.axmr.getNumber())
+            if (scheme_ != apache.rocketmq.v2.AddressScheme.ADDRESS_SCHEME_UNSPECIFIED.getNumber())
             {
                 output.writeEnum(1, scheme_);
             }
@@ -358,7 +363,7 @@ namespace apache.rocketmq.v2
             }
 
             size = 0;
-            if (scheme_ != apache.rocketmq.v2.AddressScheme.axmr.getNumber())
+            if (scheme_ != apache.rocketmq.v2.AddressScheme.ADDRESS_SCHEME_UNSPECIFIED.getNumber())
             {
                 // This is a one-byte tag plus the varint of the value. For example, a scheme
                 // number of 2 adds 2 bytes.
@@ -556,64 +561,6 @@ namespace apache.rocketmq.v2
             return PARSER;
         }
 
-        // This bridge forwards to newBuilderForType(parent) so calls made through the base type
-        // reach the typed version.
-        [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Protected)]
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        [global::IKVM.Attributes.LineNumberTable(9)]
-        protected internal com.google.protobuf.Message.Builder __n19d7ef6c9e27195ab72dcbd4(com.google.protobuf.GeneratedMessageV3.BuilderParent gmvbp)
-        {
-            return newBuilderForType(gmvbp);
-        }
-
-        [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Public)]
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        [global::IKVM.Attributes.LineNumberTable(9)]
-        public global::com.google.protobuf.Message.Builder __n6d8585a04abcb6470d26aa06()
-        {
-            return toBuilder();
-        }
-
-        [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Public)]
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        [global::IKVM.Attributes.LineNumberTable(9)]
-        public global::com.google.protobuf.Message.Builder __n19d7ef6c9e27195ab72dcbd4()
-        {
-            return newBuilderForType();
-        }
-
-        [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Public)]
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        [global::IKVM.Attributes.LineNumberTable(9)]
-        public global::com.google.protobuf.MessageLite.Builder __n6d8585a04abcb6470d26aa06()
-        {
-            return toBuilder();
-        }
-
-        [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Public)]
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        [global::IKVM.Attributes.LineNumberTable(9)]
-        public global::com.google.protobuf.MessageLite.Builder __n19d7ef6c9e27195ab72dcbd4()
-        {
-            return newBuilderForType();
-        }
-
-        [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Public)]
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        [global::IKVM.Attributes.LineNumberTable(9)]
-        public global::com.google.protobuf.MessageLite __n9c734c7d9ca7f4af762bec1e()
-        {
-            return getDefaultInstanceForType();
-        }
-
-        [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Public)]
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        [global::IKVM.Attributes.LineNumberTable(9)]
-        public global::com.google.protobuf.Message __n9c734c7d9ca7f4af762bec1e()
-        {
-            return getDefaultInstanceForType();
-        }
-
         // The marker parameter only selects this overload for EndpointsParser. Parsing is done by
         // the private constructor.
         [global::IKVM.Attributes.Throws(new string[] { "com.google.protobuf.InvalidProtocolBufferException" })]
@@ -636,12 +583,12 @@ namespace apache.rocketmq.v2
 
         com.google.protobuf.Message com.google.protobuf.MessageOrBuilder.getDefaultInstanceForType()
         {
-            return __n9c734c7d9ca7f4af762bec1e();
+            return getDefaultInstanceForType();
         }
 
         com.google.protobuf.MessageLite com.google.protobuf.MessageLiteOrBuilder.getDefaultInstanceForType()
         {
-            return __n9c734c7d9ca7f4af762bec1e();
+            return getDefaultInstanceForType();
         }
 
         // This is the deserialization constructor for the [Serializable] attribute, and it only
@@ -656,6 +603,10 @@ namespace apache.rocketmq.v2
         [global::IKVM.Attributes.Implements(new string[] { "apache.rocketmq.v2.EndpointsOrBuilder" })]
         public sealed partial class Builder : com.google.protobuf.GeneratedMessageV3.Builder, apache.rocketmq.v2.EndpointsOrBuilder, com.google.protobuf.MessageOrBuilder, com.google.protobuf.MessageLiteOrBuilder
         {
+            internal global::com.google.protobuf.RepeatedFieldBuilderV3 addressesBuilder_;
+            internal global::java.util.List addresses_ = global::java.util.Collections.emptyList();
+            internal int bitField0_;
+            internal int scheme_;
             // A builder with a parent starts from the same empty state as a standalone one.
             [global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 245, 233, 160, 164, 231, 118, 97, 234, 159, 38
             , 104 })]
@@ -824,7 +775,7 @@ namespace apache.rocketmq.v2
             public apache.rocketmq.v2.Endpoints.Builder setSchemeValue(int value)
             {
                 // Any int is accepted unchecked. An undefined number is written as-is and reads
-                // back through getScheme as AddressScheme.axmv.
+                // back through getScheme as AddressScheme.UNRECOGNIZED.
                 scheme_ = value;
                 onChanged();
                 return this;
@@ -1020,8 +971,8 @@ namespace apache.rocketmq.v2
             {
                 apache.rocketmq.v2.AddressScheme scheme = apache.rocketmq.v2.AddressScheme.valueOf(scheme_);
                 // Same fallback as on the message: numbers valueOf does not recognize read as
-                // AddressScheme.axmv.
-                return (object)scheme != null ? scheme : apache.rocketmq.v2.AddressScheme.axmv;
+                // AddressScheme.UNRECOGNIZED.
+                return (object)scheme != null ? scheme : apache.rocketmq.v2.AddressScheme.UNRECOGNIZED;
             }
 
             [global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 188, 99, 171, 108, 102 })]
@@ -1345,317 +1296,6 @@ namespace apache.rocketmq.v2
                 return getAddressesFieldBuilder().getBuilderList();
             }
 
-            // This bridge and the ones after it only forward to the typed methods above, so all
-            // typed and base entry points share one behaviour.
-            [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Public)]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            [global::IKVM.Attributes.LineNumberTable(335)]
-            public com.google.protobuf.GeneratedMessageV3.Builder __n8418ee9d0054e71639886146(com.google.protobuf.UnknownFieldSet ufs)
-            {
-                return mergeUnknownFields(ufs);
-            }
-
-            [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Public)]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            [global::IKVM.Attributes.LineNumberTable(335)]
-            public com.google.protobuf.GeneratedMessageV3.Builder __n597fc2edc8455638a4d48ab7(com.google.protobuf.UnknownFieldSet ufs)
-            {
-                return setUnknownFields(ufs);
-            }
-
-            [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Public)]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            [global::IKVM.Attributes.LineNumberTable(335)]
-            public com.google.protobuf.GeneratedMessageV3.Builder __nf55e394bae931816e175a318(com.google.protobuf.Descriptors.FieldDescriptor dfd, object obj)
-            {
-                return addRepeatedField(dfd, obj);
-            }
-
-            [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Public)]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            [global::IKVM.Attributes.LineNumberTable(335)]
-            public com.google.protobuf.GeneratedMessageV3.Builder __nc0dcc052ed0f15c274b07016(com.google.protobuf.Descriptors.FieldDescriptor dfd, int i, object obj)
-            {
-                return setRepeatedField(dfd, i, obj);
-            }
-
-            [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Public)]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            [global::IKVM.Attributes.LineNumberTable(335)]
-            public com.google.protobuf.GeneratedMessageV3.Builder __n6974a7cde9d46cc41a8a5fdf(com.google.protobuf.Descriptors.OneofDescriptor dod)
-            {
-                return clearOneof(dod);
-            }
-
-            [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Public)]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            [global::IKVM.Attributes.LineNumberTable(335)]
-            public com.google.protobuf.GeneratedMessageV3.Builder __naf901670dd1cd61bb3ecb5d5(com.google.protobuf.Descriptors.FieldDescriptor dfd)
-            {
-                return clearField(dfd);
-            }
-
-            [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Public)]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            [global::IKVM.Attributes.LineNumberTable(335)]
-            public com.google.protobuf.GeneratedMessageV3.Builder __n9e3d14d6d452837afc1dfc99(com.google.protobuf.Descriptors.FieldDescriptor dfd, object obj)
-            {
-                return setField(dfd, obj);
-            }
-
-            [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Public)]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            [global::IKVM.Attributes.LineNumberTable(335)]
-            public com.google.protobuf.GeneratedMessageV3.Builder __ncf3599c2f6a0d24b1ef6a699()
-            {
-                return clear();
-            }
-
-            [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Public)]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            [global::IKVM.Attributes.LineNumberTable(335)]
-            public com.google.protobuf.GeneratedMessageV3.Builder __n5a29863c39811c002e3c2751()
-            {
-                return clone();
-            }
-
-            [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Public)]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            [global::IKVM.Attributes.LineNumberTable(335)]
-            public override global::com.google.protobuf.AbstractMessage.Builder __n8418ee9d0054e71639886146(com.google.protobuf.UnknownFieldSet ufs)
-            {
-                return mergeUnknownFields(ufs);
-            }
-
-            [global::IKVM.Attributes.Throws(new string[] { "java.io.IOException" })]
-            [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Public)]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            [global::IKVM.Attributes.LineNumberTable(335)]
-            public global::com.google.protobuf.AbstractMessage.Builder __n6de6e4907d57b2d872625f2f(com.google.protobuf.CodedInputStream cis, com.google.protobuf.ExtensionRegistryLite erl)
-            {
-                return mergeFrom(cis, erl);
-            }
-
-            [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Public)]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            [global::IKVM.Attributes.LineNumberTable(335)]
-            public global::com.google.protobuf.AbstractMessage.Builder __n6de6e4907d57b2d872625f2f(com.google.protobuf.Message m)
-            {
-                return mergeFrom(m);
-            }
-
-            [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Public)]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            [global::IKVM.Attributes.LineNumberTable(335)]
-            public override global::com.google.protobuf.AbstractMessage.Builder __ncf3599c2f6a0d24b1ef6a699()
-            {
-                return clear();
-            }
-
-            [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Public)]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            [global::IKVM.Attributes.LineNumberTable(335)]
-            public override global::com.google.protobuf.AbstractMessage.Builder __n6974a7cde9d46cc41a8a5fdf(com.google.protobuf.Descriptors.OneofDescriptor dod)
-            {
-                return clearOneof(dod);
-            }
-
-            [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Public)]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            [global::IKVM.Attributes.LineNumberTable(335)]
-            public override global::com.google.protobuf.AbstractMessage.Builder __n5a29863c39811c002e3c2751()
-            {
-                return clone();
-            }
-
-            [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Public)]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            [global::IKVM.Attributes.LineNumberTable(335)]
-            public override global::com.google.protobuf.Message.Builder __n8418ee9d0054e71639886146(com.google.protobuf.UnknownFieldSet ufs)
-            {
-                return mergeUnknownFields(ufs);
-            }
-
-            [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Public)]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            [global::IKVM.Attributes.LineNumberTable(335)]
-            public override global::com.google.protobuf.Message.Builder __n597fc2edc8455638a4d48ab7(com.google.protobuf.UnknownFieldSet ufs)
-            {
-                return setUnknownFields(ufs);
-            }
-
-            [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Public)]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            [global::IKVM.Attributes.LineNumberTable(335)]
-            public override global::com.google.protobuf.Message.Builder __nf55e394bae931816e175a318(com.google.protobuf.Descriptors.FieldDescriptor dfd, object obj)
-            {
-                return addRepeatedField(dfd, obj);
-            }
-
-            [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Public)]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            [global::IKVM.Attributes.LineNumberTable(335)]
-            public override global::com.google.protobuf.Message.Builder __nc0dcc052ed0f15c274b07016(com.google.protobuf.Descriptors.FieldDescriptor dfd, int i, object obj)
-            {
-                return setRepeatedField(dfd, i, obj);
-            }
-
-            [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Public)]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            [global::IKVM.Attributes.LineNumberTable(335)]
-            public override global::com.google.protobuf.Message.Builder __n6974a7cde9d46cc41a8a5fdf(com.google.protobuf.Descriptors.OneofDescriptor dod)
-            {
-                return clearOneof(dod);
-            }
-
-            [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Public)]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            [global::IKVM.Attributes.LineNumberTable(335)]
-            public override global::com.google.protobuf.Message.Builder __naf901670dd1cd61bb3ecb5d5(com.google.protobuf.Descriptors.FieldDescriptor dfd)
-            {
-                return clearField(dfd);
-            }
-
-            [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Public)]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            [global::IKVM.Attributes.LineNumberTable(335)]
-            public override global::com.google.protobuf.Message.Builder __n9e3d14d6d452837afc1dfc99(com.google.protobuf.Descriptors.FieldDescriptor dfd, object obj)
-            {
-                return setField(dfd, obj);
-            }
-
-            [global::IKVM.Attributes.Throws(new string[] { "java.io.IOException" })]
-            [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Public)]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            [global::IKVM.Attributes.LineNumberTable(335)]
-            public override global::com.google.protobuf.Message.Builder __n6de6e4907d57b2d872625f2f(com.google.protobuf.CodedInputStream cis, com.google.protobuf.ExtensionRegistryLite erl)
-            {
-                return mergeFrom(cis, erl);
-            }
-
-            [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Public)]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            [global::IKVM.Attributes.LineNumberTable(335)]
-            public override global::com.google.protobuf.Message.Builder __n5a29863c39811c002e3c2751()
-            {
-                return clone();
-            }
-
-            [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Public)]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            [global::IKVM.Attributes.LineNumberTable(335)]
-            public com.google.protobuf.Message __ne4c47f9d09c996befe36e085()
-            {
-                return buildPartial();
-            }
-
-            [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Public)]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            [global::IKVM.Attributes.LineNumberTable(335)]
-            public com.google.protobuf.Message __n54dadc30d9a157bc2a2072c3()
-            {
-                return build();
-            }
-
-            [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Public)]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            [global::IKVM.Attributes.LineNumberTable(335)]
-            public override global::com.google.protobuf.Message.Builder __n6de6e4907d57b2d872625f2f(com.google.protobuf.Message m)
-            {
-                return mergeFrom(m);
-            }
-
-            [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Public)]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            [global::IKVM.Attributes.LineNumberTable(335)]
-            public override global::com.google.protobuf.Message.Builder __ncf3599c2f6a0d24b1ef6a699()
-            {
-                return clear();
-            }
-
-            [global::IKVM.Attributes.Throws(new string[] { "java.io.IOException" })]
-            [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Public)]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            [global::IKVM.Attributes.LineNumberTable(335)]
-            public override global::com.google.protobuf.MessageLite.Builder __n6de6e4907d57b2d872625f2f(com.google.protobuf.CodedInputStream cis, com.google.protobuf.ExtensionRegistryLite erl)
-            {
-                return mergeFrom(cis, erl);
-            }
-
-            [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Public)]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            [global::IKVM.Attributes.LineNumberTable(335)]
-            public override global::com.google.protobuf.MessageLite.Builder __n5a29863c39811c002e3c2751()
-            {
-                return clone();
-            }
-
-            [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Public)]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            [global::IKVM.Attributes.LineNumberTable(335)]
-            public com.google.protobuf.MessageLite __ne4c47f9d09c996befe36e085()
-            {
-                return buildPartial();
-            }
-
-            [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Public)]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            [global::IKVM.Attributes.LineNumberTable(335)]
-            public com.google.protobuf.MessageLite __n54dadc30d9a157bc2a2072c3()
-            {
-                return build();
-            }
-
-            [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Public)]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            [global::IKVM.Attributes.LineNumberTable(335)]
-            public override global::com.google.protobuf.MessageLite.Builder __ncf3599c2f6a0d24b1ef6a699()
-            {
-                return clear();
-            }
-
-            [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Public)]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            [global::IKVM.Attributes.LineNumberTable(335)]
-            public com.google.protobuf.MessageLite __n9c734c7d9ca7f4af762bec1e()
-            {
-                return getDefaultInstanceForType();
-            }
-
-            [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Public)]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            [global::IKVM.Attributes.LineNumberTable(335)]
-            public com.google.protobuf.Message __n9c734c7d9ca7f4af762bec1e()
-            {
-                return getDefaultInstanceForType();
-            }
-
-            [global::IKVM.Attributes.Throws(new string[] { "java.io.IOException" })]
-            [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Public)]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            [global::IKVM.Attributes.LineNumberTable(335)]
-            public override global::com.google.protobuf.AbstractMessageLite.Builder __n6de6e4907d57b2d872625f2f(com.google.protobuf.CodedInputStream cis, com.google.protobuf.ExtensionRegistryLite erl)
-            {
-                return mergeFrom(cis, erl);
-            }
-
-            [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Public)]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            [global::IKVM.Attributes.LineNumberTable(335)]
-            public override global::com.google.protobuf.AbstractMessageLite.Builder __n5a29863c39811c002e3c2751()
-            {
-                return clone();
-            }
-
-            [global::IKVM.Attributes.Throws(new string[] { "java.lang.CloneNotSupportedException" })]
-            [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Public)]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            [global::IKVM.Attributes.LineNumberTable(335)]
-            public override object __n5a29863c39811c002e3c2751()
-            {
-                return clone();
-            }
-
             // The marker parameter only gives the message and parser a distinct overload to call.
             // Its value is never read.
             [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic)]
@@ -1674,13 +1314,13 @@ namespace apache.rocketmq.v2
 
             com.google.protobuf.Message com.google.protobuf.MessageOrBuilder.getDefaultInstanceForType()
             {
-                return __n9c734c7d9ca7f4af762bec1e();
+                return getDefaultInstanceForType();
             }
 
             com.google.protobuf.MessageLite com.google.protobuf.MessageLiteOrBuilder.
                 getDefaultInstanceForType()
             {
-                return __n9c734c7d9ca7f4af762bec1e();
+                return getDefaultInstanceForType();
             }
         }
 
@@ -1699,20 +1339,13 @@ namespace apache.rocketmq.v2
 
             [global::IKVM.Attributes.Throws(new string[] { "com.google.protobuf.InvalidProtocolBufferException" })]
             [global::IKVM.Attributes.LineNumberTable(849)]
-            public virtual apache.rocketmq.v2.Endpoints parsePartialFrom(com.google.protobuf.CodedInputStream input, com.google.protobuf.ExtensionRegistryLite extensionRegistry)
+            public override object parsePartialFrom(com.google.protobuf.CodedInputStream input, com.google.protobuf.ExtensionRegistryLite extensionRegistry)
             {
                 // This builds a message without an initialization check. A failure carries the
                 // partial message on the thrown exception.
                 return new apache.rocketmq.v2.Endpoints(input, extensionRegistry, (apache.rocketmq.v2.Endpoints.EndpointsParser)null);
             }
 
-            [global::IKVM.Attributes.Throws(new string[] { "com.google.protobuf.InvalidProtocolBufferException" })]
-            [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Public)]
-            [global::IKVM.Attributes.LineNumberTable(843)]
-            public override object parsePartialFrom(com.google.protobuf.CodedInputStream input, com.google.protobuf.ExtensionRegistryLite extensionRegistry)
-            {
-                return parsePartialFrom(input, extensionRegistry);
-            }
         }
     }
 }

@@ -12,6 +12,11 @@ namespace apache.rocketmq.v2
 	})]
 	public sealed partial class FilterExpression : global::com.google.protobuf.GeneratedMessageV3, FilterExpressionOrBuilder, global::com.google.protobuf.MessageOrBuilder, global::com.google.protobuf.MessageLiteOrBuilder
 	{
+		internal static global::apache.rocketmq.v2.FilterExpression DEFAULT_INSTANCE;
+		internal static global::com.google.protobuf.Parser PARSER;
+		internal object expression_ = "";
+		internal byte memoizedIsInitialized = unchecked((byte)(-1));
+		internal int type_;
 		[global::IKVM.Attributes.LineNumberTable(new byte[]
 		{
 			160, 196,
@@ -563,64 +568,6 @@ namespace apache.rocketmq.v2
 			return FilterExpression.PARSER;
 		}
 
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		[global::IKVM.Attributes.Modifiers(Modifiers.Protected | Modifiers.Synthetic | Modifiers.Bridge)]
-		[global::IKVM.Attributes.LineNumberTable(9)]
-		protected internal global::com.google.protobuf.Message.Builder __n19d7ef6c9e27195ab72dcbd4(global::com.google.protobuf.GeneratedMessageV3.BuilderParent gmvbp)
-		{
-			// Bridge members like this one only forward to the typed method with a wider return
-			// type. They add no behaviour, so changes belong in the typed method.
-			return this.newBuilderForType(gmvbp);
-		}
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		[global::IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
-		[global::IKVM.Attributes.LineNumberTable(9)]
-		public global::com.google.protobuf.Message.Builder __n6d8585a04abcb6470d26aa06()
-		{
-			return this.toBuilder();
-		}
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		[global::IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
-		[global::IKVM.Attributes.LineNumberTable(9)]
-		public global::com.google.protobuf.Message.Builder __n19d7ef6c9e27195ab72dcbd4()
-		{
-			return this.newBuilderForType();
-		}
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		[global::IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
-		[global::IKVM.Attributes.LineNumberTable(9)]
-		public global::com.google.protobuf.MessageLite.Builder __n6d8585a04abcb6470d26aa06()
-		{
-			return this.toBuilder();
-		}
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		[global::IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
-		[global::IKVM.Attributes.LineNumberTable(9)]
-		public global::com.google.protobuf.MessageLite.Builder __n19d7ef6c9e27195ab72dcbd4()
-		{
-			return this.newBuilderForType();
-		}
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		[global::IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
-		[global::IKVM.Attributes.LineNumberTable(9)]
-		public global::com.google.protobuf.MessageLite __n9c734c7d9ca7f4af762bec1e()
-		{
-			return this.getDefaultInstanceForType();
-		}
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		[global::IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
-		[global::IKVM.Attributes.LineNumberTable(9)]
-		public global::com.google.protobuf.Message __n9c734c7d9ca7f4af762bec1e()
-		{
-			return this.getDefaultInstanceForType();
-		}
-
 		[global::IKVM.Attributes.Modifiers(Modifiers.Synthetic | Modifiers.Static)]
 		internal static bool getAlwaysUseFieldBuilders()
 		{
@@ -724,7 +671,7 @@ namespace apache.rocketmq.v2
 		{
 			[global::IKVM.Attributes.LineNumberTable(636)]
 			[global::IKVM.Attributes.Throws(new string[] { "com.google.protobuf.InvalidProtocolBufferException" })]
-			public virtual FilterExpression parsePartialFrom(global::com.google.protobuf.CodedInputStream input, global::com.google.protobuf.ExtensionRegistryLite extensionRegistry)
+			public override object parsePartialFrom(global::com.google.protobuf.CodedInputStream input, global::com.google.protobuf.ExtensionRegistryLite extensionRegistry)
 			{
 				// Returns the message without an initialization check. Malformed input throws
 				// InvalidProtocolBufferException carrying the partial message.
@@ -734,14 +681,6 @@ namespace apache.rocketmq.v2
 			[global::IKVM.Attributes.LineNumberTable(630)]
 			internal _Parser()
 			{
-			}
-
-			[global::IKVM.Attributes.LineNumberTable(630)]
-			[global::IKVM.Attributes.Throws(new string[] { "com.google.protobuf.InvalidProtocolBufferException" })]
-			[global::IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
-			public override object parsePartialFrom(global::com.google.protobuf.CodedInputStream parameter0, global::com.google.protobuf.ExtensionRegistryLite parameter1)
-			{
-				return this.parsePartialFrom(parameter0, parameter1);
 			}
 
 			[global::IKVM.Attributes.HideFromJava]
@@ -758,6 +697,8 @@ namespace apache.rocketmq.v2
 		})]
 		public sealed partial class Builder : global::com.google.protobuf.GeneratedMessageV3.Builder, FilterExpressionOrBuilder, global::com.google.protobuf.MessageOrBuilder, global::com.google.protobuf.MessageLiteOrBuilder
 		{
+			internal object expression_ = "";
+			internal int type_;
 			[global::IKVM.Attributes.LineNumberTable(new byte[]
 			{
 				161, 67, 106, 104, 141, 109, 108, 134, 109, 102
@@ -1174,315 +1115,6 @@ namespace apache.rocketmq.v2
 				this.expression_ = value;
 				this.onChanged();
 				return this;
-			}
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
-			[global::IKVM.Attributes.LineNumberTable(323)]
-			public global::com.google.protobuf.GeneratedMessageV3.Builder __n8418ee9d0054e71639886146(global::com.google.protobuf.UnknownFieldSet ufs)
-			{
-				return this.mergeUnknownFields(ufs);
-			}
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
-			[global::IKVM.Attributes.LineNumberTable(323)]
-			public global::com.google.protobuf.GeneratedMessageV3.Builder __n597fc2edc8455638a4d48ab7(global::com.google.protobuf.UnknownFieldSet ufs)
-			{
-				return this.setUnknownFields(ufs);
-			}
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
-			[global::IKVM.Attributes.LineNumberTable(323)]
-			public global::com.google.protobuf.GeneratedMessageV3.Builder __nf55e394bae931816e175a318(global::com.google.protobuf.Descriptors.FieldDescriptor dfd, object obj)
-			{
-				return this.addRepeatedField(dfd, obj);
-			}
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
-			[global::IKVM.Attributes.LineNumberTable(323)]
-			public global::com.google.protobuf.GeneratedMessageV3.Builder __nc0dcc052ed0f15c274b07016(global::com.google.protobuf.Descriptors.FieldDescriptor dfd, int i, object obj)
-			{
-				return this.setRepeatedField(dfd, i, obj);
-			}
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
-			[global::IKVM.Attributes.LineNumberTable(323)]
-			public global::com.google.protobuf.GeneratedMessageV3.Builder __n6974a7cde9d46cc41a8a5fdf(global::com.google.protobuf.Descriptors.OneofDescriptor dod)
-			{
-				return this.clearOneof(dod);
-			}
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
-			[global::IKVM.Attributes.LineNumberTable(323)]
-			public global::com.google.protobuf.GeneratedMessageV3.Builder __naf901670dd1cd61bb3ecb5d5(global::com.google.protobuf.Descriptors.FieldDescriptor dfd)
-			{
-				return this.clearField(dfd);
-			}
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
-			[global::IKVM.Attributes.LineNumberTable(323)]
-			public global::com.google.protobuf.GeneratedMessageV3.Builder __n9e3d14d6d452837afc1dfc99(global::com.google.protobuf.Descriptors.FieldDescriptor dfd, object obj)
-			{
-				return this.setField(dfd, obj);
-			}
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
-			[global::IKVM.Attributes.LineNumberTable(323)]
-			public global::com.google.protobuf.GeneratedMessageV3.Builder __ncf3599c2f6a0d24b1ef6a699()
-			{
-				return this.clear();
-			}
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
-			[global::IKVM.Attributes.LineNumberTable(323)]
-			public global::com.google.protobuf.GeneratedMessageV3.Builder __n5a29863c39811c002e3c2751()
-			{
-				return this.clone();
-			}
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
-			[global::IKVM.Attributes.LineNumberTable(323)]
-			public sealed override global::com.google.protobuf.AbstractMessage.Builder __n8418ee9d0054e71639886146(global::com.google.protobuf.UnknownFieldSet ufs)
-			{
-				return this.mergeUnknownFields(ufs);
-			}
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
-			[global::IKVM.Attributes.LineNumberTable(323)]
-			[global::IKVM.Attributes.Throws(new string[] { "java.io.IOException" })]
-			public global::com.google.protobuf.AbstractMessage.Builder __n6de6e4907d57b2d872625f2f(global::com.google.protobuf.CodedInputStream cis, global::com.google.protobuf.ExtensionRegistryLite erl)
-			{
-				return this.mergeFrom(cis, erl);
-			}
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
-			[global::IKVM.Attributes.LineNumberTable(323)]
-			public global::com.google.protobuf.AbstractMessage.Builder __n6de6e4907d57b2d872625f2f(global::com.google.protobuf.Message m)
-			{
-				return this.mergeFrom(m);
-			}
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
-			[global::IKVM.Attributes.LineNumberTable(323)]
-			public sealed override global::com.google.protobuf.AbstractMessage.Builder __ncf3599c2f6a0d24b1ef6a699()
-			{
-				return this.clear();
-			}
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
-			[global::IKVM.Attributes.LineNumberTable(323)]
-			public sealed override global::com.google.protobuf.AbstractMessage.Builder __n6974a7cde9d46cc41a8a5fdf(global::com.google.protobuf.Descriptors.OneofDescriptor dod)
-			{
-				return this.clearOneof(dod);
-			}
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
-			[global::IKVM.Attributes.LineNumberTable(323)]
-			public sealed override global::com.google.protobuf.AbstractMessage.Builder __n5a29863c39811c002e3c2751()
-			{
-				return this.clone();
-			}
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
-			[global::IKVM.Attributes.LineNumberTable(323)]
-			public sealed override global::com.google.protobuf.Message.Builder __n8418ee9d0054e71639886146(global::com.google.protobuf.UnknownFieldSet ufs)
-			{
-				return this.mergeUnknownFields(ufs);
-			}
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
-			[global::IKVM.Attributes.LineNumberTable(323)]
-			public sealed override global::com.google.protobuf.Message.Builder __n597fc2edc8455638a4d48ab7(global::com.google.protobuf.UnknownFieldSet ufs)
-			{
-				return this.setUnknownFields(ufs);
-			}
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
-			[global::IKVM.Attributes.LineNumberTable(323)]
-			public sealed override global::com.google.protobuf.Message.Builder __nf55e394bae931816e175a318(global::com.google.protobuf.Descriptors.FieldDescriptor dfd, object obj)
-			{
-				return this.addRepeatedField(dfd, obj);
-			}
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
-			[global::IKVM.Attributes.LineNumberTable(323)]
-			public sealed override global::com.google.protobuf.Message.Builder __nc0dcc052ed0f15c274b07016(global::com.google.protobuf.Descriptors.FieldDescriptor dfd, int i, object obj)
-			{
-				return this.setRepeatedField(dfd, i, obj);
-			}
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
-			[global::IKVM.Attributes.LineNumberTable(323)]
-			public sealed override global::com.google.protobuf.Message.Builder __n6974a7cde9d46cc41a8a5fdf(global::com.google.protobuf.Descriptors.OneofDescriptor dod)
-			{
-				return this.clearOneof(dod);
-			}
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
-			[global::IKVM.Attributes.LineNumberTable(323)]
-			public sealed override global::com.google.protobuf.Message.Builder __naf901670dd1cd61bb3ecb5d5(global::com.google.protobuf.Descriptors.FieldDescriptor dfd)
-			{
-				return this.clearField(dfd);
-			}
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
-			[global::IKVM.Attributes.LineNumberTable(323)]
-			public sealed override global::com.google.protobuf.Message.Builder __n9e3d14d6d452837afc1dfc99(global::com.google.protobuf.Descriptors.FieldDescriptor dfd, object obj)
-			{
-				return this.setField(dfd, obj);
-			}
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
-			[global::IKVM.Attributes.LineNumberTable(323)]
-			[global::IKVM.Attributes.Throws(new string[] { "java.io.IOException" })]
-			public sealed override global::com.google.protobuf.Message.Builder __n6de6e4907d57b2d872625f2f(global::com.google.protobuf.CodedInputStream cis, global::com.google.protobuf.ExtensionRegistryLite erl)
-			{
-				return this.mergeFrom(cis, erl);
-			}
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
-			[global::IKVM.Attributes.LineNumberTable(323)]
-			public sealed override global::com.google.protobuf.Message.Builder __n5a29863c39811c002e3c2751()
-			{
-				return this.clone();
-			}
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
-			[global::IKVM.Attributes.LineNumberTable(323)]
-			public global::com.google.protobuf.Message __ne4c47f9d09c996befe36e085()
-			{
-				return this.buildPartial();
-			}
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
-			[global::IKVM.Attributes.LineNumberTable(323)]
-			public global::com.google.protobuf.Message __n54dadc30d9a157bc2a2072c3()
-			{
-				return this.build();
-			}
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
-			[global::IKVM.Attributes.LineNumberTable(323)]
-			public sealed override global::com.google.protobuf.Message.Builder __n6de6e4907d57b2d872625f2f(global::com.google.protobuf.Message m)
-			{
-				return this.mergeFrom(m);
-			}
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
-			[global::IKVM.Attributes.LineNumberTable(323)]
-			public sealed override global::com.google.protobuf.Message.Builder __ncf3599c2f6a0d24b1ef6a699()
-			{
-				return this.clear();
-			}
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
-			[global::IKVM.Attributes.LineNumberTable(323)]
-			[global::IKVM.Attributes.Throws(new string[] { "java.io.IOException" })]
-			public sealed override global::com.google.protobuf.MessageLite.Builder __n6de6e4907d57b2d872625f2f(global::com.google.protobuf.CodedInputStream cis, global::com.google.protobuf.ExtensionRegistryLite erl)
-			{
-				return this.mergeFrom(cis, erl);
-			}
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
-			[global::IKVM.Attributes.LineNumberTable(323)]
-			public sealed override global::com.google.protobuf.MessageLite.Builder __n5a29863c39811c002e3c2751()
-			{
-				return this.clone();
-			}
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
-			[global::IKVM.Attributes.LineNumberTable(323)]
-			public global::com.google.protobuf.MessageLite __ne4c47f9d09c996befe36e085()
-			{
-				return this.buildPartial();
-			}
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
-			[global::IKVM.Attributes.LineNumberTable(323)]
-			public global::com.google.protobuf.MessageLite __n54dadc30d9a157bc2a2072c3()
-			{
-				return this.build();
-			}
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
-			[global::IKVM.Attributes.LineNumberTable(323)]
-			public sealed override global::com.google.protobuf.MessageLite.Builder __ncf3599c2f6a0d24b1ef6a699()
-			{
-				return this.clear();
-			}
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
-			[global::IKVM.Attributes.LineNumberTable(323)]
-			public global::com.google.protobuf.MessageLite __n9c734c7d9ca7f4af762bec1e()
-			{
-				return this.getDefaultInstanceForType();
-			}
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
-			[global::IKVM.Attributes.LineNumberTable(323)]
-			public global::com.google.protobuf.Message __n9c734c7d9ca7f4af762bec1e()
-			{
-				return this.getDefaultInstanceForType();
-			}
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
-			[global::IKVM.Attributes.LineNumberTable(323)]
-			[global::IKVM.Attributes.Throws(new string[] { "java.io.IOException" })]
-			public sealed override global::com.google.protobuf.AbstractMessageLite.Builder __n6de6e4907d57b2d872625f2f(global::com.google.protobuf.CodedInputStream cis, global::com.google.protobuf.ExtensionRegistryLite erl)
-			{
-				return this.mergeFrom(cis, erl);
-			}
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
-			[global::IKVM.Attributes.LineNumberTable(323)]
-			public sealed override global::com.google.protobuf.AbstractMessageLite.Builder __n5a29863c39811c002e3c2751()
-			{
-				return this.clone();
-			}
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
-			[global::IKVM.Attributes.LineNumberTable(323)]
-			[global::IKVM.Attributes.Throws(new string[] { "java.lang.CloneNotSupportedException" })]
-			public sealed override object __n5a29863c39811c002e3c2751()
-			{
-				return this.clone();
 			}
 
 			global::com.google.protobuf.Message global::com.google.protobuf.MessageOrBuilder.getDefaultInstanceForType()

@@ -5,6 +5,12 @@ namespace apache.rocketmq.v2 {
   [global::System.Serializable]
   [global::IKVM.Attributes.ImplementsAttribute(new string[] { "apache.rocketmq.v2.MetricOrBuilder" })]
   public sealed partial class Metric : pb::GeneratedMessageV3, MetricOrBuilder, pb::MessageOrBuilder, pb::MessageLiteOrBuilder {
+    internal static global::apache.rocketmq.v2.Metric DEFAULT_INSTANCE;
+    internal static global::com.google.protobuf.Parser PARSER;
+    internal int bitField0_;
+    internal global::apache.rocketmq.v2.Endpoints endpoints_;
+    internal byte memoizedIsInitialized = unchecked((byte)(-1));
+    internal bool on_;
     [global::System.Runtime.CompilerServices.SpecialName]
     public static void axud() {
     }
@@ -317,41 +323,6 @@ namespace apache.rocketmq.v2 {
       return PARSER;
     }
 
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    protected internal pb::Message.Builder __n19d7ef6c9e27195ab72dcbd4(pb::GeneratedMessageV3.BuilderParent gmvbp) {
-      return newBuilderForType(gmvbp);
-    }
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public pb::Message.Builder __n6d8585a04abcb6470d26aa06() {
-      return toBuilder();
-    }
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public pb::Message.Builder __n19d7ef6c9e27195ab72dcbd4() {
-      return newBuilderForType();
-    }
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public pb::MessageLite.Builder __n6d8585a04abcb6470d26aa06() {
-      return toBuilder();
-    }
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public pb::MessageLite.Builder __n19d7ef6c9e27195ab72dcbd4() {
-      return newBuilderForType();
-    }
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public pb::MessageLite __n9c734c7d9ca7f4af762bec1e() {
-      return getDefaultInstanceForType();
-    }
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public pb::Message __n9c734c7d9ca7f4af762bec1e() {
-      return getDefaultInstanceForType();
-    }
-
     internal static bool accessUseFieldBuilders() {
       return pb::GeneratedMessageV3.alwaysUseFieldBuilders;
     }
@@ -413,16 +384,11 @@ namespace apache.rocketmq.v2 {
       }
 
       [global::IKVM.Attributes.ThrowsAttribute(new string[] { "com.google.protobuf.InvalidProtocolBufferException" })]
-      public virtual global::apache.rocketmq.v2.Metric parsePartialFrom(pb::CodedInputStream input, pb::ExtensionRegistryLite extentionRegistry) {
+      public override object parsePartialFrom(pb::CodedInputStream input, pb::ExtensionRegistryLite extentionRegistry) {
         return new global::apache.rocketmq.v2.Metric(input, extentionRegistry, (global::apache.rocketmq.v2.Metric.MetricParser) null);
       }
 
       internal MetricParser() {
-      }
-
-      [global::IKVM.Attributes.ThrowsAttribute(new string[] { "com.google.protobuf.InvalidProtocolBufferException" })]
-      public override object parsePartialFrom(pb::CodedInputStream input, pb::ExtensionRegistryLite extentionRegistry) {
-        return parsePartialFrom(input, extentionRegistry);
       }
 
       [global::IKVM.Attributes.HideFromJava]
@@ -434,6 +400,10 @@ namespace apache.rocketmq.v2 {
     [global::IKVM.Attributes.SignatureAttribute("Lcom/google/protobuf/GeneratedMessageV3$Builder<Lapache/rocketmq/v2/Metric$Builder;>;Lapache/rocketmq/v2/MetricOrBuilder;")]
     [global::IKVM.Attributes.ImplementsAttribute(new string[] { "apache.rocketmq.v2.MetricOrBuilder" })]
     public sealed partial class Builder : pb::GeneratedMessageV3.Builder, MetricOrBuilder, pb::MessageOrBuilder, pb::MessageLiteOrBuilder {
+      internal int bitField0_;
+      internal global::com.google.protobuf.SingleFieldBuilderV3 endpointsBuilder_;
+      internal global::apache.rocketmq.v2.Endpoints endpoints_;
+      internal bool on_;
       public global::apache.rocketmq.v2.Metric.Builder mergeFrom(apache.rocketmq.v2.Metric other) {
         if (object.ReferenceEquals(other, global::apache.rocketmq.v2.Metric.getDefaultInstance())) return this;
         // on is copied only when true. Merging a message whose on is false can never turn a true
@@ -733,201 +703,6 @@ namespace apache.rocketmq.v2 {
         else {
           return endpoints_ == null ? global::apache.rocketmq.v2.Endpoints.getDefaultInstance() : endpoints_;
         }
-      }
-
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public pb::GeneratedMessageV3.Builder __n8418ee9d0054e71639886146(pb::UnknownFieldSet ufs) {
-        return mergeUnknownFields(ufs);
-      }
-
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public pb::GeneratedMessageV3.Builder __n597fc2edc8455638a4d48ab7(pb::UnknownFieldSet ufs) {
-        return setUnknownFields(ufs);
-      }
-
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public pb::GeneratedMessageV3.Builder __nf55e394bae931816e175a318(pb::Descriptors.FieldDescriptor dfd, object obj) {
-        return addRepeatedField(dfd, obj);
-      }
-
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public pb::GeneratedMessageV3.Builder __nc0dcc052ed0f15c274b07016(pb::Descriptors.FieldDescriptor dfd, int i, object obj) {
-        return setRepeatedField(dfd, i, obj);
-      }
-
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public pb::GeneratedMessageV3.Builder __n6974a7cde9d46cc41a8a5fdf(pb::Descriptors.OneofDescriptor dod) {
-        return clearOneof(dod);
-      }
-
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public pb::GeneratedMessageV3.Builder __naf901670dd1cd61bb3ecb5d5(pb::Descriptors.FieldDescriptor dfd) {
-        return clearField(dfd);
-      }
-
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public pb::GeneratedMessageV3.Builder __n9e3d14d6d452837afc1dfc99(pb::Descriptors.FieldDescriptor dfd, object obj) {
-        return setField(dfd, obj);
-      }
-
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public pb::GeneratedMessageV3.Builder __ncf3599c2f6a0d24b1ef6a699() {
-        return clear();
-      }
-
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public pb::GeneratedMessageV3.Builder __n5a29863c39811c002e3c2751() {
-        return clone();
-      }
-
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public override pb::AbstractMessage.Builder __n8418ee9d0054e71639886146(pb::UnknownFieldSet ufs) {
-        return mergeUnknownFields(ufs);
-      }
-
-      [global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.io.IOException" })]
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public pb::AbstractMessage.Builder __n6de6e4907d57b2d872625f2f(pb::CodedInputStream cis, pb::ExtensionRegistryLite erl) {
-        return mergeFrom(cis, erl);
-      }
-
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public pb::AbstractMessage.Builder __n6de6e4907d57b2d872625f2f(pb::Message m) {
-        return mergeFrom(m);
-      }
-
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public override pb::AbstractMessage.Builder __ncf3599c2f6a0d24b1ef6a699() {
-        return clear();
-      }
-
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public override pb::AbstractMessage.Builder __n6974a7cde9d46cc41a8a5fdf(pb::Descriptors.OneofDescriptor dod) {
-        return clearOneof(dod);
-      }
-
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public override pb::AbstractMessage.Builder __n5a29863c39811c002e3c2751() {
-        return clone();
-      }
-
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public override pb::Message.Builder __n8418ee9d0054e71639886146(pb::UnknownFieldSet ufs) {
-        return mergeUnknownFields(ufs);
-      }
-
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public override pb::Message.Builder __n597fc2edc8455638a4d48ab7(pb::UnknownFieldSet ufs) {
-        return setUnknownFields(ufs);
-      }
-
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public override pb::Message.Builder __nf55e394bae931816e175a318(pb::Descriptors.FieldDescriptor dfd, object obj) {
-        return addRepeatedField(dfd, obj);
-      }
-
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public override pb::Message.Builder __nc0dcc052ed0f15c274b07016(pb::Descriptors.FieldDescriptor dfd, int i, object obj) {
-        return setRepeatedField(dfd, i, obj);
-      }
-
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public override pb::Message.Builder __n6974a7cde9d46cc41a8a5fdf(pb::Descriptors.OneofDescriptor dod) {
-        return clearOneof(dod);
-      }
-
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public override pb::Message.Builder __naf901670dd1cd61bb3ecb5d5(pb::Descriptors.FieldDescriptor dfd) {
-        return clearField(dfd);
-      }
-
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public override pb::Message.Builder __n9e3d14d6d452837afc1dfc99(pb::Descriptors.FieldDescriptor dfd, object obj) {
-        return setField(dfd, obj);
-      }
-
-      [global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.io.IOException" })]
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public override pb::Message.Builder __n6de6e4907d57b2d872625f2f(pb::CodedInputStream cis, pb::ExtensionRegistryLite erl) {
-        return mergeFrom(cis, erl);
-      }
-
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public override pb::Message.Builder __n5a29863c39811c002e3c2751() {
-        return clone();
-      }
-
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public pb::Message __ne4c47f9d09c996befe36e085() {
-        return buildPartial();
-      }
-
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public pb::Message __n54dadc30d9a157bc2a2072c3() {
-        return build();
-      }
-
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public override pb::Message.Builder __n6de6e4907d57b2d872625f2f(pb::Message m) {
-        return mergeFrom(m);
-      }
-
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public override pb::Message.Builder __ncf3599c2f6a0d24b1ef6a699() {
-        return clear();
-      }
-
-      [global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.io.IOException" })]
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public override pb::MessageLite.Builder __n6de6e4907d57b2d872625f2f(pb::CodedInputStream cis, pb::ExtensionRegistryLite erl) {
-        return mergeFrom(cis, erl);
-      }
-
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public override pb::MessageLite.Builder __n5a29863c39811c002e3c2751() {
-        return clone();
-      }
-
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public pb::MessageLite __ne4c47f9d09c996befe36e085() {
-        return buildPartial();
-      }
-
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public pb::MessageLite __n54dadc30d9a157bc2a2072c3() {
-        return build();
-      }
-
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public override pb::MessageLite.Builder __ncf3599c2f6a0d24b1ef6a699() {
-        return clear();
-      }
-
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public pb::MessageLite __n9c734c7d9ca7f4af762bec1e() {
-        return getDefaultInstanceForType();
-      }
-
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public pb::Message __n9c734c7d9ca7f4af762bec1e() {
-        return getDefaultInstanceForType();
-      }
-
-      [global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.io.IOException" })]
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public override pb::AbstractMessageLite.Builder __n6de6e4907d57b2d872625f2f(pb::CodedInputStream cis, pb::ExtensionRegistryLite erl) {
-        return mergeFrom(cis, erl);
-      }
-
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public override pb::AbstractMessageLite.Builder __n5a29863c39811c002e3c2751() {
-        return clone();
-      }
-
-      [global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.lang.CloneNotSupportedException" })]
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public override object __n5a29863c39811c002e3c2751() {
-        return clone();
       }
 
       pb::Message pb::MessageOrBuilder.getDefaultInstanceForType() {

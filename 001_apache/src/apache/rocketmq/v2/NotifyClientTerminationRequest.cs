@@ -2,6 +2,11 @@ namespace apache.rocketmq.v2 {
   [global::IKVM.Attributes.Implements(new string[] { "apache.rocketmq.v2.NotifyClientTerminationRequestOrBuilder" })]
   [global::System.Serializable]
   public sealed partial class NotifyClientTerminationRequest : global::com.google.protobuf.GeneratedMessageV3, global::apache.rocketmq.v2.NotifyClientTerminationRequestOrBuilder, global::com.google.protobuf.MessageOrBuilder, global::com.google.protobuf.MessageLiteOrBuilder {
+    internal static global::apache.rocketmq.v2.NotifyClientTerminationRequest DEFAULT_INSTANCE;
+    internal static global::com.google.protobuf.Parser PARSER;
+    internal int bitField0_;
+    internal global::apache.rocketmq.v2.Resource group_;
+    internal byte memoizedIsInitialized = unchecked((byte)(-1));
     // A message with one optional field, group (field number 1, a Resource). Presence is read from
     // bit 0 of bitField0_, not from whether group_ is null. Messages are built through Builder or
     // read by the parsing constructor.
@@ -400,63 +405,6 @@ namespace apache.rocketmq.v2 {
     {
       return global::apache.rocketmq.v2.NotifyClientTerminationRequest.PARSER;
     }
-    // The __n members below only forward to the named methods of this class. They add no behaviour
-    // of their own.
-    [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Protected | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-    [global::IKVM.Attributes.LineNumberTable((ushort)9)]
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    protected internal global::com.google.protobuf.Message.Builder __n19d7ef6c9e27195ab72dcbd4(global::com.google.protobuf.GeneratedMessageV3.BuilderParent gmvbp)
-    {
-      return newBuilderForType(gmvbp);
-    }
-
-    [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-    [global::IKVM.Attributes.LineNumberTable(9)]
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public global::com.google.protobuf.Message.Builder __n6d8585a04abcb6470d26aa06()
-    {
-      return toBuilder();
-    }
-
-    [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-    [global::IKVM.Attributes.LineNumberTable(9)]
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public global::com.google.protobuf.Message.Builder __n19d7ef6c9e27195ab72dcbd4()
-    {
-      return newBuilderForType();
-    }
-
-    [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-    [global::IKVM.Attributes.LineNumberTable(9)]
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public global::com.google.protobuf.MessageLite.Builder __n6d8585a04abcb6470d26aa06()
-    {
-      return toBuilder();
-    }
-
-    [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-    [global::IKVM.Attributes.LineNumberTable(9)]
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public global::com.google.protobuf.MessageLite.Builder __n19d7ef6c9e27195ab72dcbd4()
-    {
-      return newBuilderForType();
-    }
-
-    [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-    [global::IKVM.Attributes.LineNumberTable(9)]
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public global::com.google.protobuf.MessageLite __n9c734c7d9ca7f4af762bec1e()
-    {
-      return getDefaultInstanceForType();
-    }
-
-    [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-    [global::IKVM.Attributes.LineNumberTable(9)]
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public new global::com.google.protobuf.Message __n9c734c7d9ca7f4af762bec1e()
-    {
-      return getDefaultInstanceForType();
-    }
 
 
 
@@ -527,11 +475,11 @@ namespace apache.rocketmq.v2 {
     // Both interface forms return the shared DEFAULT_INSTANCE through the forwarding member.
     global::com.google.protobuf.Message com.google.protobuf.MessageOrBuilder.getDefaultInstanceForType()
     {
-      return __n9c734c7d9ca7f4af762bec1e();
+      return getDefaultInstanceForType();
     }
     global::com.google.protobuf.MessageLite com.google.protobuf.MessageLiteOrBuilder.getDefaultInstanceForType()
     {
-      return __n9c734c7d9ca7f4af762bec1e();
+      return getDefaultInstanceForType();
     }
     // Constructor for .NET serialization. All state is restored by the base constructor.
     [global::IKVM.Attributes.HideFromJava]
@@ -544,6 +492,9 @@ namespace apache.rocketmq.v2 {
             + "onRequest$Builder;>;Lapache/rocketmq/v2/NotifyClientTerminationRequestOrBuild"
             + "er;")]
     public sealed partial class Builder : global::com.google.protobuf.GeneratedMessageV3.Builder, NotifyClientTerminationRequestOrBuilder, global::com.google.protobuf.MessageOrBuilder, global::com.google.protobuf.MessageLiteOrBuilder {
+      internal int bitField0_;
+      internal global::com.google.protobuf.SingleFieldBuilderV3 groupBuilder_;
+      internal global::apache.rocketmq.v2.Resource group_;
       // The builder for NotifyClientTerminationRequest holds group either directly in group_ or,
       // once getGroupFieldBuilder has run, in groupBuilder_. It also keeps a presence bit in
       // bitField0_ that buildPartial copies. This overload merges another message field by field.
@@ -943,323 +894,14 @@ namespace apache.rocketmq.v2 {
         }
         return (global::apache.rocketmq.v2.ResourceOrBuilder)obj;
       }
-      // The __n members below only forward to the named Builder methods. They add no behaviour of
-      // their own.
-      [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::IKVM.Attributes.LineNumberTable((ushort)301)]
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public global::com.google.protobuf.GeneratedMessageV3.Builder __n8418ee9d0054e71639886146(global::com.google.protobuf.UnknownFieldSet ufs)
-      {
-        return mergeUnknownFields(ufs);
-      }
 
-      [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::IKVM.Attributes.LineNumberTable((ushort)301)]
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public global::com.google.protobuf.GeneratedMessageV3.Builder __n597fc2edc8455638a4d48ab7(global::com.google.protobuf.UnknownFieldSet ufs)
-      {
-        return setUnknownFields(ufs);
-      }
-
-      [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::IKVM.Attributes.LineNumberTable((ushort)301)]
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public global::com.google.protobuf.GeneratedMessageV3.Builder __nf55e394bae931816e175a318(global::com.google.protobuf.Descriptors.FieldDescriptor dfd, object obj)
-      {
-        return addRepeatedField(dfd, obj);
-      }
-
-      [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::IKVM.Attributes.LineNumberTable((ushort)301)]
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public global::com.google.protobuf.GeneratedMessageV3.Builder __nc0dcc052ed0f15c274b07016(global::com.google.protobuf.Descriptors.FieldDescriptor dfd, int i, object obj)
-      {
-        return setRepeatedField(dfd, i, obj);
-      }
-
-      [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::IKVM.Attributes.LineNumberTable((ushort)301)]
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public global::com.google.protobuf.GeneratedMessageV3.Builder __n6974a7cde9d46cc41a8a5fdf(global::com.google.protobuf.Descriptors.OneofDescriptor dod)
-      {
-        return clearOneof(dod);
-      }
-
-      [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::IKVM.Attributes.LineNumberTable((ushort)301)]
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public global::com.google.protobuf.GeneratedMessageV3.Builder __naf901670dd1cd61bb3ecb5d5(global::com.google.protobuf.Descriptors.FieldDescriptor dfd)
-      {
-        return clearField(dfd);
-      }
-
-      [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::IKVM.Attributes.LineNumberTable((ushort)301)]
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public global::com.google.protobuf.GeneratedMessageV3.Builder __n9e3d14d6d452837afc1dfc99(global::com.google.protobuf.Descriptors.FieldDescriptor dfd, object obj)
-      {
-        return setField(dfd, obj);
-      }
-
-      [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::IKVM.Attributes.LineNumberTable((ushort)301)]
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public global::com.google.protobuf.GeneratedMessageV3.Builder __ncf3599c2f6a0d24b1ef6a699()
-      {
-        return clear();
-      }
-
-      [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::IKVM.Attributes.LineNumberTable((ushort)301)]
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public global::com.google.protobuf.GeneratedMessageV3.Builder __n5a29863c39811c002e3c2751()
-      {
-        return clone();
-      }
-
-      [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::IKVM.Attributes.LineNumberTable((ushort)301)]
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public override global::com.google.protobuf.AbstractMessage.Builder __n8418ee9d0054e71639886146(global::com.google.protobuf.UnknownFieldSet ufs)
-      {
-        return mergeUnknownFields(ufs);
-      }
-
-      [global::IKVM.Attributes.LineNumberTable((ushort)301)]
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.io.IOException" })]
-      public global::com.google.protobuf.AbstractMessage.Builder __n6de6e4907d57b2d872625f2f(global::com.google.protobuf.CodedInputStream cis, global::com.google.protobuf.ExtensionRegistryLite erl)
-      {
-        return mergeFrom(cis, erl);
-      }
-
-      [global::IKVM.Attributes.LineNumberTable((ushort)301)]
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      public global::com.google.protobuf.AbstractMessage.Builder __n6de6e4907d57b2d872625f2f(global::com.google.protobuf.Message m)
-      {
-        return mergeFrom(m);
-      }
-
-      [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::IKVM.Attributes.LineNumberTable((ushort)301)]
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public override global::com.google.protobuf.AbstractMessage.Builder __ncf3599c2f6a0d24b1ef6a699()
-      {
-        return clear();
-      }
-
-      [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::IKVM.Attributes.LineNumberTable((ushort)301)]
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public override global::com.google.protobuf.AbstractMessage.Builder __n6974a7cde9d46cc41a8a5fdf(global::com.google.protobuf.Descriptors.OneofDescriptor dod)
-      {
-        return clearOneof(dod);
-      }
-
-      [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::IKVM.Attributes.LineNumberTable((ushort)301)]
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public override global::com.google.protobuf.AbstractMessage.Builder __n5a29863c39811c002e3c2751()
-      {
-        return clone();
-      }
-
-      [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::IKVM.Attributes.LineNumberTable((ushort)301)]
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public override global::com.google.protobuf.Message.Builder __n8418ee9d0054e71639886146(global::com.google.protobuf.UnknownFieldSet ufs)
-      {
-        return mergeUnknownFields(ufs);
-      }
-
-      [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::IKVM.Attributes.LineNumberTable((ushort)301)]
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public override global::com.google.protobuf.Message.Builder __n597fc2edc8455638a4d48ab7(global::com.google.protobuf.UnknownFieldSet ufs)
-      {
-        return setUnknownFields(ufs);
-      }
-
-      [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::IKVM.Attributes.LineNumberTable((ushort)301)]
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public override global::com.google.protobuf.Message.Builder __nf55e394bae931816e175a318(global::com.google.protobuf.Descriptors.FieldDescriptor dfd, object obj)
-      {
-        return addRepeatedField(dfd, obj);
-      }
-
-      [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::IKVM.Attributes.LineNumberTable((ushort)301)]
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public override global::com.google.protobuf.Message.Builder __nc0dcc052ed0f15c274b07016(global::com.google.protobuf.Descriptors.FieldDescriptor dfd, int i, object obj)
-      {
-        return setRepeatedField(dfd, i, obj);
-      }
-
-      [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::IKVM.Attributes.LineNumberTable((ushort)301)]
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public override global::com.google.protobuf.Message.Builder __n6974a7cde9d46cc41a8a5fdf(global::com.google.protobuf.Descriptors.OneofDescriptor dod)
-      {
-        return clearOneof(dod);
-      }
-
-      [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::IKVM.Attributes.LineNumberTable((ushort)301)]
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public override global::com.google.protobuf.Message.Builder __naf901670dd1cd61bb3ecb5d5(global::com.google.protobuf.Descriptors.FieldDescriptor dfd)
-      {
-        return clearField(dfd);
-      }
-
-      [global::IKVM.Attributes.LineNumberTable((ushort)301)]
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      public override global::com.google.protobuf.Message.Builder __n9e3d14d6d452837afc1dfc99(global::com.google.protobuf.Descriptors.FieldDescriptor dfd, object obj)
-      {
-        return setField(dfd, obj);
-      }
-
-      [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::IKVM.Attributes.LineNumberTable((ushort)301)]
-      [global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.io.IOException" })]
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public override global::com.google.protobuf.Message.Builder __n6de6e4907d57b2d872625f2f(global::com.google.protobuf.CodedInputStream cis, global::com.google.protobuf.ExtensionRegistryLite erl)
-      {
-        return mergeFrom(cis, erl);
-      }
-
-      [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::IKVM.Attributes.LineNumberTable((ushort)301)]
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public override global::com.google.protobuf.Message.Builder __n5a29863c39811c002e3c2751()
-      {
-        return clone();
-      }
-
-      [global::IKVM.Attributes.LineNumberTable((ushort)301)]
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      public new global::com.google.protobuf.Message __ne4c47f9d09c996befe36e085()
-      {
-        return buildPartial();
-      }
-
-      [global::IKVM.Attributes.LineNumberTable((ushort)301)]
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      public new global::com.google.protobuf.Message __n54dadc30d9a157bc2a2072c3()
-      {
-        return build();
-      }
-
-      [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::IKVM.Attributes.LineNumberTable((ushort)301)]
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public override global::com.google.protobuf.Message.Builder __n6de6e4907d57b2d872625f2f(global::com.google.protobuf.Message m)
-      {
-        return mergeFrom(m);
-      }
-
-      [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::IKVM.Attributes.LineNumberTable((ushort)301)]
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public override global::com.google.protobuf.Message.Builder __ncf3599c2f6a0d24b1ef6a699()
-      {
-        return clear();
-      }
-
-      [global::IKVM.Attributes.LineNumberTable((ushort)301)]
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      [global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.io.IOException" })]
-      [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      public override global::com.google.protobuf.MessageLite.Builder __n6de6e4907d57b2d872625f2f(global::com.google.protobuf.CodedInputStream cis, global::com.google.protobuf.ExtensionRegistryLite erl)
-      {
-        return mergeFrom(cis, erl);
-      }
-
-      [global::IKVM.Attributes.LineNumberTable((ushort)301)]
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      public override global::com.google.protobuf.MessageLite.Builder __n5a29863c39811c002e3c2751()
-      {
-        return clone();
-      }
-
-      [global::IKVM.Attributes.LineNumberTable((ushort)301)]
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      public new global::com.google.protobuf.MessageLite __ne4c47f9d09c996befe36e085()
-      {
-        return buildPartial();
-      }
-
-      [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::IKVM.Attributes.LineNumberTable((ushort)301)]
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public new global::com.google.protobuf.MessageLite __n54dadc30d9a157bc2a2072c3()
-      {
-        return build();
-      }
-
-      [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::IKVM.Attributes.LineNumberTable((ushort)301)]
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public override global::com.google.protobuf.MessageLite.Builder __ncf3599c2f6a0d24b1ef6a699()
-      {
-        return clear();
-      }
-
-      [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::IKVM.Attributes.LineNumberTable((ushort)301)]
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public global::com.google.protobuf.MessageLite __n9c734c7d9ca7f4af762bec1e()
-      {
-        return getDefaultInstanceForType();
-      }
-
-      [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::IKVM.Attributes.LineNumberTable((ushort)301)]
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public global::com.google.protobuf.Message __n9c734c7d9ca7f4af762bec1e()
-      {
-        return getDefaultInstanceForType();
-      }
-
-      [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::IKVM.Attributes.LineNumberTable((ushort)301)]
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      [global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.io.IOException" })]
-      public override global::com.google.protobuf.AbstractMessageLite.Builder __n6de6e4907d57b2d872625f2f(global::com.google.protobuf.CodedInputStream cis, global::com.google.protobuf.ExtensionRegistryLite erl)
-      {
-        return mergeFrom(cis, erl);
-      }
-
-      [global::IKVM.Attributes.LineNumberTable((ushort)301)]
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      public override global::com.google.protobuf.AbstractMessageLite.Builder __n5a29863c39811c002e3c2751()
-      {
-        return clone();
-      }
-
-      [global::IKVM.Attributes.LineNumberTable((ushort)301)]
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.lang.CloneNotSupportedException" })]
-      public override object __n5a29863c39811c002e3c2751()
-      {
-        return clone();
-      }
       global::com.google.protobuf.Message com.google.protobuf.MessageOrBuilder.getDefaultInstanceForType()
       {
-        return __n9c734c7d9ca7f4af762bec1e();
+        return getDefaultInstanceForType();
       }
       global::com.google.protobuf.MessageLite com.google.protobuf.MessageLiteOrBuilder.getDefaultInstanceForType()
       {
-        return __n9c734c7d9ca7f4af762bec1e();
+        return getDefaultInstanceForType();
       }
     }
 
@@ -1281,19 +923,11 @@ namespace apache.rocketmq.v2 {
 
       [global::IKVM.Attributes.LineNumberTable(649)]
       [global::IKVM.Attributes.ThrowsAttribute(new string[] { "com.google.protobuf.InvalidProtocolBufferException" })]
-      public virtual global::apache.rocketmq.v2.NotifyClientTerminationRequest parsePartialFrom(global::com.google.protobuf.CodedInputStream input, global::com.google.protobuf.ExtensionRegistryLite extensionRegistry)
+      public override object parsePartialFrom(global::com.google.protobuf.CodedInputStream input, global::com.google.protobuf.ExtensionRegistryLite extensionRegistry)
       {
         // Throws InvalidProtocolBufferException carrying the partly read message when the input is
         // malformed or the stream fails.
         return new global::apache.rocketmq.v2.NotifyClientTerminationRequest(input, extensionRegistry, null);
-      }
-
-      [global::IKVM.Attributes.LineNumberTable(643)]
-      [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::IKVM.Attributes.ThrowsAttribute(new string[] { "com.google.protobuf.InvalidProtocolBufferException" })]
-      public override global::System.Object parsePartialFrom(global::com.google.protobuf.CodedInputStream input, global::com.google.protobuf.ExtensionRegistryLite extensionRegistry)
-      {
-        return parsePartialFrom(input, extensionRegistry);
       }
 
       [global::IKVM.Attributes.HideFromJava()]

@@ -9,6 +9,11 @@ namespace apache.rocketmq.v2 {
   [global::IKVM.Attributes.ImplementsAttribute(new string[]{"apache.rocketmq.v2.NotifyClientTerminationResponseOrBuilder"})]
   public sealed partial class NotifyClientTerminationResponse : pb::GeneratedMessageV3, NotifyClientTerminationResponseOrBuilder, pb::MessageOrBuilder, pb::MessageLiteOrBuilder
   {
+    internal static global::apache.rocketmq.v2.NotifyClientTerminationResponse DEFAULT_INSTANCE;
+    internal static global::com.google.protobuf.Parser PARSER;
+    public const int STATUS_FIELD_NUMBER = 1;
+    internal byte memoizedIsInitialized = unchecked((byte)(-1));
+    internal global::apache.rocketmq.v2.Status status_;
     [global::System.Runtime.CompilerServices.SpecialName]
     public static void initializeClass() {}
 
@@ -168,6 +173,8 @@ namespace apache.rocketmq.v2 {
     [global::IKVM.Attributes.ImplementsAttribute(new string[]{"apache.rocketmq.v2.NotifyClientTerminationResponseOrBuilder"})]
     public sealed partial class Builder : pb::GeneratedMessageV3.Builder, NotifyClientTerminationResponseOrBuilder, pb::MessageOrBuilder, pb::MessageLiteOrBuilder
     {
+      internal global::com.google.protobuf.SingleFieldBuilderV3 statusBuilder_;
+      internal global::apache.rocketmq.v2.Status status_;
 
       [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 160, 197, 105, 104 })]
       private Builder(pb::GeneratedMessageV3.BuilderParent parent): base(parent) {
@@ -473,317 +480,6 @@ namespace apache.rocketmq.v2 {
         }
       }
 
-      // This member and the similar ones below forward calls made through the protobuf base types
-      // to the typed methods of this builder, so both routes behave the same.
-      [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-      [global::IKVM.Attributes.LineNumberTableAttribute((ushort)287)]
-      public global::com.google.protobuf.GeneratedMessageV3.Builder __n8418ee9d0054e71639886146(global::com.google.protobuf.UnknownFieldSet ufs)
-      {
-        return mergeUnknownFields(ufs);
-      }
-
-      [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-      [global::IKVM.Attributes.LineNumberTableAttribute((ushort)287)]
-      public global::com.google.protobuf.GeneratedMessageV3.Builder __n597fc2edc8455638a4d48ab7(global::com.google.protobuf.UnknownFieldSet ufs)
-      {
-        return setUnknownFields(ufs);
-      }
-
-      [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-      [global::IKVM.Attributes.LineNumberTableAttribute((ushort)287)]
-      public global::com.google.protobuf.GeneratedMessageV3.Builder __nf55e394bae931816e175a318(global::com.google.protobuf.Descriptors.FieldDescriptor dfd, object obj)
-      {
-        return addRepeatedField(dfd, obj);
-      }
-
-      [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-      [global::IKVM.Attributes.LineNumberTableAttribute((ushort)287)]
-      public global::com.google.protobuf.GeneratedMessageV3.Builder __nc0dcc052ed0f15c274b07016(global::com.google.protobuf.Descriptors.FieldDescriptor dfd, global::System.Int32 i, object obj)
-      {
-        return setRepeatedField(dfd, i, obj);
-      }
-
-      [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-      [global::IKVM.Attributes.LineNumberTableAttribute((ushort)287)]
-      public global::com.google.protobuf.GeneratedMessageV3.Builder __n6974a7cde9d46cc41a8a5fdf(global::com.google.protobuf.Descriptors.OneofDescriptor dod)
-      {
-        return clearOneof(dod);
-      }
-
-      [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-      [global::IKVM.Attributes.LineNumberTableAttribute((ushort)287)]
-      public global::com.google.protobuf.GeneratedMessageV3.Builder __naf901670dd1cd61bb3ecb5d5(global::com.google.protobuf.Descriptors.FieldDescriptor dfd)
-      {
-        return clearField(dfd);
-      }
-
-      [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-      [global::IKVM.Attributes.LineNumberTableAttribute((ushort)287)]
-      public global::com.google.protobuf.GeneratedMessageV3.Builder __n9e3d14d6d452837afc1dfc99(global::com.google.protobuf.Descriptors.FieldDescriptor dfd, object obj)
-      {
-        return setField(dfd, obj);
-      }
-
-      [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-      [global::IKVM.Attributes.LineNumberTableAttribute((ushort)287)]
-      public global::com.google.protobuf.GeneratedMessageV3.Builder __ncf3599c2f6a0d24b1ef6a699()
-      {
-        return clear();
-      }
-
-      [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-      [global::IKVM.Attributes.LineNumberTableAttribute((ushort)287)]
-      public global::com.google.protobuf.GeneratedMessageV3.Builder __n5a29863c39811c002e3c2751()
-      {
-        return clone();
-      }
-
-      [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-      [global::IKVM.Attributes.LineNumberTableAttribute((ushort)287)]
-      public override global::com.google.protobuf.AbstractMessage.Builder __n8418ee9d0054e71639886146(global::com.google.protobuf.UnknownFieldSet ufs)
-      {
-        return mergeUnknownFields(ufs);
-      }
-
-      [global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.io.IOException" })]
-      [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-      [global::IKVM.Attributes.LineNumberTableAttribute((ushort)287)]
-      public global::com.google.protobuf.AbstractMessage.Builder __n6de6e4907d57b2d872625f2f(global::com.google.protobuf.CodedInputStream cis, global::com.google.protobuf.ExtensionRegistryLite erl)
-      {
-        return mergeFrom(cis, erl);
-      }
-
-      [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-      [global::IKVM.Attributes.LineNumberTableAttribute((ushort)287)]
-      public global::com.google.protobuf.AbstractMessage.Builder __n6de6e4907d57b2d872625f2f(global::com.google.protobuf.Message m)
-      {
-        return mergeFrom(m);
-      }
-
-      [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-      [global::IKVM.Attributes.LineNumberTableAttribute((ushort)287)]
-      public override global::com.google.protobuf.AbstractMessage.Builder __ncf3599c2f6a0d24b1ef6a699()
-      {
-        return clear();
-      }
-
-      [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-      [global::IKVM.Attributes.LineNumberTableAttribute((ushort)287)]
-      public override global::com.google.protobuf.AbstractMessage.Builder __n6974a7cde9d46cc41a8a5fdf(global::com.google.protobuf.Descriptors.OneofDescriptor dod)
-      {
-        return clearOneof(dod);
-      }
-
-      [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-      [global::IKVM.Attributes.LineNumberTableAttribute((ushort)287)]
-      public override global::com.google.protobuf.AbstractMessage.Builder __n5a29863c39811c002e3c2751()
-      {
-        return clone();
-      }
-
-      [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-      [global::IKVM.Attributes.LineNumberTableAttribute((ushort)287)]
-      public override global::com.google.protobuf.Message.Builder __n8418ee9d0054e71639886146(global::com.google.protobuf.UnknownFieldSet ufs)
-      {
-        return mergeUnknownFields(ufs);
-      }
-
-      [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-      [global::IKVM.Attributes.LineNumberTableAttribute((ushort)287)]
-      public override global::com.google.protobuf.Message.Builder __n597fc2edc8455638a4d48ab7(global::com.google.protobuf.UnknownFieldSet ufs)
-      {
-        return setUnknownFields(ufs);
-      }
-
-      [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-      [global::IKVM.Attributes.LineNumberTableAttribute((ushort)287)]
-      public override global::com.google.protobuf.Message.Builder __nf55e394bae931816e175a318(global::com.google.protobuf.Descriptors.FieldDescriptor dfd, object obj)
-      {
-        return addRepeatedField(dfd, obj);
-      }
-
-      [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-      [global::IKVM.Attributes.LineNumberTableAttribute((ushort)287)]
-      public override global::com.google.protobuf.Message.Builder __nc0dcc052ed0f15c274b07016(global::com.google.protobuf.Descriptors.FieldDescriptor dfd, global::System.Int32 i, object obj)
-      {
-        return setRepeatedField(dfd, i, obj);
-      }
-
-      [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-      [global::IKVM.Attributes.LineNumberTableAttribute((ushort)287)]
-      public override global::com.google.protobuf.Message.Builder __n6974a7cde9d46cc41a8a5fdf(global::com.google.protobuf.Descriptors.OneofDescriptor dod)
-      {
-        return clearOneof(dod);
-      }
-
-      [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-      [global::IKVM.Attributes.LineNumberTableAttribute((ushort)287)]
-      public override global::com.google.protobuf.Message.Builder __naf901670dd1cd61bb3ecb5d5(global::com.google.protobuf.Descriptors.FieldDescriptor dfd)
-      {
-        return clearField(dfd);
-      }
-
-      [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-      [global::IKVM.Attributes.LineNumberTableAttribute((ushort)287)]
-      public override global::com.google.protobuf.Message.Builder __n9e3d14d6d452837afc1dfc99(global::com.google.protobuf.Descriptors.FieldDescriptor dfd, object obj)
-      {
-        return setField(dfd, obj);
-      }
-
-      [global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.io.IOException" })]
-      [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-      [global::IKVM.Attributes.LineNumberTableAttribute((ushort)287)]
-      public override global::com.google.protobuf.Message.Builder __n6de6e4907d57b2d872625f2f(global::com.google.protobuf.CodedInputStream cis, global::com.google.protobuf.ExtensionRegistryLite erl)
-      {
-        return mergeFrom(cis, erl);
-      }
-
-      [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-      [global::IKVM.Attributes.LineNumberTableAttribute((ushort)287)]
-      public override global::com.google.protobuf.Message.Builder __n5a29863c39811c002e3c2751()
-      {
-        return clone();
-      }
-
-      [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-      [global::IKVM.Attributes.LineNumberTableAttribute((ushort)287)]
-      public global::com.google.protobuf.Message __ne4c47f9d09c996befe36e085()
-      {
-        return buildPartial();
-      }
-
-      [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-      [global::IKVM.Attributes.LineNumberTableAttribute((ushort)287)]
-      public global::com.google.protobuf.Message __n54dadc30d9a157bc2a2072c3()
-      {
-        return build();
-      }
-
-      [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-      [global::IKVM.Attributes.LineNumberTableAttribute((ushort)287)]
-      public override global::com.google.protobuf.Message.Builder __n6de6e4907d57b2d872625f2f(global::com.google.protobuf.Message m)
-      {
-        return mergeFrom(m);
-      }
-
-      [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-      [global::IKVM.Attributes.LineNumberTableAttribute((ushort)287)]
-      public override global::com.google.protobuf.Message.Builder __ncf3599c2f6a0d24b1ef6a699()
-      {
-        return clear();
-      }
-
-      [global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.io.IOException" })]
-      [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-      [global::IKVM.Attributes.LineNumberTableAttribute((ushort)287)]
-      public override global::com.google.protobuf.MessageLite.Builder __n6de6e4907d57b2d872625f2f(global::com.google.protobuf.CodedInputStream cis, global::com.google.protobuf.ExtensionRegistryLite erl)
-      {
-        return mergeFrom(cis, erl);
-      }
-
-      [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-      [global::IKVM.Attributes.LineNumberTableAttribute((ushort)287)]
-      public override global::com.google.protobuf.MessageLite.Builder __n5a29863c39811c002e3c2751()
-      {
-        return clone();
-      }
-
-      [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-      [global::IKVM.Attributes.LineNumberTableAttribute((ushort)287)]
-      public global::com.google.protobuf.MessageLite __ne4c47f9d09c996befe36e085()
-      {
-        return buildPartial();
-      }
-
-      [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-      [global::IKVM.Attributes.LineNumberTableAttribute((ushort)287)]
-      public global::com.google.protobuf.MessageLite __n54dadc30d9a157bc2a2072c3()
-      {
-        return build();
-      }
-
-      [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-      [global::IKVM.Attributes.LineNumberTableAttribute((ushort)287)]
-      public override global::com.google.protobuf.MessageLite.Builder __ncf3599c2f6a0d24b1ef6a699()
-      {
-        return clear();
-      }
-
-      [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-      [global::IKVM.Attributes.LineNumberTableAttribute((ushort)287)]
-      public global::com.google.protobuf.MessageLite __n9c734c7d9ca7f4af762bec1e()
-      {
-        return global::apache.rocketmq.v2.NotifyClientTerminationResponse.getDefaultInstance();
-      }
-
-      [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-      [global::IKVM.Attributes.LineNumberTableAttribute((ushort)287)]
-      public global::com.google.protobuf.Message __n9c734c7d9ca7f4af762bec1e()
-      {
-        return global::apache.rocketmq.v2.NotifyClientTerminationResponse.getDefaultInstance();
-      }
-
-      [global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.io.IOException" })]
-      [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-      [global::IKVM.Attributes.LineNumberTableAttribute((ushort)287)]
-      public override global::com.google.protobuf.AbstractMessageLite.Builder __n6de6e4907d57b2d872625f2f(global::com.google.protobuf.CodedInputStream cis, global::com.google.protobuf.ExtensionRegistryLite erl)
-      {
-        return mergeFrom(cis, erl);
-      }
-
-      [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-      [global::IKVM.Attributes.LineNumberTableAttribute((ushort)287)]
-      public override global::com.google.protobuf.AbstractMessageLite.Builder __n5a29863c39811c002e3c2751()
-      {
-        return clone();
-      }
-
-      [global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.lang.CloneNotSupportedException" })]
-      [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-      [global::IKVM.Attributes.LineNumberTableAttribute((ushort)287)]
-      public override global::System.Object __n5a29863c39811c002e3c2751()
-      {
-        return clone();
-      }
-
       [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Synthetic)]
       [global::IKVM.Attributes.LineNumberTableAttribute((ushort)287)]
       internal Builder(NotifyClientTerminationResponse.ResponseParser _) : this()
@@ -800,12 +496,12 @@ namespace apache.rocketmq.v2 {
       // member, so all of them return the shared default instance.
       global::com.google.protobuf.Message com.google.protobuf.MessageOrBuilder.getDefaultInstanceForType()
       {
-        return __n9c734c7d9ca7f4af762bec1e();
+        return getDefaultInstanceForType();
       }
 
       global::com.google.protobuf.MessageLite com.google.protobuf.MessageLiteOrBuilder.getDefaultInstanceForType()
       {
-        return __n9c734c7d9ca7f4af762bec1e();
+        return getDefaultInstanceForType();
       }
     }
 
@@ -826,19 +522,11 @@ namespace apache.rocketmq.v2 {
 
       [global::IKVM.Attributes.ThrowsAttribute(new string[] { "com.google.protobuf.InvalidProtocolBufferException" })]
       [global::IKVM.Attributes.LineNumberTableAttribute((ushort)590)]
-      public virtual NotifyClientTerminationResponse parsePartialFrom(pb::CodedInputStream input, pb::ExtensionRegistryLite extensionRegistry)
+      public override object parsePartialFrom(pb::CodedInputStream input, pb::ExtensionRegistryLite extensionRegistry)
       {
         // Parsing goes through the reading constructor with no initialization check afterwards.
         // Any failure carries the partly read message.
         return new NotifyClientTerminationResponse(input, extensionRegistry, null);
-      }
-
-      [global::IKVM.Attributes.ThrowsAttribute(new string[] { "com.google.protobuf.InvalidProtocolBufferException" })]
-      [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-      [global::IKVM.Attributes.LineNumberTableAttribute((ushort)584)]
-      public override object parsePartialFrom(pb::CodedInputStream input, pb::ExtensionRegistryLite extensionRegistry)
-      {
-        return parsePartialFrom(input, extensionRegistry);
       }
 
       [global::IKVM.Attributes.HideFromJavaAttribute]
@@ -880,61 +568,6 @@ namespace apache.rocketmq.v2 {
 
     [global::IKVM.Attributes.LineNumberTableAttribute((ushort)265)]
     public Builder newBuilderForType() { return newBuilder(); }
-
-    [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Protected | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    [global::IKVM.Attributes.LineNumberTableAttribute((ushort)9)]
-    protected internal global::com.google.protobuf.Message.Builder __n19d7ef6c9e27195ab72dcbd4(pb::GeneratedMessageV3.BuilderParent parent) {
-      return newBuilderForType(parent);
-    }
-
-    [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    [global::IKVM.Attributes.LineNumberTableAttribute((ushort)9)]
-    public global::com.google.protobuf.Message.Builder __n6d8585a04abcb6470d26aa06()
-    {
-      return toBuilder();
-    }
-
-    [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    [global::IKVM.Attributes.LineNumberTableAttribute((ushort)9)]
-    public global::com.google.protobuf.Message.Builder __n19d7ef6c9e27195ab72dcbd4()
-    {
-      return newBuilderForType();
-    }
-
-    [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    [global::IKVM.Attributes.LineNumberTableAttribute((ushort)9)]
-    public global::com.google.protobuf.MessageLite.Builder __n6d8585a04abcb6470d26aa06()
-    {
-      return toBuilder();
-    }
-
-    [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    [global::IKVM.Attributes.LineNumberTableAttribute((ushort)9)]
-    public global::com.google.protobuf.MessageLite.Builder __n19d7ef6c9e27195ab72dcbd4()
-    {
-      return newBuilderForType();
-    }
-
-    [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    [global::IKVM.Attributes.LineNumberTableAttribute((ushort)9)]
-    public global::com.google.protobuf.MessageLite __n9c734c7d9ca7f4af762bec1e()
-    {
-      return getDefaultInstanceForType();
-    }
-
-    [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    [global::IKVM.Attributes.LineNumberTableAttribute((ushort)9)]
-    public global::com.google.protobuf.Message __n9c734c7d9ca7f4af762bec1e()
-    {
-      return getDefaultInstanceForType();
-    }
 
     [global::IKVM.Attributes.LineNumberTableAttribute((ushort)25)]
     protected internal override object newInstance(pb::GeneratedMessageV3.UnusedPrivateParameter unused) {
@@ -1152,12 +785,12 @@ namespace apache.rocketmq.v2 {
 
     global::com.google.protobuf.Message com.google.protobuf.MessageOrBuilder.getDefaultInstanceForType()
     {
-      return __n9c734c7d9ca7f4af762bec1e();
+      return getDefaultInstanceForType();
     }
 
     global::com.google.protobuf.MessageLite com.google.protobuf.MessageLiteOrBuilder.getDefaultInstanceForType()
     {
-      return __n9c734c7d9ca7f4af762bec1e();
+      return getDefaultInstanceForType();
     }
   }
 

@@ -14,6 +14,12 @@ namespace apache.rocketmq.v2
 	[Implements(new string[] { "apache.rocketmq.v2.QueryAssignmentRequestOrBuilder" })]
 	public sealed partial class QueryAssignmentRequest : com.google.protobuf.GeneratedMessageV3, QueryAssignmentRequestOrBuilder, com.google.protobuf.MessageOrBuilder, com.google.protobuf.MessageLiteOrBuilder
 	{
+		internal static global::apache.rocketmq.v2.QueryAssignmentRequest DEFAULT_INSTANCE;
+		internal static global::com.google.protobuf.Parser PARSER;
+		internal global::apache.rocketmq.v2.Endpoints endpoints_;
+		internal global::apache.rocketmq.v2.Resource group_;
+		internal byte memoizedIsInitialized = unchecked((byte)(-1));
+		internal global::apache.rocketmq.v2.Resource topic_;
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final)]
 		[LineNumberTable(113)]
 		public static com.google.protobuf.Descriptors.Descriptor getDescriptor()
@@ -631,62 +637,6 @@ namespace apache.rocketmq.v2
 			return global::apache.rocketmq.v2.QueryAssignmentRequest.PARSER;
 		}
 
-		[Modifiers(Modifiers.Protected | Modifiers.Bridge | Modifiers.Synthetic)]
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		[LineNumberTable(9)]
-		protected internal com.google.protobuf.Message.Builder __n19d7ef6c9e27195ab72dcbd4(com.google.protobuf.GeneratedMessageV3.BuilderParent gmvbp)
-		{
-			return this.newBuilderForType(gmvbp);
-		}
-
-		[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		[LineNumberTable(9)]
-		public com.google.protobuf.Message.Builder __n6d8585a04abcb6470d26aa06()
-		{
-			return this.toBuilder();
-		}
-
-		[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		[LineNumberTable(9)]
-		public com.google.protobuf.Message.Builder __n19d7ef6c9e27195ab72dcbd4()
-		{
-			return this.newBuilderForType();
-		}
-
-		[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		[LineNumberTable(9)]
-		public com.google.protobuf.MessageLite.Builder __n6d8585a04abcb6470d26aa06()
-		{
-			return this.toBuilder();
-		}
-
-		[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		[LineNumberTable(9)]
-		public com.google.protobuf.MessageLite.Builder __n19d7ef6c9e27195ab72dcbd4()
-		{
-			return this.newBuilderForType();
-		}
-
-		[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		[LineNumberTable(9)]
-		public com.google.protobuf.MessageLite __n9c734c7d9ca7f4af762bec1e()
-		{
-			return this.getDefaultInstanceForType();
-		}
-
-		[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		[LineNumberTable(9)]
-		public com.google.protobuf.Message __n9c734c7d9ca7f4af762bec1e()
-		{
-			return this.getDefaultInstanceForType();
-		}
-
 		// The RequestParser argument is never read. It only separates this overload from the
 		// private parsing constructor.
 		[Throws(new string[] { "com.google.protobuf.InvalidProtocolBufferException" })]
@@ -729,6 +679,12 @@ namespace apache.rocketmq.v2
 		[Implements(new string[] { "apache.rocketmq.v2.QueryAssignmentRequestOrBuilder" })]
 		public sealed partial class Builder : com.google.protobuf.GeneratedMessageV3.Builder, QueryAssignmentRequestOrBuilder, com.google.protobuf.MessageOrBuilder, com.google.protobuf.MessageLiteOrBuilder
 		{
+			internal global::com.google.protobuf.SingleFieldBuilderV3 endpointsBuilder_;
+			internal global::apache.rocketmq.v2.Endpoints endpoints_;
+			internal global::com.google.protobuf.SingleFieldBuilderV3 groupBuilder_;
+			internal global::apache.rocketmq.v2.Resource group_;
+			internal global::com.google.protobuf.SingleFieldBuilderV3 topicBuilder_;
+			internal global::apache.rocketmq.v2.Resource topic_;
 			// The builder holds each sub-message in one of two ways: as a plain value (topic_,
 			// group_, endpoints_) or, once a nested builder has been requested, through a field
 			// builder (topicBuilder_ and so on). While the field builder exists, the plain field
@@ -1489,315 +1445,6 @@ namespace apache.rocketmq.v2
 				return (global::apache.rocketmq.v2.EndpointsOrBuilder)result;
 			}
 
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable(397)]
-			public com.google.protobuf.GeneratedMessageV3.Builder __n8418ee9d0054e71639886146(UnknownFieldSet ufs)
-			{
-				return this.mergeUnknownFields(ufs);
-			}
-
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable(397)]
-			public com.google.protobuf.GeneratedMessageV3.Builder __n597fc2edc8455638a4d48ab7(UnknownFieldSet ufs)
-			{
-				return this.setUnknownFields(ufs);
-			}
-
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable(397)]
-			public com.google.protobuf.GeneratedMessageV3.Builder __nf55e394bae931816e175a318(com.google.protobuf.Descriptors.FieldDescriptor dfd, object obj)
-			{
-				return this.addRepeatedField(dfd, obj);
-			}
-
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable(397)]
-			public com.google.protobuf.GeneratedMessageV3.Builder __nc0dcc052ed0f15c274b07016(com.google.protobuf.Descriptors.FieldDescriptor dfd, int i, object obj)
-			{
-				return this.setRepeatedField(dfd, i, obj);
-			}
-
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable(397)]
-			public com.google.protobuf.GeneratedMessageV3.Builder __n6974a7cde9d46cc41a8a5fdf(com.google.protobuf.Descriptors.OneofDescriptor dod)
-			{
-				return this.clearOneof(dod);
-			}
-
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable(397)]
-			public com.google.protobuf.GeneratedMessageV3.Builder __naf901670dd1cd61bb3ecb5d5(com.google.protobuf.Descriptors.FieldDescriptor dfd)
-			{
-				return this.clearField(dfd);
-			}
-
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable(397)]
-			public com.google.protobuf.GeneratedMessageV3.Builder __n9e3d14d6d452837afc1dfc99(com.google.protobuf.Descriptors.FieldDescriptor dfd, object obj)
-			{
-				return this.setField(dfd, obj);
-			}
-
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable(397)]
-			public com.google.protobuf.GeneratedMessageV3.Builder __ncf3599c2f6a0d24b1ef6a699()
-			{
-				return this.clear();
-			}
-
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable(397)]
-			public com.google.protobuf.GeneratedMessageV3.Builder __n5a29863c39811c002e3c2751()
-			{
-				return this.clone();
-			}
-
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable(397)]
-			public override com.google.protobuf.AbstractMessage.Builder __n8418ee9d0054e71639886146(UnknownFieldSet ufs)
-			{
-				return this.mergeUnknownFields(ufs);
-			}
-
-			[Throws(new string[] { "java.io.IOException" })]
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable(397)]
-			public com.google.protobuf.AbstractMessage.Builder __n6de6e4907d57b2d872625f2f(com.google.protobuf.CodedInputStream cis, com.google.protobuf.ExtensionRegistryLite erl)
-			{
-				return this.mergeFrom(cis, erl);
-			}
-
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable(397)]
-			public com.google.protobuf.AbstractMessage.Builder __n6de6e4907d57b2d872625f2f(com.google.protobuf.Message m)
-			{
-				return this.mergeFrom(m);
-			}
-
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable(397)]
-			public override com.google.protobuf.AbstractMessage.Builder __ncf3599c2f6a0d24b1ef6a699()
-			{
-				return this.clear();
-			}
-
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable(397)]
-			public override com.google.protobuf.AbstractMessage.Builder __n6974a7cde9d46cc41a8a5fdf(com.google.protobuf.Descriptors.OneofDescriptor dod)
-			{
-				return this.clearOneof(dod);
-			}
-
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable(397)]
-			public override com.google.protobuf.AbstractMessage.Builder __n5a29863c39811c002e3c2751()
-			{
-				return this.clone();
-			}
-
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable(397)]
-			public override com.google.protobuf.Message.Builder __n8418ee9d0054e71639886146(UnknownFieldSet ufs)
-			{
-				return this.mergeUnknownFields(ufs);
-			}
-
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable(397)]
-			public override com.google.protobuf.Message.Builder __n597fc2edc8455638a4d48ab7(UnknownFieldSet ufs)
-			{
-				return this.setUnknownFields(ufs);
-			}
-
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable(397)]
-			public override com.google.protobuf.Message.Builder __nf55e394bae931816e175a318(com.google.protobuf.Descriptors.FieldDescriptor dfd, object obj)
-			{
-				return this.addRepeatedField(dfd, obj);
-			}
-
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable(397)]
-			public override com.google.protobuf.Message.Builder __nc0dcc052ed0f15c274b07016(com.google.protobuf.Descriptors.FieldDescriptor dfd, int i, object obj)
-			{
-				return this.setRepeatedField(dfd, i, obj);
-			}
-
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable(397)]
-			public override com.google.protobuf.Message.Builder __n6974a7cde9d46cc41a8a5fdf(com.google.protobuf.Descriptors.OneofDescriptor dod)
-			{
-				return this.clearOneof(dod);
-			}
-
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable(397)]
-			public override com.google.protobuf.Message.Builder __naf901670dd1cd61bb3ecb5d5(com.google.protobuf.Descriptors.FieldDescriptor dfd)
-			{
-				return this.clearField(dfd);
-			}
-
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable(397)]
-			public override com.google.protobuf.Message.Builder __n9e3d14d6d452837afc1dfc99(com.google.protobuf.Descriptors.FieldDescriptor dfd, object obj)
-			{
-				return this.setField(dfd, obj);
-			}
-
-			[Throws(new string[] { "java.io.IOException" })]
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable(397)]
-			public override com.google.protobuf.Message.Builder __n6de6e4907d57b2d872625f2f(com.google.protobuf.CodedInputStream cis, com.google.protobuf.ExtensionRegistryLite erl)
-			{
-				return this.mergeFrom(cis, erl);
-			}
-
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable(397)]
-			public override com.google.protobuf.Message.Builder __n5a29863c39811c002e3c2751()
-			{
-				return this.clone();
-			}
-
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable(397)]
-			public com.google.protobuf.Message __ne4c47f9d09c996befe36e085()
-			{
-				return this.buildPartial();
-			}
-
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable(397)]
-			public com.google.protobuf.Message __n54dadc30d9a157bc2a2072c3()
-			{
-				return this.build();
-			}
-
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable(397)]
-			public override com.google.protobuf.Message.Builder __n6de6e4907d57b2d872625f2f(com.google.protobuf.Message m)
-			{
-				return this.mergeFrom(m);
-			}
-
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable(397)]
-			public override com.google.protobuf.Message.Builder __ncf3599c2f6a0d24b1ef6a699()
-			{
-				return this.clear();
-			}
-
-			[Throws(new string[] { "java.io.IOException" })]
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable(397)]
-			public override com.google.protobuf.MessageLite.Builder __n6de6e4907d57b2d872625f2f(com.google.protobuf.CodedInputStream cis, com.google.protobuf.ExtensionRegistryLite erl)
-			{
-				return this.mergeFrom(cis, erl);
-			}
-
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable(397)]
-			public override com.google.protobuf.MessageLite.Builder __n5a29863c39811c002e3c2751()
-			{
-				return this.clone();
-			}
-
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable(397)]
-			public com.google.protobuf.MessageLite __ne4c47f9d09c996befe36e085()
-			{
-				return this.buildPartial();
-			}
-
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable(397)]
-			public com.google.protobuf.MessageLite __n54dadc30d9a157bc2a2072c3()
-			{
-				return this.build();
-			}
-
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable(397)]
-			public override com.google.protobuf.MessageLite.Builder __ncf3599c2f6a0d24b1ef6a699()
-			{
-				return this.clear();
-			}
-
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable(397)]
-			public com.google.protobuf.MessageLite __n9c734c7d9ca7f4af762bec1e()
-			{
-				return this.getDefaultInstanceForType();
-			}
-
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable(397)]
-			public com.google.protobuf.Message __n9c734c7d9ca7f4af762bec1e()
-			{
-				return this.getDefaultInstanceForType();
-			}
-
-			[Throws(new string[] { "java.io.IOException" })]
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable(397)]
-			public override com.google.protobuf.AbstractMessageLite.Builder __n6de6e4907d57b2d872625f2f(com.google.protobuf.CodedInputStream cis, com.google.protobuf.ExtensionRegistryLite erl)
-			{
-				return this.mergeFrom(cis, erl);
-			}
-
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable(397)]
-			public override com.google.protobuf.AbstractMessageLite.Builder __n5a29863c39811c002e3c2751()
-			{
-				return this.clone();
-			}
-
-			[Throws(new string[] { "java.lang.CloneNotSupportedException" })]
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable(397)]
-			public override object __n5a29863c39811c002e3c2751()
-			{
-				return this.clone();
-			}
-
 			// The RequestParser argument is never read. It only separates this overload from the
 			// private constructor.
 			[Modifiers(Modifiers.Synthetic)]
@@ -1841,18 +1488,11 @@ namespace apache.rocketmq.v2
 
 			[Throws(new string[] { "com.google.protobuf.InvalidProtocolBufferException" })]
 			[LineNumberTable(966)]
-			public virtual global::apache.rocketmq.v2.QueryAssignmentRequest parsePartialFrom(com.google.protobuf.CodedInputStream input, com.google.protobuf.ExtensionRegistryLite extensionRegistry)
+			public override object parsePartialFrom(com.google.protobuf.CodedInputStream input, com.google.protobuf.ExtensionRegistryLite extensionRegistry)
 			{
 				return new global::apache.rocketmq.v2.QueryAssignmentRequest(input, extensionRegistry, null);
 			}
 
-			[Throws(new string[] { "com.google.protobuf.InvalidProtocolBufferException" })]
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[LineNumberTable(960)]
-			public override object parsePartialFrom(com.google.protobuf.CodedInputStream input, com.google.protobuf.ExtensionRegistryLite extensionRegistry)
-			{
-				return this.parsePartialFrom(input, extensionRegistry);
-			}
 		}
 	}
 

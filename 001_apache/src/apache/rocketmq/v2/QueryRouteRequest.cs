@@ -16,8 +16,13 @@ namespace apache.rocketmq.v2;
     "apache.rocketmq.v2.QueryRouteRequestOrBuilder"
 })]
 [Serializable]
-public sealed partial class QueryRouteRequest : GeneratedMessageV3, QueryRouteRequestOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
+public sealed partial class QueryRouteRequest : GeneratedMessageV3, QueryRouteRequestOrBuilder, com.google.protobuf.MessageOrBuilder, MessageLiteOrBuilder
 {
+    internal static global::apache.rocketmq.v2.QueryRouteRequest DEFAULT_INSTANCE;
+    internal static global::com.google.protobuf.Parser PARSER;
+    internal global::apache.rocketmq.v2.Endpoints endpoints_;
+    internal byte memoizedIsInitialized = unchecked((byte)(-1));
+    internal global::apache.rocketmq.v2.Resource topic_;
     [SpecialName]
     public static void axyk()
     {
@@ -217,9 +222,9 @@ public sealed partial class QueryRouteRequest : GeneratedMessageV3, QueryRouteRe
         return result;
     }
 
-    Message MessageOrBuilder.getDefaultInstanceForType()
+    com.google.protobuf.Message com.google.protobuf.MessageOrBuilder.getDefaultInstanceForType()
     {
-        return __n9c734c7d9ca7f4af762bec1e();
+        return getDefaultInstanceForType();
     }
 
     [LineNumberTable(337)]
@@ -235,7 +240,7 @@ public sealed partial class QueryRouteRequest : GeneratedMessageV3, QueryRouteRe
 
     MessageLite MessageLiteOrBuilder.getDefaultInstanceForType()
     {
-        return __n9c734c7d9ca7f4af762bec1e();
+        return getDefaultInstanceForType();
     }
 
     [LineNumberTable(42)]
@@ -530,56 +535,6 @@ public sealed partial class QueryRouteRequest : GeneratedMessageV3, QueryRouteRe
         return PARSER;
     }
 
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    [LineNumberTable(26)]
-    protected internal Message.Builder __n19d7ef6c9e27195ab72dcbd4(
-        GeneratedMessageV3.BuilderParent builderParent)
-    {
-        return newBuilderForType(builderParent);
-    }
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    [LineNumberTable(26)]
-    public Message.Builder __n6d8585a04abcb6470d26aa06()
-    {
-        return toBuilder();
-    }
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    [LineNumberTable(26)]
-    public Message.Builder __n19d7ef6c9e27195ab72dcbd4()
-    {
-        return newBuilderForType();
-    }
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    [LineNumberTable(26)]
-    public MessageLite.Builder __n6d8585a04abcb6470d26aa06()
-    {
-        return toBuilder();
-    }
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    [LineNumberTable(26)]
-    public MessageLite.Builder __n19d7ef6c9e27195ab72dcbd4()
-    {
-        return newBuilderForType();
-    }
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    [LineNumberTable(26)]
-    public MessageLite __n9c734c7d9ca7f4af762bec1e()
-    {
-        return getDefaultInstanceForType();
-    }
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    [LineNumberTable(26)]
-    public Message __n9c734c7d9ca7f4af762bec1e()
-    {
-        return getDefaultInstanceForType();
-    }
-
     internal static bool shouldUseFieldBuilders()
     {
         return alwaysUseFieldBuilders;
@@ -626,8 +581,12 @@ public sealed partial class QueryRouteRequest : GeneratedMessageV3, QueryRouteRe
     [Implements(new string[] {
         "apache.rocketmq.v2.QueryRouteRequestOrBuilder"
     })]
-    public sealed partial class Builder : GeneratedMessageV3.Builder, QueryRouteRequestOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
+    public sealed partial class Builder : GeneratedMessageV3.Builder, QueryRouteRequestOrBuilder, com.google.protobuf.MessageOrBuilder, MessageLiteOrBuilder
     {
+        internal global::com.google.protobuf.SingleFieldBuilderV3 endpointsBuilder_;
+        internal global::apache.rocketmq.v2.Endpoints endpoints_;
+        internal global::com.google.protobuf.SingleFieldBuilderV3 topicBuilder_;
+        internal global::apache.rocketmq.v2.Resource topic_;
         [LineNumberTable(new byte[]
         {
             161, 136, 106, 104, 141, 104, 141, 109,
@@ -965,7 +924,7 @@ public sealed partial class QueryRouteRequest : GeneratedMessageV3, QueryRouteRe
         }
 
         [LineNumberTable(new byte[] { 161, 127, 104, 143, 104 })]
-        public Builder mergeFrom(Message other)
+        public Builder mergeFrom(com.google.protobuf.Message other)
         {
             if (other is QueryRouteRequest)
             {
@@ -1208,343 +1167,14 @@ public sealed partial class QueryRouteRequest : GeneratedMessageV3, QueryRouteRe
             return endpoints_ != null ? endpoints_ : Endpoints.getDefaultInstance();
         }
 
-        [SpecialName]
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        [LineNumberTable(376)]
-        public GeneratedMessageV3.Builder
-            __n8418ee9d0054e71639886146(UnknownFieldSet ufs)
-        {
-            return mergeUnknownFields(ufs);
-        }
-
-        [SpecialName]
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        [LineNumberTable(376)]
-        public GeneratedMessageV3.Builder
-            __n597fc2edc8455638a4d48ab7(UnknownFieldSet ufs)
-        {
-            return setUnknownFields(ufs);
-        }
-
-        [SpecialName]
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        [LineNumberTable(376)]
-        public GeneratedMessageV3.Builder __nf55e394bae931816e175a318(
-            Descriptors.FieldDescriptor dfd, object obj)
-        {
-            return addRepeatedField(dfd, obj);
-        }
-
-        [SpecialName]
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        [LineNumberTable(376)]
-        public GeneratedMessageV3.Builder __nc0dcc052ed0f15c274b07016(
-            Descriptors.FieldDescriptor dfd, int i, object obj)
-        {
-            return setRepeatedField(dfd, i, obj);
-        }
-
-        [SpecialName]
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        [LineNumberTable(376)]
-        public GeneratedMessageV3.Builder __n6974a7cde9d46cc41a8a5fdf(
-            Descriptors.OneofDescriptor dod)
-        {
-            return clearOneof(dod);
-        }
-
-        [SpecialName]
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        [LineNumberTable(376)]
-        public GeneratedMessageV3.Builder __naf901670dd1cd61bb3ecb5d5(
-            Descriptors.FieldDescriptor dfd)
-        {
-            return clearField(dfd);
-        }
-
-        [SpecialName]
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        [LineNumberTable(376)]
-        public GeneratedMessageV3.Builder __n9e3d14d6d452837afc1dfc99(
-            Descriptors.FieldDescriptor dfd, object obj)
-        {
-            return setField(dfd, obj);
-        }
-
-        [SpecialName]
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        [LineNumberTable(376)]
-        public GeneratedMessageV3.Builder __ncf3599c2f6a0d24b1ef6a699()
-        {
-            return clear();
-        }
-
-        [SpecialName]
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        [LineNumberTable(376)]
-        public GeneratedMessageV3.Builder __n5a29863c39811c002e3c2751()
-        {
-            return clone();
-        }
-
-        [SpecialName]
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        [LineNumberTable(376)]
-        public sealed override AbstractMessage.Builder
-            __n8418ee9d0054e71639886146(UnknownFieldSet ufs)
-        {
-            return mergeUnknownFields(ufs);
-        }
-
-        [ThrowsAttribute(typeof(IOException))]
-        [SpecialName]
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        [LineNumberTable(376)]
-        public AbstractMessage.Builder __n6de6e4907d57b2d872625f2f(
-            CodedInputStream cis, ExtensionRegistryLite erl)
-        {
-            return mergeFrom(cis, erl);
-        }
-
-        [SpecialName]
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        [LineNumberTable(376)]
-        public AbstractMessage.Builder __n6de6e4907d57b2d872625f2f(Message m)
-        {
-            return mergeFrom(m);
-        }
-
-        [SpecialName]
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        [LineNumberTable(376)]
-        public sealed override AbstractMessage.Builder __ncf3599c2f6a0d24b1ef6a699()
-        {
-            return clear();
-        }
-
-        [SpecialName]
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        [LineNumberTable(376)]
-        public sealed override AbstractMessage.Builder __n6974a7cde9d46cc41a8a5fdf(
-            Descriptors.OneofDescriptor dod)
-        {
-            return clearOneof(dod);
-        }
-
-        [SpecialName]
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        [LineNumberTable(376)]
-        public sealed override AbstractMessage.Builder __n5a29863c39811c002e3c2751()
-        {
-            return clone();
-        }
-
-        [SpecialName]
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        [LineNumberTable(376)]
-        public sealed override Message.Builder
-            __n8418ee9d0054e71639886146(UnknownFieldSet ufs)
-        {
-            return mergeUnknownFields(ufs);
-        }
-
-        [SpecialName]
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        [LineNumberTable(376)]
-        public sealed override Message.Builder __n597fc2edc8455638a4d48ab7(
-            UnknownFieldSet ufs)
-        {
-            return setUnknownFields(ufs);
-        }
-
-        [SpecialName]
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        [LineNumberTable(376)]
-        public sealed override Message.Builder __nf55e394bae931816e175a318(
-            Descriptors.FieldDescriptor dfd, object obj)
-        {
-            return addRepeatedField(dfd, obj);
-        }
-
-        [SpecialName]
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        [LineNumberTable(376)]
-        public sealed override Message.Builder __nc0dcc052ed0f15c274b07016(
-            Descriptors.FieldDescriptor dfd, int i, object obj)
-        {
-            return setRepeatedField(dfd, i, obj);
-        }
-
-        [SpecialName]
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        [LineNumberTable(376)]
-        public sealed override Message.Builder __n6974a7cde9d46cc41a8a5fdf(
-            Descriptors.OneofDescriptor dod)
-        {
-            return clearOneof(dod);
-        }
-
-        [SpecialName]
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        [LineNumberTable(376)]
-        public sealed override Message.Builder __naf901670dd1cd61bb3ecb5d5(
-            Descriptors.FieldDescriptor dfd)
-        {
-            return clearField(dfd);
-        }
-
-        [SpecialName]
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        [LineNumberTable(376)]
-        public sealed override Message.Builder __n9e3d14d6d452837afc1dfc99(
-            Descriptors.FieldDescriptor dfd, object obj)
-        {
-            return setField(dfd, obj);
-        }
-
-        [ThrowsAttribute(typeof(IOException))]
-        [SpecialName]
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        [LineNumberTable(376)]
-        public sealed override Message.Builder __n6de6e4907d57b2d872625f2f(
-            CodedInputStream cis, ExtensionRegistryLite erl)
-        {
-            return mergeFrom(cis, erl);
-        }
-
-        [SpecialName]
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        [LineNumberTable(376)]
-        public sealed override Message.Builder __n5a29863c39811c002e3c2751()
-        {
-            return clone();
-        }
-
-        [SpecialName]
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        [LineNumberTable(376)]
-        public Message __ne4c47f9d09c996befe36e085()
-        {
-            return buildPartial();
-        }
-
-        [SpecialName]
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        [LineNumberTable(376)]
-        public Message __n54dadc30d9a157bc2a2072c3()
-        {
-            return build();
-        }
-
-        [SpecialName]
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        [LineNumberTable(376)]
-        public sealed override Message.Builder __n6de6e4907d57b2d872625f2f(Message m)
-        {
-            return mergeFrom(m);
-        }
-
-        [SpecialName]
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        [LineNumberTable(376)]
-        public sealed override Message.Builder __ncf3599c2f6a0d24b1ef6a699()
-        {
-            return clear();
-        }
-
-        [ThrowsAttribute(typeof(IOException))]
-        [SpecialName]
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        [LineNumberTable(376)]
-        public sealed override MessageLite.Builder __n6de6e4907d57b2d872625f2f(
-            CodedInputStream cis, ExtensionRegistryLite erl)
-        {
-            return mergeFrom(cis, erl);
-        }
-
-        [SpecialName]
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        [LineNumberTable(376)]
-        public sealed override MessageLite.Builder __n5a29863c39811c002e3c2751()
-        {
-            return clone();
-        }
-
-        [SpecialName]
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        [LineNumberTable(376)]
-        public MessageLite __ne4c47f9d09c996befe36e085()
-        {
-            return buildPartial();
-        }
-
-        [SpecialName]
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        [LineNumberTable(376)]
-        public MessageLite __n54dadc30d9a157bc2a2072c3()
-        {
-            return build();
-        }
-
-        [SpecialName]
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        [LineNumberTable(376)]
-        public sealed override MessageLite.Builder __ncf3599c2f6a0d24b1ef6a699()
-        {
-            return clear();
-        }
-
-        [SpecialName]
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        [LineNumberTable(376)]
-        public MessageLite __n9c734c7d9ca7f4af762bec1e()
+        com.google.protobuf.Message com.google.protobuf.MessageOrBuilder.getDefaultInstanceForType()
         {
             return getDefaultInstanceForType();
-        }
-
-        [SpecialName]
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        [LineNumberTable(376)]
-        public Message __n9c734c7d9ca7f4af762bec1e()
-        {
-            return getDefaultInstanceForType();
-        }
-
-        [ThrowsAttribute(typeof(IOException))]
-        [SpecialName]
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        [LineNumberTable(376)]
-        public sealed override AbstractMessageLite.Builder __n6de6e4907d57b2d872625f2f(
-            CodedInputStream cis, ExtensionRegistryLite erl)
-        {
-            return mergeFrom(cis, erl);
-        }
-
-        [SpecialName]
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        [LineNumberTable(376)]
-        public sealed override AbstractMessageLite.Builder __n5a29863c39811c002e3c2751()
-        {
-            return clone();
-        }
-
-        [SpecialName]
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        [ThrowsAttribute(typeof(CloneNotSupportedException))]
-        [LineNumberTable(376)]
-        public sealed override object __n5a29863c39811c002e3c2751()
-        {
-            return clone();
-        }
-
-        Message MessageOrBuilder.getDefaultInstanceForType()
-        {
-            return __n9c734c7d9ca7f4af762bec1e();
         }
 
         MessageLite MessageLiteOrBuilder.getDefaultInstanceForType()
         {
-            return __n9c734c7d9ca7f4af762bec1e();
+            return getDefaultInstanceForType();
         }
     }
 
@@ -1560,7 +1190,7 @@ public sealed partial class QueryRouteRequest : GeneratedMessageV3, QueryRouteRe
 
         [ThrowsAttribute(typeof(InvalidProtocolBufferException))]
         [LineNumberTable(812)]
-        public virtual QueryRouteRequest parsePartialFrom(CodedInputStream input,
+        public override object parsePartialFrom(CodedInputStream input,
             ExtensionRegistryLite extensionRegistry)
         {
             // No initialization check is made here, so the result may be partial. Failures carry
@@ -1573,13 +1203,5 @@ public sealed partial class QueryRouteRequest : GeneratedMessageV3, QueryRouteRe
         {
         }
 
-        [ThrowsAttribute(typeof(InvalidProtocolBufferException))]
-        [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-        [LineNumberTable(806)]
-        public override object parsePartialFrom(CodedInputStream input,
-            ExtensionRegistryLite extensionRegistry)
-        {
-            return parsePartialFrom(input, extensionRegistry);
-        }
     }
 }

@@ -10,6 +10,17 @@ namespace apache.rocketmq.v2
     })]
     public sealed partial class ReceiveMessageRequest : com.google.protobuf.GeneratedMessageV3, ReceiveMessageRequestOrBuilder, com.google.protobuf.MessageOrBuilder, com.google.protobuf.MessageLiteOrBuilder
     {
+        internal static global::apache.rocketmq.v2.ReceiveMessageRequest DEFAULT_INSTANCE;
+        internal static global::com.google.protobuf.Parser PARSER;
+        internal bool autoRenew_;
+        internal int batchSize_;
+        internal int bitField0_;
+        internal global::apache.rocketmq.v2.FilterExpression filterExpression_;
+        internal global::apache.rocketmq.v2.Resource group_;
+        internal global::com.google.protobuf.Duration invisibleDuration_;
+        internal global::com.google.protobuf.Duration longPollingTimeout_;
+        internal byte memoizedIsInitialized = unchecked((byte)(-1));
+        internal global::apache.rocketmq.v2.MessageQueue messageQueue_;
         [System.Runtime.CompilerServices.SpecialName]
         public static void axld()
         {
@@ -825,64 +836,6 @@ namespace apache.rocketmq.v2
             return PARSER;
         }
         
-        // Forwards to newBuilderForType(parent), so calls made through the base return type reach
-        // the typed method.
-        [IKVM.Attributes.Modifiers(Modifiers.Protected | Modifiers.Bridge | Modifiers.Synthetic)]
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        [IKVM.Attributes.LineNumberTable(9)]
-        protected internal com.google.protobuf.Message.Builder __n19d7ef6c9e27195ab72dcbd4(com.google.protobuf.GeneratedMessageV3.BuilderParent gmvbp)
-        {
-            return this.newBuilderForType(gmvbp);
-        }
-        
-        [IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        [IKVM.Attributes.LineNumberTable(9)]
-        public com.google.protobuf.Message.Builder __n6d8585a04abcb6470d26aa06()
-        {
-            return this.toBuilder();
-        }
-        
-        [IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        [IKVM.Attributes.LineNumberTable(9)]
-        public com.google.protobuf.Message.Builder __n19d7ef6c9e27195ab72dcbd4()
-        {
-            return this.newBuilderForType();
-        }
-        
-        [IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        [IKVM.Attributes.LineNumberTable(9)]
-        public com.google.protobuf.MessageLite.Builder __n6d8585a04abcb6470d26aa06()
-        {
-            return this.toBuilder();
-        }
-        
-        [IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        [IKVM.Attributes.LineNumberTable(9)]
-        public com.google.protobuf.MessageLite.Builder __n19d7ef6c9e27195ab72dcbd4()
-        {
-            return this.newBuilderForType();
-        }
-        
-        [IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        [IKVM.Attributes.LineNumberTable(9)]
-        public com.google.protobuf.MessageLite __n9c734c7d9ca7f4af762bec1e()
-        {
-            return this.getDefaultInstanceForType();
-        }
-        
-        [IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        [IKVM.Attributes.LineNumberTable(9)]
-        public com.google.protobuf.Message __n9c734c7d9ca7f4af762bec1e()
-        {
-            return this.getDefaultInstanceForType();
-        }
-        
         // Reads the shared base flag. When it is set, new builders create their nested duration
         // builders eagerly.
         [IKVM.Attributes.Modifiers(Modifiers.Static | Modifiers.Synthetic)]
@@ -1021,7 +974,7 @@ namespace apache.rocketmq.v2
             /// </summary>
             [IKVM.Attributes.Throws("com.google.protobuf.InvalidProtocolBufferException")]
             [IKVM.Attributes.LineNumberTable(1551)]
-            public virtual global::apache.rocketmq.v2.ReceiveMessageRequest parsePartialFrom(com.google.protobuf.CodedInputStream input, com.google.protobuf.ExtensionRegistryLite extensionRegistry)
+            public override object parsePartialFrom(com.google.protobuf.CodedInputStream input, com.google.protobuf.ExtensionRegistryLite extensionRegistry)
             {
                 return (global::apache.rocketmq.v2.ReceiveMessageRequest)new ReceiveMessageRequest(input, extensionRegistry, null);
             }
@@ -1034,13 +987,6 @@ namespace apache.rocketmq.v2
             /// <summary>
             /// Object-typed overload that forwards to the typed parsePartialFrom.
             /// </summary>
-            [IKVM.Attributes.Throws("com.google.protobuf.InvalidProtocolBufferException")]
-            [IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-            [IKVM.Attributes.LineNumberTable(1545)]
-            public override object parsePartialFrom(com.google.protobuf.CodedInputStream input, com.google.protobuf.ExtensionRegistryLite extensionRegistry)
-            {
-                return this.parsePartialFrom(input, extensionRegistry);
-            }
             
             [IKVM.Attributes.HideFromJava]
             static ReceiveMessageRequestParser()
@@ -1056,6 +1002,19 @@ namespace apache.rocketmq.v2
         })]
         public sealed partial class Builder : com.google.protobuf.GeneratedMessageV3.Builder, global::apache.rocketmq.v2.ReceiveMessageRequestOrBuilder, com.google.protobuf.MessageOrBuilder, com.google.protobuf.MessageLiteOrBuilder
         {
+            internal bool autoRenew_;
+            internal int batchSize_;
+            internal int bitField0_;
+            internal global::com.google.protobuf.SingleFieldBuilderV3 filterExpressionBuilder_;
+            internal global::apache.rocketmq.v2.FilterExpression filterExpression_;
+            internal global::com.google.protobuf.SingleFieldBuilderV3 groupBuilder_;
+            internal global::apache.rocketmq.v2.Resource group_;
+            internal global::com.google.protobuf.SingleFieldBuilderV3 invisibleDurationBuilder_;
+            internal global::com.google.protobuf.Duration invisibleDuration_;
+            internal global::com.google.protobuf.SingleFieldBuilderV3 longPollingTimeoutBuilder_;
+            internal global::com.google.protobuf.Duration longPollingTimeout_;
+            internal global::com.google.protobuf.SingleFieldBuilderV3 messageQueueBuilder_;
+            internal global::apache.rocketmq.v2.MessageQueue messageQueue_;
             // Mutable counterpart of ReceiveMessageRequest. Each message-typed field lives either
             // in its plain field or, once a nested builder has been requested, in a
             // SingleFieldBuilderV3 that then owns the value; every getter checks the nested
@@ -2227,317 +2186,6 @@ namespace apache.rocketmq.v2
                     return (com.google.protobuf.DurationOrBuilder)longPollingTimeoutBuilder_.getMessageOrBuilder();
                 }
                 return longPollingTimeout_ != null ? longPollingTimeout_ : com.google.protobuf.Duration.getDefaultInstance();
-            }
-            
-            // The overloads from here on forward to the typed builder methods, so calls made
-            // through base builder types return this Builder.
-            [IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            [IKVM.Attributes.LineNumberTable(580)]
-            public com.google.protobuf.GeneratedMessageV3.Builder __n8418ee9d0054e71639886146(com.google.protobuf.UnknownFieldSet ufs)
-            {
-                return this.mergeUnknownFields(ufs);
-            }
-            
-            [IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            [IKVM.Attributes.LineNumberTable(580)]
-            public com.google.protobuf.GeneratedMessageV3.Builder __n597fc2edc8455638a4d48ab7(com.google.protobuf.UnknownFieldSet ufs)
-            {
-                return this.setUnknownFields(ufs);
-            }
-            
-            [IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            [IKVM.Attributes.LineNumberTable(580)]
-            public com.google.protobuf.GeneratedMessageV3.Builder __nf55e394bae931816e175a318(com.google.protobuf.Descriptors.FieldDescriptor dfd, object obj)
-            {
-                return this.addRepeatedField(dfd, obj);
-            }
-            
-            [IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            [IKVM.Attributes.LineNumberTable(580)]
-            public com.google.protobuf.GeneratedMessageV3.Builder __nc0dcc052ed0f15c274b07016(com.google.protobuf.Descriptors.FieldDescriptor dfd, int i, object obj)
-            {
-                return this.setRepeatedField(dfd, i, obj);
-            }
-            
-            [IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            [IKVM.Attributes.LineNumberTable(580)]
-            public com.google.protobuf.GeneratedMessageV3.Builder __n6974a7cde9d46cc41a8a5fdf(com.google.protobuf.Descriptors.OneofDescriptor dod)
-            {
-                return this.clearOneof(dod);
-            }
-            
-            [IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            [IKVM.Attributes.LineNumberTable(580)]
-            public com.google.protobuf.GeneratedMessageV3.Builder __naf901670dd1cd61bb3ecb5d5(com.google.protobuf.Descriptors.FieldDescriptor dfd)
-            {
-                return this.clearField(dfd);
-            }
-            
-            [IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            [IKVM.Attributes.LineNumberTable(580)]
-            public com.google.protobuf.GeneratedMessageV3.Builder __n9e3d14d6d452837afc1dfc99(com.google.protobuf.Descriptors.FieldDescriptor dfd, object obj)
-            {
-                return this.setField(dfd, obj);
-            }
-            
-            [IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            [IKVM.Attributes.LineNumberTable(580)]
-            public com.google.protobuf.GeneratedMessageV3.Builder __ncf3599c2f6a0d24b1ef6a699()
-            {
-                return this.clear();
-            }
-            
-            [IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            [IKVM.Attributes.LineNumberTable(580)]
-            public com.google.protobuf.GeneratedMessageV3.Builder __n5a29863c39811c002e3c2751()
-            {
-                return this.clone();
-            }
-            
-            [IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            [IKVM.Attributes.LineNumberTable(580)]
-            public override com.google.protobuf.AbstractMessage.Builder __n8418ee9d0054e71639886146(com.google.protobuf.UnknownFieldSet ufs)
-            {
-                return this.mergeUnknownFields(ufs);
-            }
-            
-            [IKVM.Attributes.Throws("java.io.IOException")]
-            [IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            [IKVM.Attributes.LineNumberTable(580)]
-            public com.google.protobuf.AbstractMessage.Builder __n6de6e4907d57b2d872625f2f(com.google.protobuf.CodedInputStream cis, com.google.protobuf.ExtensionRegistryLite erl)
-            {
-                return this.mergeFrom(cis, erl);
-            }
-            
-            [IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            [IKVM.Attributes.LineNumberTable(580)]
-            public com.google.protobuf.AbstractMessage.Builder __n6de6e4907d57b2d872625f2f(com.google.protobuf.Message m)
-            {
-                return this.mergeFrom(m);
-            }
-            
-            [IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            [IKVM.Attributes.LineNumberTable(580)]
-            public override com.google.protobuf.AbstractMessage.Builder __ncf3599c2f6a0d24b1ef6a699()
-            {
-                return this.clear();
-            }
-            
-            [IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            [IKVM.Attributes.LineNumberTable(580)]
-            public override com.google.protobuf.AbstractMessage.Builder __n6974a7cde9d46cc41a8a5fdf(com.google.protobuf.Descriptors.OneofDescriptor dod)
-            {
-                return this.clearOneof(dod);
-            }
-            
-            [IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            [IKVM.Attributes.LineNumberTable(580)]
-            public override com.google.protobuf.AbstractMessage.Builder __n5a29863c39811c002e3c2751()
-            {
-                return this.clone();
-            }
-            
-            [IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            [IKVM.Attributes.LineNumberTable(580)]
-            public override com.google.protobuf.Message.Builder __n8418ee9d0054e71639886146(com.google.protobuf.UnknownFieldSet ufs)
-            {
-                return this.mergeUnknownFields(ufs);
-            }
-            
-            [IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            [IKVM.Attributes.LineNumberTable(580)]
-            public override com.google.protobuf.Message.Builder __n597fc2edc8455638a4d48ab7(com.google.protobuf.UnknownFieldSet ufs)
-            {
-                return this.setUnknownFields(ufs);
-            }
-            
-            [IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            [IKVM.Attributes.LineNumberTable(580)]
-            public override com.google.protobuf.Message.Builder __nf55e394bae931816e175a318(com.google.protobuf.Descriptors.FieldDescriptor dfd, object obj)
-            {
-                return this.addRepeatedField(dfd, obj);
-            }
-            
-            [IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            [IKVM.Attributes.LineNumberTable(580)]
-            public override com.google.protobuf.Message.Builder __nc0dcc052ed0f15c274b07016(com.google.protobuf.Descriptors.FieldDescriptor dfd, int i, object obj)
-            {
-                return this.setRepeatedField(dfd, i, obj);
-            }
-            
-            [IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            [IKVM.Attributes.LineNumberTable(580)]
-            public override com.google.protobuf.Message.Builder __n6974a7cde9d46cc41a8a5fdf(com.google.protobuf.Descriptors.OneofDescriptor dod)
-            {
-                return this.clearOneof(dod);
-            }
-            
-            [IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            [IKVM.Attributes.LineNumberTable(580)]
-            public override com.google.protobuf.Message.Builder __naf901670dd1cd61bb3ecb5d5(com.google.protobuf.Descriptors.FieldDescriptor dfd)
-            {
-                return this.clearField(dfd);
-            }
-            
-            [IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            [IKVM.Attributes.LineNumberTable(580)]
-            public override com.google.protobuf.Message.Builder __n9e3d14d6d452837afc1dfc99(com.google.protobuf.Descriptors.FieldDescriptor dfd, object obj)
-            {
-                return this.setField(dfd, obj);
-            }
-            
-            [IKVM.Attributes.Throws("java.io.IOException")]
-            [IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            [IKVM.Attributes.LineNumberTable(580)]
-            public override com.google.protobuf.Message.Builder __n6de6e4907d57b2d872625f2f(com.google.protobuf.CodedInputStream cis, com.google.protobuf.ExtensionRegistryLite erl)
-            {
-                return this.mergeFrom(cis, erl);
-            }
-            
-            [IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            [IKVM.Attributes.LineNumberTable(580)]
-            public override com.google.protobuf.Message.Builder __n5a29863c39811c002e3c2751()
-            {
-                return this.clone();
-            }
-            
-            [IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            [IKVM.Attributes.LineNumberTable(580)]
-            public com.google.protobuf.Message __ne4c47f9d09c996befe36e085()
-            {
-                return this.buildPartial();
-            }
-            
-            [IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            [IKVM.Attributes.LineNumberTable(580)]
-            public com.google.protobuf.Message __n54dadc30d9a157bc2a2072c3()
-            {
-                return this.build();
-            }
-            
-            [IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            [IKVM.Attributes.LineNumberTable(580)]
-            public override com.google.protobuf.Message.Builder __n6de6e4907d57b2d872625f2f(com.google.protobuf.Message m)
-            {
-                return this.mergeFrom(m);
-            }
-            
-            [IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            [IKVM.Attributes.LineNumberTable(580)]
-            public override com.google.protobuf.Message.Builder __ncf3599c2f6a0d24b1ef6a699()
-            {
-                return this.clear();
-            }
-            
-            [IKVM.Attributes.Throws("java.io.IOException")]
-            [IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            [IKVM.Attributes.LineNumberTable(580)]
-            public override com.google.protobuf.MessageLite.Builder __n6de6e4907d57b2d872625f2f(com.google.protobuf.CodedInputStream cis, com.google.protobuf.ExtensionRegistryLite erl)
-            {
-                return this.mergeFrom(cis, erl);
-            }
-            
-            [IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            [IKVM.Attributes.LineNumberTable(580)]
-            public override com.google.protobuf.MessageLite.Builder __n5a29863c39811c002e3c2751()
-            {
-                return this.clone();
-            }
-            
-            [IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            [IKVM.Attributes.LineNumberTable(580)]
-            public com.google.protobuf.MessageLite __ne4c47f9d09c996befe36e085()
-            {
-                return this.buildPartial();
-            }
-            
-            [IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            [IKVM.Attributes.LineNumberTable(580)]
-            public com.google.protobuf.MessageLite __n54dadc30d9a157bc2a2072c3()
-            {
-                return this.build();
-            }
-            
-            [IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            [IKVM.Attributes.LineNumberTable(580)]
-            public override com.google.protobuf.MessageLite.Builder __ncf3599c2f6a0d24b1ef6a699()
-            {
-                return this.clear();
-            }
-            
-            [IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            [IKVM.Attributes.LineNumberTable(580)]
-            public com.google.protobuf.MessageLite __n9c734c7d9ca7f4af762bec1e()
-            {
-                return this.getDefaultInstanceForType();
-            }
-            
-            [IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            [IKVM.Attributes.LineNumberTable(580)]
-            public com.google.protobuf.Message __n9c734c7d9ca7f4af762bec1e()
-            {
-                return this.getDefaultInstanceForType();
-            }
-            
-            [IKVM.Attributes.Throws("java.io.IOException")]
-            [IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            [IKVM.Attributes.LineNumberTable(580)]
-            public override com.google.protobuf.AbstractMessageLite.Builder __n6de6e4907d57b2d872625f2f(com.google.protobuf.CodedInputStream cis, com.google.protobuf.ExtensionRegistryLite erl)
-            {
-                return this.mergeFrom(cis, erl);
-            }
-            
-            [IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            [IKVM.Attributes.LineNumberTable(580)]
-            public override com.google.protobuf.AbstractMessageLite.Builder __n5a29863c39811c002e3c2751()
-            {
-                return this.clone();
-            }
-            
-            [IKVM.Attributes.Throws("java.lang.CloneNotSupportedException")]
-            [IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            [IKVM.Attributes.LineNumberTable(580)]
-            public override object __n5a29863c39811c002e3c2751()
-            {
-                return this.clone();
             }
             
             com.google.protobuf.Message com.google.protobuf.MessageOrBuilder.getDefaultInstanceForType()

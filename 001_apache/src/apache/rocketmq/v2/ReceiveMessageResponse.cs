@@ -9,6 +9,11 @@ namespace apache.rocketmq.v2
 	[global::System.Serializable]
 	public sealed partial class ReceiveMessageResponse : com.google.protobuf.GeneratedMessageV3, ReceiveMessageResponseOrBuilder, com.google.protobuf.MessageOrBuilder, com.google.protobuf.MessageLiteOrBuilder
 	{
+		internal static global::apache.rocketmq.v2.ReceiveMessageResponse DEFAULT_INSTANCE;
+		internal static global::com.google.protobuf.Parser PARSER;
+		internal int contentCase_;
+		internal object content_;
+		internal byte memoizedIsInitialized = unchecked((byte)(-1));
 		// Shared empty instance with no content case set, whose getters all return defaults.
 		// toBuilder and Builder.mergeFrom recognise it by reference, so it must stay a single
 		// object.
@@ -612,64 +617,6 @@ namespace apache.rocketmq.v2
 			return PARSER;
 		}
 
-		// Bridge methods expose the typed operations under the return types the base classes and
-		// interfaces declare. Each forwards to the typed method.
-		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Protected | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		[global::IKVM.Attributes.LineNumberTable(9)]
-		protected internal com.google.protobuf.Message.Builder __n19d7ef6c9e27195ab72dcbd4(com.google.protobuf.GeneratedMessageV3.BuilderParent gmvbp)
-		{
-			return newBuilderForType(gmvbp);
-		}
-
-		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		[global::IKVM.Attributes.LineNumberTable(9)]
-		public com.google.protobuf.Message.Builder __n6d8585a04abcb6470d26aa06()
-		{
-			return toBuilder();
-		}
-
-		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		[global::IKVM.Attributes.LineNumberTable(9)]
-		public com.google.protobuf.Message.Builder __n19d7ef6c9e27195ab72dcbd4()
-		{
-			return newBuilderForType();
-		}
-
-		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		[global::IKVM.Attributes.LineNumberTable(9)]
-		public com.google.protobuf.MessageLite.Builder __n6d8585a04abcb6470d26aa06()
-		{
-			return toBuilder();
-		}
-
-		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		[global::IKVM.Attributes.LineNumberTable(9)]
-		public com.google.protobuf.MessageLite.Builder __n19d7ef6c9e27195ab72dcbd4()
-		{
-			return newBuilderForType();
-		}
-
-		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		[global::IKVM.Attributes.LineNumberTable(9)]
-		public com.google.protobuf.MessageLite __n9c734c7d9ca7f4af762bec1e()
-		{
-			return getDefaultInstanceForType();
-		}
-
-		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		[global::IKVM.Attributes.LineNumberTable(9)]
-		public com.google.protobuf.Message __n9c734c7d9ca7f4af762bec1e()
-		{
-			return getDefaultInstanceForType();
-		}
-
 		// The unused parser argument only gives ResponseParser a distinct constructor that
 		// forwards to the private parsing one.
 		[global::IKVM.Attributes.Throws("com.google.protobuf.InvalidProtocolBufferException")]
@@ -691,12 +638,12 @@ namespace apache.rocketmq.v2
 		// Routes the interface's getDefaultInstanceForType to the same shared instance.
 		com.google.protobuf.Message com.google.protobuf.MessageOrBuilder.getDefaultInstanceForType()
 		{
-			return __n9c734c7d9ca7f4af762bec1e();
+			return getDefaultInstanceForType();
 		}
 
 		com.google.protobuf.MessageLite com.google.protobuf.MessageLiteOrBuilder.getDefaultInstanceForType()
 		{
-			return __n9c734c7d9ca7f4af762bec1e();
+			return getDefaultInstanceForType();
 		}
 
 		// Deserialization constructor for the Serializable attribute; all restoring is done by the
@@ -711,6 +658,11 @@ namespace apache.rocketmq.v2
 		[global::IKVM.Attributes.Implements(new string[] { "apache.rocketmq.v2.ReceiveMessageResponseOrBuilder" })]
 		public sealed partial class Builder : com.google.protobuf.GeneratedMessageV3.Builder, ReceiveMessageResponseOrBuilder, com.google.protobuf.MessageOrBuilder, com.google.protobuf.MessageLiteOrBuilder
 		{
+			internal int contentCase_;
+			internal object content_;
+			internal global::com.google.protobuf.SingleFieldBuilderV3 deliveryTimestampBuilder_;
+			internal global::com.google.protobuf.SingleFieldBuilderV3 messageBuilder_;
+			internal global::com.google.protobuf.SingleFieldBuilderV3 statusBuilder_;
 			// Builder attached to a parent that receives its change notices.
 			[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 130, 233, 160, 154, 231, 159, 103, 104 })]
 			private Builder(com.google.protobuf.GeneratedMessageV3.BuilderParent parent)
@@ -1472,317 +1424,6 @@ namespace apache.rocketmq.v2
 				return com.google.protobuf.Timestamp.getDefaultInstance();
 			}
 
-			// Bridge methods expose the typed Builder operations under the return types declared
-			// by the base builders. Each forwards to the typed method.
-			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.LineNumberTable(476)]
-			public com.google.protobuf.GeneratedMessageV3.Builder __n8418ee9d0054e71639886146(com.google.protobuf.UnknownFieldSet ufs)
-			{
-				return mergeUnknownFields(ufs);
-			}
-
-			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.LineNumberTable(476)]
-			public com.google.protobuf.GeneratedMessageV3.Builder __n597fc2edc8455638a4d48ab7(com.google.protobuf.UnknownFieldSet ufs)
-			{
-				return setUnknownFields(ufs);
-			}
-
-			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.LineNumberTable(476)]
-			public com.google.protobuf.GeneratedMessageV3.Builder __nf55e394bae931816e175a318(com.google.protobuf.Descriptors.FieldDescriptor dfd, object obj)
-			{
-				return addRepeatedField(dfd, obj);
-			}
-
-			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.LineNumberTable(476)]
-			public com.google.protobuf.GeneratedMessageV3.Builder __nc0dcc052ed0f15c274b07016(com.google.protobuf.Descriptors.FieldDescriptor dfd, int i, object obj)
-			{
-				return setRepeatedField(dfd, i, obj);
-			}
-
-			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.LineNumberTable(476)]
-			public com.google.protobuf.GeneratedMessageV3.Builder __n6974a7cde9d46cc41a8a5fdf(com.google.protobuf.Descriptors.OneofDescriptor dod)
-			{
-				return clearOneof(dod);
-			}
-
-			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.LineNumberTable(476)]
-			public com.google.protobuf.GeneratedMessageV3.Builder __naf901670dd1cd61bb3ecb5d5(com.google.protobuf.Descriptors.FieldDescriptor dfd)
-			{
-				return clearField(dfd);
-			}
-
-			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.LineNumberTable(476)]
-			public com.google.protobuf.GeneratedMessageV3.Builder __n9e3d14d6d452837afc1dfc99(com.google.protobuf.Descriptors.FieldDescriptor dfd, object obj)
-			{
-				return setField(dfd, obj);
-			}
-
-			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.LineNumberTable(476)]
-			public com.google.protobuf.GeneratedMessageV3.Builder __ncf3599c2f6a0d24b1ef6a699()
-			{
-				return clear();
-			}
-
-			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.LineNumberTable(476)]
-			public com.google.protobuf.GeneratedMessageV3.Builder __n5a29863c39811c002e3c2751()
-			{
-				return clone();
-			}
-
-			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.LineNumberTable(476)]
-			public override com.google.protobuf.AbstractMessage.Builder __n8418ee9d0054e71639886146(com.google.protobuf.UnknownFieldSet ufs)
-			{
-				return mergeUnknownFields(ufs);
-			}
-
-			[global::IKVM.Attributes.Throws("java.io.IOException")]
-			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.LineNumberTable(476)]
-			public com.google.protobuf.AbstractMessage.Builder __n6de6e4907d57b2d872625f2f(com.google.protobuf.CodedInputStream cis, com.google.protobuf.ExtensionRegistryLite erl)
-			{
-				return mergeFrom(cis, erl);
-			}
-
-			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.LineNumberTable(476)]
-			public com.google.protobuf.AbstractMessage.Builder __n6de6e4907d57b2d872625f2f(com.google.protobuf.Message m)
-			{
-				return mergeFrom(m);
-			}
-
-			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.LineNumberTable(476)]
-			public override com.google.protobuf.AbstractMessage.Builder __ncf3599c2f6a0d24b1ef6a699()
-			{
-				return clear();
-			}
-
-			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.LineNumberTable(476)]
-			public override com.google.protobuf.AbstractMessage.Builder __n6974a7cde9d46cc41a8a5fdf(com.google.protobuf.Descriptors.OneofDescriptor dod)
-			{
-				return clearOneof(dod);
-			}
-
-			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.LineNumberTable(476)]
-			public override com.google.protobuf.AbstractMessage.Builder __n5a29863c39811c002e3c2751()
-			{
-				return clone();
-			}
-
-			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.LineNumberTable(476)]
-			public override com.google.protobuf.Message.Builder __n8418ee9d0054e71639886146(com.google.protobuf.UnknownFieldSet ufs)
-			{
-				return mergeUnknownFields(ufs);
-			}
-
-			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.LineNumberTable(476)]
-			public override com.google.protobuf.Message.Builder __n597fc2edc8455638a4d48ab7(com.google.protobuf.UnknownFieldSet ufs)
-			{
-				return setUnknownFields(ufs);
-			}
-
-			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.LineNumberTable(476)]
-			public override com.google.protobuf.Message.Builder __nf55e394bae931816e175a318(com.google.protobuf.Descriptors.FieldDescriptor dfd, object obj)
-			{
-				return addRepeatedField(dfd, obj);
-			}
-
-			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.LineNumberTable(476)]
-			public override com.google.protobuf.Message.Builder __nc0dcc052ed0f15c274b07016(com.google.protobuf.Descriptors.FieldDescriptor dfd, int i, object obj)
-			{
-				return setRepeatedField(dfd, i, obj);
-			}
-
-			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.LineNumberTable(476)]
-			public override com.google.protobuf.Message.Builder __n6974a7cde9d46cc41a8a5fdf(com.google.protobuf.Descriptors.OneofDescriptor dod)
-			{
-				return clearOneof(dod);
-			}
-
-			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.LineNumberTable(476)]
-			public override com.google.protobuf.Message.Builder __naf901670dd1cd61bb3ecb5d5(com.google.protobuf.Descriptors.FieldDescriptor dfd)
-			{
-				return clearField(dfd);
-			}
-
-			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.LineNumberTable(476)]
-			public override com.google.protobuf.Message.Builder __n9e3d14d6d452837afc1dfc99(com.google.protobuf.Descriptors.FieldDescriptor dfd, object obj)
-			{
-				return setField(dfd, obj);
-			}
-
-			[global::IKVM.Attributes.Throws("java.io.IOException")]
-			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.LineNumberTable(476)]
-			public override com.google.protobuf.Message.Builder __n6de6e4907d57b2d872625f2f(com.google.protobuf.CodedInputStream cis, com.google.protobuf.ExtensionRegistryLite erl)
-			{
-				return mergeFrom(cis, erl);
-			}
-
-			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.LineNumberTable(476)]
-			public override com.google.protobuf.Message.Builder __n5a29863c39811c002e3c2751()
-			{
-				return clone();
-			}
-
-			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.LineNumberTable(476)]
-			public com.google.protobuf.Message __ne4c47f9d09c996befe36e085()
-			{
-				return buildPartial();
-			}
-
-			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.LineNumberTable(476)]
-			public com.google.protobuf.Message __n54dadc30d9a157bc2a2072c3()
-			{
-				return build();
-			}
-
-			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.LineNumberTable(476)]
-			public override com.google.protobuf.Message.Builder __n6de6e4907d57b2d872625f2f(com.google.protobuf.Message m)
-			{
-				return mergeFrom(m);
-			}
-
-			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.LineNumberTable(476)]
-			public override com.google.protobuf.Message.Builder __ncf3599c2f6a0d24b1ef6a699()
-			{
-				return clear();
-			}
-
-			[global::IKVM.Attributes.Throws("java.io.IOException")]
-			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.LineNumberTable(476)]
-			public override com.google.protobuf.MessageLite.Builder __n6de6e4907d57b2d872625f2f(com.google.protobuf.CodedInputStream cis, com.google.protobuf.ExtensionRegistryLite erl)
-			{
-				return mergeFrom(cis, erl);
-			}
-
-			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.LineNumberTable(476)]
-			public override com.google.protobuf.MessageLite.Builder __n5a29863c39811c002e3c2751()
-			{
-				return clone();
-			}
-
-			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.LineNumberTable(476)]
-			public com.google.protobuf.MessageLite __ne4c47f9d09c996befe36e085()
-			{
-				return buildPartial();
-			}
-
-			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.LineNumberTable(476)]
-			public com.google.protobuf.MessageLite __n54dadc30d9a157bc2a2072c3()
-			{
-				return build();
-			}
-
-			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.LineNumberTable(476)]
-			public override com.google.protobuf.MessageLite.Builder __ncf3599c2f6a0d24b1ef6a699()
-			{
-				return clear();
-			}
-
-			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.LineNumberTable(476)]
-			public com.google.protobuf.MessageLite __n9c734c7d9ca7f4af762bec1e()
-			{
-				return getDefaultInstanceForType();
-			}
-
-			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.LineNumberTable(476)]
-			public com.google.protobuf.Message __n9c734c7d9ca7f4af762bec1e()
-			{
-				return getDefaultInstanceForType();
-			}
-
-			[global::IKVM.Attributes.Throws("java.io.IOException")]
-			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.LineNumberTable(476)]
-			public override com.google.protobuf.AbstractMessageLite.Builder __n6de6e4907d57b2d872625f2f(com.google.protobuf.CodedInputStream cis, com.google.protobuf.ExtensionRegistryLite erl)
-			{
-				return mergeFrom(cis, erl);
-			}
-
-			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.LineNumberTable(476)]
-			public override com.google.protobuf.AbstractMessageLite.Builder __n5a29863c39811c002e3c2751()
-			{
-				return clone();
-			}
-
-			[global::IKVM.Attributes.Throws("java.lang.CloneNotSupportedException")]
-			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[global::IKVM.Attributes.LineNumberTable(476)]
-			public override object __n5a29863c39811c002e3c2751()
-			{
-				return clone();
-			}
-
 			// The unused parser argument only distinguishes this internal constructor so the outer
 			// class can reach the private one.
 			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic)]
@@ -1801,12 +1442,12 @@ namespace apache.rocketmq.v2
 
 			com.google.protobuf.Message com.google.protobuf.MessageOrBuilder.getDefaultInstanceForType()
 			{
-				return __n9c734c7d9ca7f4af762bec1e();
+				return getDefaultInstanceForType();
 			}
 
 			com.google.protobuf.MessageLite com.google.protobuf.MessageLiteOrBuilder.getDefaultInstanceForType()
 			{
-				return __n9c734c7d9ca7f4af762bec1e();
+				return getDefaultInstanceForType();
 			}
 		}
 
@@ -1816,6 +1457,7 @@ namespace apache.rocketmq.v2
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Synthetic)]
 		internal partial class SwitchMap : java.lang.Object
 		{
+			internal static int[] axlq;
 			/// <summary>
 			/// Built once and indexed by ContentCase ordinal. Each slot holds the number 1 to 4
 			/// switched on in mergeFrom. If a constant cannot be found, its NoSuchFieldError is
@@ -1871,7 +1513,7 @@ namespace apache.rocketmq.v2
 		{
 			[global::IKVM.Attributes.Throws("com.google.protobuf.InvalidProtocolBufferException")]
 			[global::IKVM.Attributes.LineNumberTable(1164)]
-			public virtual ReceiveMessageResponse parsePartialFrom(com.google.protobuf.CodedInputStream input, com.google.protobuf.ExtensionRegistryLite extensionRegistry)
+			public override object parsePartialFrom(com.google.protobuf.CodedInputStream input, com.google.protobuf.ExtensionRegistryLite extensionRegistry)
 			{
 				return new ReceiveMessageResponse(input, extensionRegistry, (ResponseParser)null);
 			}
@@ -1879,13 +1521,6 @@ namespace apache.rocketmq.v2
 			/// <summary>
 			/// The object-typed override satisfies AbstractParser and forwards to the typed method.
 			/// </summary>
-			[global::IKVM.Attributes.Throws("com.google.protobuf.InvalidProtocolBufferException")]
-			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-			[global::IKVM.Attributes.LineNumberTable(1158)]
-			public override object parsePartialFrom(com.google.protobuf.CodedInputStream input, com.google.protobuf.ExtensionRegistryLite extensionRegistry)
-			{
-				return parsePartialFrom(input, extensionRegistry);
-			}
 
 			[global::IKVM.Attributes.LineNumberTable(1158)]
 			internal ResponseParser()
@@ -1900,6 +1535,12 @@ namespace apache.rocketmq.v2
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Enum)]
 		public sealed partial class ContentCase : java.lang.Enum, com.google.protobuf.Internal.EnumLite, com.google.protobuf.AbstractMessageLite.InternalOneOfEnum
 		{
+			internal static global::apache.rocketmq.v2.ReceiveMessageResponse.ContentCase aybx;
+			internal static global::apache.rocketmq.v2.ReceiveMessageResponse.ContentCase ayby;
+			internal static global::apache.rocketmq.v2.ReceiveMessageResponse.ContentCase aybz;
+			internal static global::apache.rocketmq.v2.ReceiveMessageResponse.ContentCase ayca;
+			internal static global::apache.rocketmq.v2.ReceiveMessageResponse.ContentCase[] aycb;
+			internal int value;
 			/// <summary>
 			/// <code>.apache.rocketmq.v2.Status status = 1;</code>
 			/// </summary>

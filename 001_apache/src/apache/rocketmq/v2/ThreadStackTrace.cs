@@ -19,8 +19,14 @@ namespace apache.rocketmq.v2
 {
 	[Serializable]
 	[Implements(new string[] { "apache.rocketmq.v2.ThreadStackTraceOrBuilder" })]
-	public sealed partial class ThreadStackTrace : GeneratedMessageV3, ThreadStackTraceOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
+	public sealed partial class ThreadStackTrace : GeneratedMessageV3, ThreadStackTraceOrBuilder, com.google.protobuf.MessageOrBuilder, MessageLiteOrBuilder
 	{
+		internal static global::apache.rocketmq.v2.ThreadStackTrace DEFAULT_INSTANCE;
+		internal static global::com.google.protobuf.Parser PARSER;
+		internal int bitField0_;
+		internal byte memoizedIsInitialized = unchecked((byte)(-1));
+		internal object nonce_ = "";
+		internal object threadStackTrace_ = "";
 		[SpecialName]
 		public static void classInit()
 		{
@@ -689,64 +695,6 @@ namespace apache.rocketmq.v2
 			return PARSER;
 		}
 
-		// These members forward the interface-typed signatures to the typed methods above, so
-		// every interface view of the message behaves the same.
-		[Modifiers(Modifiers.Protected | Modifiers.Bridge | Modifiers.Synthetic)]
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		[LineNumberTable((ushort)9)]
-		protected internal Message.Builder __n19d7ef6c9e27195ab72dcbd4([In] GeneratedMessageV3.BuilderParent gmvbp)
-		{
-			return newBuilderForType(gmvbp);
-		}
-
-		[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		[LineNumberTable((ushort)9)]
-		public Message.Builder __n6d8585a04abcb6470d26aa06()
-		{
-			return toBuilder();
-		}
-
-		[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		[LineNumberTable((ushort)9)]
-		public Message.Builder __n19d7ef6c9e27195ab72dcbd4()
-		{
-			return newBuilderForType();
-		}
-
-		[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		[LineNumberTable((ushort)9)]
-		public MessageLite.Builder __n6d8585a04abcb6470d26aa06()
-		{
-			return toBuilder();
-		}
-
-		[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		[LineNumberTable((ushort)9)]
-		public MessageLite.Builder __n19d7ef6c9e27195ab72dcbd4()
-		{
-			return newBuilderForType();
-		}
-
-		[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		[LineNumberTable((ushort)9)]
-		public MessageLite __n9c734c7d9ca7f4af762bec1e()
-		{
-			return getDefaultInstanceForType();
-		}
-
-		[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		[LineNumberTable((ushort)9)]
-		public Message __n9c734c7d9ca7f4af762bec1e()
-		{
-			return getDefaultInstanceForType();
-		}
-
 		[Throws(new string[] { "com.google.protobuf.InvalidProtocolBufferException" })]
 		[Modifiers(Modifiers.Synthetic)]
 		[LineNumberTable((ushort)9)]
@@ -766,14 +714,14 @@ namespace apache.rocketmq.v2
 			PARSER = new ThreadStackTraceParser();
 		}
 
-		Message MessageOrBuilder.getDefaultInstanceForType()
+		com.google.protobuf.Message com.google.protobuf.MessageOrBuilder.getDefaultInstanceForType()
 		{
-			return __n9c734c7d9ca7f4af762bec1e();
+			return getDefaultInstanceForType();
 		}
 
 		MessageLite MessageLiteOrBuilder.getDefaultInstanceForType()
 		{
-			return __n9c734c7d9ca7f4af762bec1e();
+			return getDefaultInstanceForType();
 		}
 
 		// Used by .NET serialization. The state is restored by the base class.
@@ -785,8 +733,11 @@ namespace apache.rocketmq.v2
 
 		[Signature("Lcom/google/protobuf/GeneratedMessageV3$Builder<Lapache/rocketmq/v2/ThreadStackTrace$Builder;>;Lapache/rocketmq/v2/ThreadStackTraceOrBuilder;")]
 		[Implements(new string[] { "apache.rocketmq.v2.ThreadStackTraceOrBuilder" })]
-		public sealed partial class Builder : GeneratedMessageV3.Builder, ThreadStackTraceOrBuilder, MessageOrBuilder, MessageLiteOrBuilder
+		public sealed partial class Builder : GeneratedMessageV3.Builder, ThreadStackTraceOrBuilder, com.google.protobuf.MessageOrBuilder, MessageLiteOrBuilder
 		{
+			internal int bitField0_;
+			internal object nonce_ = "";
+			internal object threadStackTrace_ = "";
 			[LineNumberTable(new byte[]
 			{
 				161, 107, 106, 109, 108, 134, 104, 110, 108, 134,
@@ -980,7 +931,7 @@ namespace apache.rocketmq.v2
 			{
 				161, 98, 104, 143, 104
 			})]
-			public new ThreadStackTrace.Builder mergeFrom(Message other)
+			public new ThreadStackTrace.Builder mergeFrom(com.google.protobuf.Message other)
 			{
 				if (other is ThreadStackTrace)
 				{
@@ -1206,317 +1157,6 @@ namespace apache.rocketmq.v2
 				return this;
 			}
 
-			// These members forward the interface-typed signatures to the typed builder methods,
-			// so every interface view of the builder behaves the same.
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable((ushort)357)]
-			public GeneratedMessageV3.Builder __n8418ee9d0054e71639886146([In] UnknownFieldSet ufs)
-			{
-				return mergeUnknownFields(ufs);
-			}
-
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable((ushort)357)]
-			public GeneratedMessageV3.Builder __n597fc2edc8455638a4d48ab7([In] UnknownFieldSet ufs)
-			{
-				return setUnknownFields(ufs);
-			}
-
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable((ushort)357)]
-			public GeneratedMessageV3.Builder __nf55e394bae931816e175a318([In] FieldDescriptor dfd, [In] object obj)
-			{
-				return addRepeatedField(dfd, obj);
-			}
-
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable((ushort)357)]
-			public GeneratedMessageV3.Builder __nc0dcc052ed0f15c274b07016([In] FieldDescriptor dfd, [In] int i, [In] object obj)
-			{
-				return setRepeatedField(dfd, i, obj);
-			}
-
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable((ushort)357)]
-			public GeneratedMessageV3.Builder __n6974a7cde9d46cc41a8a5fdf([In] OneofDescriptor dod)
-			{
-				return clearOneof(dod);
-			}
-
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable((ushort)357)]
-			public GeneratedMessageV3.Builder __naf901670dd1cd61bb3ecb5d5([In] FieldDescriptor dfd)
-			{
-				return clearField(dfd);
-			}
-
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable((ushort)357)]
-			public GeneratedMessageV3.Builder __n9e3d14d6d452837afc1dfc99([In] FieldDescriptor dfd, [In] object obj)
-			{
-				return setField(dfd, obj);
-			}
-
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable((ushort)357)]
-			public GeneratedMessageV3.Builder __ncf3599c2f6a0d24b1ef6a699()
-			{
-				return clear();
-			}
-
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable((ushort)357)]
-			public GeneratedMessageV3.Builder __n5a29863c39811c002e3c2751()
-			{
-				return clone();
-			}
-
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable((ushort)357)]
-			public override AbstractMessage.Builder __n8418ee9d0054e71639886146([In] UnknownFieldSet ufs)
-			{
-				return mergeUnknownFields(ufs);
-			}
-
-			[Throws(new string[] { "java.io.IOException" })]
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable((ushort)357)]
-			public AbstractMessage.Builder __n6de6e4907d57b2d872625f2f([In] CodedInputStream cis, [In] ExtensionRegistryLite erl)
-			{
-				return mergeFrom(cis, erl);
-			}
-
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable((ushort)357)]
-			public AbstractMessage.Builder __n6de6e4907d57b2d872625f2f([In] Message m)
-			{
-				return mergeFrom(m);
-			}
-
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable((ushort)357)]
-			public override AbstractMessage.Builder __ncf3599c2f6a0d24b1ef6a699()
-			{
-				return clear();
-			}
-
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable((ushort)357)]
-			public override AbstractMessage.Builder __n6974a7cde9d46cc41a8a5fdf([In] OneofDescriptor dod)
-			{
-				return clearOneof(dod);
-			}
-
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable((ushort)357)]
-			public override AbstractMessage.Builder __n5a29863c39811c002e3c2751()
-			{
-				return clone();
-			}
-
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable((ushort)357)]
-			public override Message.Builder __n8418ee9d0054e71639886146([In] UnknownFieldSet ufs)
-			{
-				return mergeUnknownFields(ufs);
-			}
-
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable((ushort)357)]
-			public override Message.Builder __n597fc2edc8455638a4d48ab7([In] UnknownFieldSet ufs)
-			{
-				return setUnknownFields(ufs);
-			}
-
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable((ushort)357)]
-			public override Message.Builder __nf55e394bae931816e175a318([In] FieldDescriptor dfd, [In] object obj)
-			{
-				return addRepeatedField(dfd, obj);
-			}
-
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable((ushort)357)]
-			public override Message.Builder __nc0dcc052ed0f15c274b07016([In] FieldDescriptor dfd, [In] int i, [In] object obj)
-			{
-				return setRepeatedField(dfd, i, obj);
-			}
-
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable((ushort)357)]
-			public override Message.Builder __n6974a7cde9d46cc41a8a5fdf([In] OneofDescriptor dod)
-			{
-				return clearOneof(dod);
-			}
-
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable((ushort)357)]
-			public override Message.Builder __naf901670dd1cd61bb3ecb5d5([In] FieldDescriptor dfd)
-			{
-				return clearField(dfd);
-			}
-
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable((ushort)357)]
-			public override Message.Builder __n9e3d14d6d452837afc1dfc99([In] FieldDescriptor dfd, [In] object obj)
-			{
-				return setField(dfd, obj);
-			}
-
-			[Throws(new string[] { "java.io.IOException" })]
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable((ushort)357)]
-			public override Message.Builder __n6de6e4907d57b2d872625f2f([In] CodedInputStream cis, [In] ExtensionRegistryLite erl)
-			{
-				return mergeFrom(cis, erl);
-			}
-
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable((ushort)357)]
-			public override Message.Builder __n5a29863c39811c002e3c2751()
-			{
-				return clone();
-			}
-
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable((ushort)357)]
-			public Message __ne4c47f9d09c996befe36e085()
-			{
-				return buildPartial();
-			}
-
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable((ushort)357)]
-			public Message __n54dadc30d9a157bc2a2072c3()
-			{
-				return build();
-			}
-
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable((ushort)357)]
-			public override Message.Builder __n6de6e4907d57b2d872625f2f([In] Message m)
-			{
-				return mergeFrom(m);
-			}
-
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable((ushort)357)]
-			public override Message.Builder __ncf3599c2f6a0d24b1ef6a699()
-			{
-				return clear();
-			}
-
-			[Throws(new string[] { "java.io.IOException" })]
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable((ushort)357)]
-			public override MessageLite.Builder __n6de6e4907d57b2d872625f2f([In] CodedInputStream cis, [In] ExtensionRegistryLite erl)
-			{
-				return mergeFrom(cis, erl);
-			}
-
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable((ushort)357)]
-			public override MessageLite.Builder __n5a29863c39811c002e3c2751()
-			{
-				return clone();
-			}
-
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable((ushort)357)]
-			public MessageLite __ne4c47f9d09c996befe36e085()
-			{
-				return buildPartial();
-			}
-
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable((ushort)357)]
-			public MessageLite __n54dadc30d9a157bc2a2072c3()
-			{
-				return build();
-			}
-
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable((ushort)357)]
-			public override MessageLite.Builder __ncf3599c2f6a0d24b1ef6a699()
-			{
-				return clear();
-			}
-
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable((ushort)357)]
-			public MessageLite __n9c734c7d9ca7f4af762bec1e()
-			{
-				return getDefaultInstanceForType();
-			}
-
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable((ushort)357)]
-			public Message __n9c734c7d9ca7f4af762bec1e()
-			{
-				return getDefaultInstanceForType();
-			}
-
-			[Throws(new string[] { "java.io.IOException" })]
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable((ushort)357)]
-			public override AbstractMessageLite.Builder __n6de6e4907d57b2d872625f2f([In] CodedInputStream cis, [In] ExtensionRegistryLite erl)
-			{
-				return mergeFrom(cis, erl);
-			}
-
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable((ushort)357)]
-			public override AbstractMessageLite.Builder __n5a29863c39811c002e3c2751()
-			{
-				return clone();
-			}
-
-			[Throws(new string[] { "java.lang.CloneNotSupportedException" })]
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			[LineNumberTable((ushort)357)]
-			public override object __n5a29863c39811c002e3c2751()
-			{
-				return clone();
-			}
-
 			[Modifiers(Modifiers.Synthetic)]
 			[LineNumberTable((ushort)357)]
 			internal Builder([In] ThreadStackTraceParser marker)
@@ -1531,14 +1171,14 @@ namespace apache.rocketmq.v2
 			{
 			}
 
-			Message MessageOrBuilder.getDefaultInstanceForType()
+			com.google.protobuf.Message com.google.protobuf.MessageOrBuilder.getDefaultInstanceForType()
 			{
-				return __n9c734c7d9ca7f4af762bec1e();
+				return getDefaultInstanceForType();
 			}
 
 			MessageLite MessageLiteOrBuilder.getDefaultInstanceForType()
 			{
-				return __n9c734c7d9ca7f4af762bec1e();
+				return getDefaultInstanceForType();
 			}
 		}
 
@@ -1564,17 +1204,9 @@ namespace apache.rocketmq.v2
 			/// </summary>
 			[Throws(new string[] { "com.google.protobuf.InvalidProtocolBufferException" })]
 			[LineNumberTable((ushort)708)]
-			public virtual ThreadStackTrace parsePartialFrom([In] CodedInputStream input, [In] ExtensionRegistryLite extensionRegistry)
-			{
-				return new ThreadStackTrace(input, extensionRegistry, (ThreadStackTraceParser)null);
-			}
-
-			[Throws(new string[] { "com.google.protobuf.InvalidProtocolBufferException" })]
-			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			[LineNumberTable((ushort)702)]
 			public override object parsePartialFrom([In] CodedInputStream input, [In] ExtensionRegistryLite extensionRegistry)
 			{
-				return parsePartialFrom(input, extensionRegistry);
+				return new ThreadStackTrace(input, extensionRegistry, (ThreadStackTraceParser)null);
 			}
 
 			[HideFromJava]
