@@ -2,9 +2,6 @@
 
 namespace apache.rocketmq.v2 {
   #region Service generation code
-  [IKVM.Attributes.NonNestedInnerClass("apache.rocketmq.v2.AdminGrpc$AdminMethodDescriptorSupplier")]
-  [IKVM.Attributes.NonNestedInnerClass("apache.rocketmq.v2.AdminGrpc$AdminFileDescriptorSupplier")]
-  [IKVM.Attributes.NonNestedInnerClass("apache.rocketmq.v2.AdminGrpc$AdminBaseDescriptorSupplier")]
   public sealed partial class AdminGrpc : global::java.lang.Object
   {
     public sealed partial class AdminBlockingStub : global::io.grpc.stub.AbstractBlockingStub {

@@ -50,12 +50,10 @@ public sealed partial class AdminGrpc : global::java.lang.Object {
                     // UNARY means one request in and one response out. Each marshaller is built
                     // from the message's default instance, which serves as the prototype for
                     // parsing incoming bytes.
-                    global::io.grpc.MethodDescriptor.Builder builder = global::io.grpc.MethodDescriptor.newBuilder().setType(global::io.grpc.MethodDescriptor.MethodType.UNARY).setFullMethodName(global::io.grpc.MethodDescriptor.generateFullMethodName(SERVICE_NAME, "ChangeLogLevel")).setSampledToLocalTracing(true).setRequestMarshaller(AdminGrpc.marshaller((global::com.google.protobuf.Message) global::apache.rocketmq.v2.ChangeLogLevelRequest.getDefaultInstance())).setResponseMarshaller(AdminGrpc.marshaller((global::com.google.protobuf.Message) global::apache.rocketmq.v2.ChangeLogLevelResponse.getDefaultInstance()));
-                    // Resolves the supplier class and checks that it can be constructed before its
-                    // constructor handle runs. If this or anything up to build() throws, the field
-                    // stays null, so the next caller retries from the start.
-                    global::IKVM.Runtime.ByteCodeHelper.DynamicNewCheckOnly(AdminGrpc.getMethodDescriptorSupplierClass());
-                    object obj2 = AdminGrpc.newMethodDescriptorSupplier("ChangeLogLevel");
+                    global::io.grpc.MethodDescriptor.Builder builder = global::io.grpc.MethodDescriptor.newBuilder().setType(global::io.grpc.MethodDescriptor.MethodType.UNARY).setFullMethodName(global::io.grpc.MethodDescriptor.generateFullMethodName(SERVICE_NAME, "ChangeLogLevel")).setSampledToLocalTracing(true).setRequestMarshaller(global::io.grpc.protobuf.ProtoUtils.marshaller((global::com.google.protobuf.Message) global::apache.rocketmq.v2.ChangeLogLevelRequest.getDefaultInstance())).setResponseMarshaller(global::io.grpc.protobuf.ProtoUtils.marshaller((global::com.google.protobuf.Message) global::apache.rocketmq.v2.ChangeLogLevelResponse.getDefaultInstance()));
+                    // If anything up to build() throws, the field stays null, so the next caller
+                    // retries from the start.
+                    object obj2 = new AdminMethodDescriptorSupplier("ChangeLogLevel");
                     // The field is written only after build() returns, so other threads never see
                     // a half-built descriptor.
                     global::io.grpc.MethodDescriptor methodDescriptor1 = AdminGrpc.changeLogLevelMethod = builder.setSchemaDescriptor(obj2).build();
@@ -122,8 +120,7 @@ public sealed partial class AdminGrpc : global::java.lang.Object {
                     // Like the method descriptor, this is built once under the class lock. The
                     // service carries exactly one method, ChangeLogLevel.
                     global::io.grpc.ServiceDescriptor.Builder builder = global::io.grpc.ServiceDescriptor.newBuilder(SERVICE_NAME);
-                    global::IKVM.Runtime.ByteCodeHelper.DynamicNewCheckOnly(AdminGrpc.getFileDescriptorSupplierClass());
-                    object obj2 = AdminGrpc.newFileDescriptorSupplier();
+                    object obj2 = new AdminFileDescriptorSupplier();
                     // getChangeLogLevelMethod takes the same class lock while this thread already
                     // holds it. The monitor is reentrant, so this nests instead of deadlocking.
                     global::io.grpc.ServiceDescriptor serviceDescriptor1 = global::apache.rocketmq.v2.AdminGrpc.serviceDescriptor = builder.setSchemaDescriptor(obj2).addMethod(global::apache.rocketmq.v2.AdminGrpc.getChangeLogLevelMethod()).build();
@@ -189,7 +186,7 @@ public sealed partial class AdminGrpc : global::java.lang.Object {
 
         [global::IKVM.Attributes.LineNumberTableAttribute(57)]
         public virtual global::apache.rocketmq.v2.AdminGrpc.AdminStub newStub(global::io.grpc.Channel channel, global::io.grpc.CallOptions callOptions) {
-            return new global::apache.rocketmq.v2.AdminGrpc.AdminStub(channel, callOptions, (global::apache.rocketmq.v2.AdminGrpc.AdminStubFactory) null);
+            return new global::apache.rocketmq.v2.AdminGrpc.AdminStub(channel, callOptions);
         }
 
         /// <summary>
@@ -217,7 +214,7 @@ public sealed partial class AdminGrpc : global::java.lang.Object {
 
         [global::IKVM.Attributes.LineNumberTableAttribute(72)]
         public virtual global::apache.rocketmq.v2.AdminGrpc.AdminBlockingStub newStub(global::io.grpc.Channel channel, global::io.grpc.CallOptions callOptions) {
-            return new global::apache.rocketmq.v2.AdminGrpc.AdminBlockingStub(channel, callOptions, (global::apache.rocketmq.v2.AdminGrpc.AdminStubFactory) null);
+            return new global::apache.rocketmq.v2.AdminGrpc.AdminBlockingStub(channel, callOptions);
         }
 
         [global::IKVM.Attributes.LineNumberTableAttribute(69)]
@@ -241,7 +238,7 @@ public sealed partial class AdminGrpc : global::java.lang.Object {
 
         [global::IKVM.Attributes.LineNumberTableAttribute(87)]
         public virtual global::apache.rocketmq.v2.AdminGrpc.AdminFutureStub newStub(global::io.grpc.Channel channel, global::io.grpc.CallOptions callOptions) {
-            return new global::apache.rocketmq.v2.AdminGrpc.AdminFutureStub(channel, callOptions, (global::apache.rocketmq.v2.AdminGrpc.AdminStubFactory) null);
+            return new global::apache.rocketmq.v2.AdminGrpc.AdminFutureStub(channel, callOptions);
         }
 
         [global::IKVM.Attributes.LineNumberTableAttribute(84)]
@@ -298,80 +295,5 @@ public sealed partial class AdminGrpc : global::java.lang.Object {
         [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
         private readonly int methodId;
     }
-
-    /// <summary>
-    /// Looks up ProtoUtils.marshaller once through a method handle and caches it. The volatile
-    /// write publishes the handle to other threads.
-    /// </summary>
-    internal static global::io.grpc.MethodDescriptor.Marshaller marshaller(global::com.google.protobuf.Message message) {
-        if ((object) AdminGrpc.marshallerHandle == null) {
-            System.Threading.Volatile.Write(ref AdminGrpc.marshallerHandle, global::IKVM.Runtime.ByteCodeHelper.DynamicBinderMemberLookup<global::IKVM.Runtime.MH<global::com.google.protobuf.Message, global::io.grpc.MethodDescriptor.Marshaller>>(6, "io.grpc.protobuf.ProtoUtils", "marshaller", "(Lcom.google.protobuf.Message;)Lio.grpc.MethodDescriptor$Marshaller;", AdminGrpc.getCallerID()));
-        }
-        return AdminGrpc.marshallerHandle.Invoke(message);
-    }
-
-    /// <summary>
-    /// This subclass identifies AdminGrpc to the runtime's member lookups, which use it when
-    /// checking access.
-    /// </summary>
-    private sealed class CallerIDImpl : global::ikvm.@internal.CallerID {
-        internal CallerIDImpl() {
-        }
-    }
-
-    /// <summary>
-    /// Created lazily on first use. Every dynamic lookup in this class passes the same caller
-    /// identity.
-    /// </summary>
-    internal static global::ikvm.@internal.CallerID getCallerID() {
-        if ((object) AdminGrpc.callerID == null) {
-            AdminGrpc.callerID = new AdminGrpc.CallerIDImpl();
-        }
-        return AdminGrpc.callerID;
-    }
-
-    internal static global::IKVM.Runtime.MH<global::com.google.protobuf.Message, global::io.grpc.MethodDescriptor.Marshaller> marshallerHandle;
-    [global::System.Runtime.CompilerServices.SpecialName]
-    private static global::ikvm.@internal.CallerID callerID;
-
-    internal static global::java.lang.Class getMethodDescriptorSupplierClass() {
-        if ((object) AdminGrpc.methodDescriptorSupplierClass == null) {
-            AdminGrpc.methodDescriptorSupplierClass = global::IKVM.Runtime.ByteCodeHelper.DynamicClassLiteral("apache.rocketmq.v2.AdminGrpc$AdminMethodDescriptorSupplier", AdminGrpc.getCallerID());
-        }
-        return AdminGrpc.methodDescriptorSupplierClass;
-    }
-    internal static global::java.lang.Class methodDescriptorSupplierClass;
-
-    /// <summary>
-    /// Each descriptor supplier is created through a cached constructor handle taking the method
-    /// name, for example "ChangeLogLevel".
-    /// </summary>
-    internal static object newMethodDescriptorSupplier(string methodName) {
-        if ((object) AdminGrpc.methodDescriptorSupplierConstructor == null) {
-            System.Threading.Volatile.Write(ref AdminGrpc.methodDescriptorSupplierConstructor, global::IKVM.Runtime.ByteCodeHelper.DynamicBinderMemberLookup<global::IKVM.Runtime.MH<string, object>>(8, "apache.rocketmq.v2.AdminGrpc$AdminMethodDescriptorSupplier", "<init>", "(Ljava.lang.String;)V", AdminGrpc.getCallerID()));
-        }
-        return AdminGrpc.methodDescriptorSupplierConstructor.Invoke(methodName);
-    }
-    internal static global::IKVM.Runtime.MH<string, object> methodDescriptorSupplierConstructor;
-
-    internal static global::java.lang.Class getFileDescriptorSupplierClass() {
-        if ((object) AdminGrpc.fileDescriptorSupplierClass == null) {
-            AdminGrpc.fileDescriptorSupplierClass = global::IKVM.Runtime.ByteCodeHelper.DynamicClassLiteral("apache.rocketmq.v2.AdminGrpc$AdminFileDescriptorSupplier", AdminGrpc.getCallerID());
-        }
-        return AdminGrpc.fileDescriptorSupplierClass;
-    }
-    internal static global::java.lang.Class fileDescriptorSupplierClass;
-
-    /// <summary>
-    /// Same pattern as newMethodDescriptorSupplier, but this constructor takes no arguments. The
-    /// result becomes the schema descriptor of the whole service.
-    /// </summary>
-    internal static object newFileDescriptorSupplier() {
-        if ((object) AdminGrpc.fileDescriptorSupplierConstructor == null) {
-            System.Threading.Volatile.Write(ref AdminGrpc.fileDescriptorSupplierConstructor, global::IKVM.Runtime.ByteCodeHelper.DynamicBinderMemberLookup<global::IKVM.Runtime.MH<object>>(8, "apache.rocketmq.v2.AdminGrpc$AdminFileDescriptorSupplier", "<init>", "()V", AdminGrpc.getCallerID()));
-        }
-        return AdminGrpc.fileDescriptorSupplierConstructor.Invoke();
-    }
-    internal static global::IKVM.Runtime.MH<object> fileDescriptorSupplierConstructor;
 }
 }

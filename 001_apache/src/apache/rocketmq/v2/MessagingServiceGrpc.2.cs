@@ -38,7 +38,7 @@ namespace apache.rocketmq.v2
 			/// just applied is lost.
 			/// </summary>
 			[global::IKVM.Attributes.LineNumberTableAttribute(693)]
-			protected internal new global::apache.rocketmq.v2.MessagingServiceGrpc.MessagingServiceStub build(global::io.grpc.Channel channel, global::io.grpc.CallOptions callOptions)
+			protected override global::apache.rocketmq.v2.MessagingServiceGrpc.MessagingServiceStub build(global::io.grpc.Channel channel, global::io.grpc.CallOptions callOptions)
 			{
 				return new global::apache.rocketmq.v2.MessagingServiceGrpc.MessagingServiceStub(channel, callOptions);
 			}
@@ -183,7 +183,7 @@ namespace apache.rocketmq.v2
 			/// the blocking methods.
 			/// </summary>
 			[global::IKVM.Attributes.LineNumberTableAttribute(889)]
-			protected internal new global::apache.rocketmq.v2.MessagingServiceGrpc.MessagingServiceBlockingStub build(global::io.grpc.Channel channel, global::io.grpc.CallOptions callOptions)
+			protected override global::apache.rocketmq.v2.MessagingServiceGrpc.MessagingServiceBlockingStub build(global::io.grpc.Channel channel, global::io.grpc.CallOptions callOptions)
 			{
 				return new global::apache.rocketmq.v2.MessagingServiceGrpc.MessagingServiceBlockingStub(channel, callOptions);
 			}
@@ -314,7 +314,7 @@ namespace apache.rocketmq.v2
 			/// the channel and options given.
 			/// </summary>
 			[global::IKVM.Attributes.LineNumberTableAttribute(1061)]
-			protected internal new global::apache.rocketmq.v2.MessagingServiceGrpc.MessagingServiceFutureStub build(global::io.grpc.Channel channel, global::io.grpc.CallOptions callOptions)
+			protected override global::apache.rocketmq.v2.MessagingServiceGrpc.MessagingServiceFutureStub build(global::io.grpc.Channel channel, global::io.grpc.CallOptions callOptions)
 			{
 				return new global::apache.rocketmq.v2.MessagingServiceGrpc.MessagingServiceFutureStub(channel, callOptions);
 			}

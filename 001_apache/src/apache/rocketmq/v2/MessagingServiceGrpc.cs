@@ -349,7 +349,7 @@ namespace apache.rocketmq.v2 {
       /// </summary>
       public virtual io.grpc.stub.AbstractStub newStub(io.grpc.Channel channel, io.grpc.CallOptions callOptions)
       {
-        return new MessagingServiceStub(channel, callOptions);
+        return new MessagingServiceStub(channel, callOptions, null);
       }
     }
 
@@ -361,7 +361,7 @@ namespace apache.rocketmq.v2 {
 
       public virtual io.grpc.stub.AbstractStub newStub(io.grpc.Channel channel, io.grpc.CallOptions callOptions)
       {
-        return new MessagingServiceBlockingStub(channel, callOptions);
+        return new MessagingServiceBlockingStub(channel, callOptions, null);
       }
     }
 
@@ -373,7 +373,7 @@ namespace apache.rocketmq.v2 {
 
       public virtual io.grpc.stub.AbstractStub newStub(io.grpc.Channel channel, io.grpc.CallOptions callOptions)
       {
-        return new MessagingServiceFutureStub(channel, callOptions);
+        return new MessagingServiceFutureStub(channel, callOptions, null);
       }
     }
 
