@@ -41,7 +41,12 @@ public class ServerTabViewModel : TabViewModel
     public List<BrokerModel> BrokerModelsCache { get; } = new();
 
     public ObservableCollection<TopicModel> TopicModels { get; } = new();
+    /// <summary>
+    /// The topics the SYSTEM / RETRY / DLQ toggles let through; the topic search lists from it.
+    /// </summary>
     public List<TopicModel> TopicModelsCache { get; } = new();
+
+    private readonly List<TopicModel> _allTopicModels = new();
 
     public ObservableCollection<ConsumeGroupInfoModel> ConsumeGroupInfoModels { get; } = new();
     public List<ConsumeGroupInfoModel> ConsumeGroupInfoModelsCache { get; } = new();
@@ -177,8 +182,8 @@ public class ServerTabViewModel : TabViewModel
                 IsRetryGroupTopic = t.isRetryGroupTopic(),
                 IsDlqGroupTopic = t.isDLQGroupTopic()
             }).OrderBy(t => t.Name).ToList();
-            TopicModelsCache.Clear();
-            TopicModelsCache.AddRange(topicModels);
+            _allTopicModels.Clear();
+            _allTopicModels.AddRange(topicModels);
             FilterTopics();
         }
         catch (Exception e)
@@ -194,15 +199,14 @@ public class ServerTabViewModel : TabViewModel
 
     private void FilterTopics()
     {
+        TopicModelsCache.Clear();
+        TopicModelsCache.AddRange(_allTopicModels.Where(topicModel => (!topicModel.IsSystemTopic || ShowSystemTopic)
+                                                                     && (!topicModel.IsRetryGroupTopic || ShowRetryTopic)
+                                                                     && (!topicModel.IsDlqGroupTopic || ShowDlqTopic)));
         TopicModels.Clear();
         foreach (var topicModel in TopicModelsCache)
         {
-            if ((!topicModel.IsSystemTopic || ShowSystemTopic)
-                && (!topicModel.IsRetryGroupTopic || ShowRetryTopic)
-                && (!topicModel.IsDlqGroupTopic || ShowDlqTopic))
-            {
-                TopicModels.Add(topicModel);
-            }
+            TopicModels.Add(topicModel);
         }
     }
 
@@ -263,6 +267,7 @@ public class ServerTabViewModel : TabViewModel
         {
             await Task.Run(() => RocketService.DeleteTopic(topicModel.Name));
             TopicModelsCache.Remove(topicModel);
+            _allTopicModels.Remove(topicModel);
             TopicModels.Remove(topicModel);
         }
         catch (Exception e)

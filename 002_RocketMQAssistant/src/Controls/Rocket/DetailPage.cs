@@ -4,6 +4,10 @@ using Avalonia.Controls.Primitives;
 using Avalonia.Data;
 using Avalonia.Layout;
 using Avalonia.Media;
+using Avalonia.Controls.Templates;
+using RocketMQAssistant.Controls.Rocket.ConsumerGroupDetail;
+using RocketMQAssistant.Controls.Rocket.TopicDetail;
+using RocketMQAssistant.Utils;
 using RocketMQAssistant.ViewModels;
 using RocketMQAssistant.ViewModels.Rocket;
 
@@ -32,7 +36,7 @@ public abstract class DetailPage : UserControl
         [!TextBlock.TextProperty] = new Binding(path, BindingMode.OneWay)
     };
 
-    protected static TabItem Tab(string header, string itemsPath, params Button[] buttons)
+    protected static DataGrid Table(string itemsPath)
     {
         var grid = new DataGrid
         {
@@ -46,10 +50,16 @@ public abstract class DetailPage : UserControl
         grid.Bind(DataGrid.ItemsSourceProperty, new Binding(itemsPath, BindingMode.OneWay));
         // Raw bodies and property maps have no readable cell text.
         grid.AutoGeneratingColumn += (_, e) => e.Cancel = e.PropertyType == typeof(byte[]) || e.PropertyType == typeof(Dictionary<string, string>);
+        return grid;
+    }
+
+    protected static TabItem Tab(string header, string itemsPath, params Control[] buttons)
+    {
+        var grid = Table(itemsPath);
         foreach (var button in buttons)
         {
             // Commands taking a row get the selected one.
-            if (button.Tag is true)
+            if (button is Button { Tag: true })
             {
                 button.Bind(Button.CommandParameterProperty, new Binding(nameof(DataGrid.SelectedItem)) { Source = grid });
             }
@@ -67,11 +77,49 @@ public abstract class DetailPage : UserControl
     /// <summary>
     /// A button bound to a method of the selected item; withRow passes the table's selected row.
     /// </summary>
-    protected static Button Command(string text, string method, bool withRow = false)
+    internal static Button Command(string text, string method, bool withRow = false)
     {
         var button = new Button { Content = text, Tag = withRow };
         button.Classes.Add("corner-button");
         button.Bind(Button.CommandProperty, new Binding(method));
+        return button;
+    }
+
+    internal static Control Field(string label, Control input)
+    {
+        return new StackPanel
+        {
+            Orientation = Orientation.Horizontal,
+            Spacing = 4,
+            Children = { new TextBlock { Text = label, VerticalAlignment = VerticalAlignment.Center }, input }
+        };
+    }
+
+    internal static TextBox Input(string path, double width = 120) =>
+        new() { Width = width, [!TextBox.TextProperty] = new Binding(path, BindingMode.TwoWay) };
+
+    internal static CheckBox Check(string content, string path) =>
+        new() { Content = content, [!ToggleButton.IsCheckedProperty] = new Binding(path, BindingMode.TwoWay) };
+
+    /// <summary>
+    /// Puts a table of the other items left of the tab's table.
+    /// </summary>
+    protected static TabItem Beside(string itemsPath, TabItem tab)
+    {
+        var panel = (DockPanel)tab.Content!;
+        var table = panel.Children[^1];
+        panel.Children.Remove(table);
+        Grid.SetColumn(table, 1);
+        panel.Children.Add(new Grid { ColumnDefinitions = new ColumnDefinitions("*,2*"), Children = { Table(itemsPath), table } });
+        return tab;
+    }
+
+    /// <summary>
+    /// Enables a button while the item's SkipOrResetOffsetEnabled holds.
+    /// </summary>
+    protected static Button WhenConsumed(Button button)
+    {
+        button.Bind(IsEnabledProperty, new Binding("SkipOrResetOffsetEnabled"));
         return button;
     }
 
@@ -106,7 +154,27 @@ public class BrokerDetailPage : DetailPage
         Build("BrokerAddress",
             Tab("Infos", "Infos", Command(RocketMQAssistant.Properties.Resources.Flush, "RefreshBrokerInfos")),
             Tab("Configs", "Configs", Command(RocketMQAssistant.Properties.Resources.Flush, "RefreshBrokerConfigs")),
-            Tab("Metrics", "Metrics", Command(RocketMQAssistant.Properties.Resources.Flush, "RefreshBrokerMetrics")));
+            MetricsTab());
+    }
+
+    /// <summary>
+    /// The metric families with their samples (labels and value) below each row, read from the
+    /// metrics address, which can be changed before a refresh.
+    /// </summary>
+    private static TabItem MetricsTab()
+    {
+        var tab = Tab("Metrics", "Metrics", Field("Metrics address:", Input("BrokerMetricsAddress", 320)),
+            Command(RocketMQAssistant.Properties.Resources.Flush, "RefreshBrokerMetrics"));
+        var grid = (DataGrid)((DockPanel)tab.Content!).Children[^1];
+        grid.AutoGeneratingColumn += (_, e) => e.Cancel |= e.PropertyType == typeof(List<MetricSample>);
+        grid.RowDetailsVisibilityMode = DataGridRowDetailsVisibilityMode.Visible;
+        grid.RowDetailsTemplate = new FuncDataTemplate<Metric>((metric, _) => new ItemsControl
+        {
+            Margin = new Thickness(20, 0, 0, 4),
+            ItemsSource = metric?.Items,
+            ItemTemplate = new FuncDataTemplate<MetricSample>((sample, _) => new TextBlock { Text = sample?.Labels + "  " + sample?.Value })
+        });
+        return tab;
     }
 
     protected override DirectPropertyBase<ServerTabViewModel?> ServerTabViewModelPropertyOf() => ServerTabViewModelProperty;
@@ -126,167 +194,44 @@ public class TopicDetailPage : DetailPage
         var flush = RocketMQAssistant.Properties.Resources.Flush;
         Build("Name",
             Tab("Status", "TopicStatsViewModels", Command(flush, "RefreshTopicStatsViewModels")),
-            Tab("Route", "TopicRouteModel.QueueDataModels", Command(flush, "RefreshTopicRouteModel"),
-                Command(RocketMQAssistant.Properties.Resources.EditTopicConfig, "EditTopicConfig", true)),
+            Beside("TopicRouteModel.BrokerDataModels", Tab("Route", "TopicRouteModel.QueueDataModels", Command(flush, "RefreshTopicRouteModel"),
+                Command(RocketMQAssistant.Properties.Resources.EditTopicConfig, "EditTopicConfig", true))),
             Tab("Consumers", "TopicConsumerViewModels", Command(flush, "RefreshTopicConsumerViewModels"),
-                Command(RocketMQAssistant.Properties.Resources.ResetOffsetByTimestamp, "ResetOffsetByTimestamp"),
-                Command(RocketMQAssistant.Properties.Resources.ResetOffsetByQueueId, "ResetOffsetByQueueId", true),
-                Command("Skip Message Accumulate", "SkipMessageAccumulate")),
-            Tab("Producers", "Producers"),
+                WhenConsumed(Command(RocketMQAssistant.Properties.Resources.ResetOffsetByTimestamp, "ResetOffsetByTimestamp")),
+                WhenConsumed(Command(RocketMQAssistant.Properties.Resources.ResetOffsetByQueueId, "ResetOffsetByQueueId", true)),
+                WhenConsumed(Command("Skip Message Accumulate", "SkipMessageAccumulate"))),
+            ProducersTab(),
             Tab("Config", "TopicConfigViewModels", Command(flush, "RefreshTopicConfigViewModels")),
-            MessagesTab(),
-            PublishTab());
+            MessagesTab());
     }
-
-    private static Control Field(string label, Control input)
-    {
-        return new StackPanel
-        {
-            Orientation = Orientation.Horizontal,
-            Spacing = 4,
-            Children = { new TextBlock { Text = label, VerticalAlignment = VerticalAlignment.Center }, input }
-        };
-    }
-
-    private static TextBox Input(string path, double width = 120) =>
-        new() { Width = width, [!TextBox.TextProperty] = new Binding(path, BindingMode.TwoWay) };
-
-    private static CheckBox Check(string content, string path) =>
-        new() { Content = content, [!ToggleButton.IsCheckedProperty] = new Binding(path, BindingMode.TwoWay) };
 
     /// <summary>
-    /// Reads the topic's messages from a start position, optionally from one queue and through a
-    /// filter; Copy and Save act on the selected message.
+    /// The topic's producer connections of the group typed in the box.
+    /// </summary>
+    private static TabItem ProducersTab()
+    {
+        var group = new TextBox { Width = 200, Watermark = "producer group" };
+        var refresh = Command(RocketMQAssistant.Properties.Resources.Flush, "RefreshProducers");
+        refresh.Bind(Button.CommandParameterProperty, new Binding(nameof(TextBox.Text)) { Source = group });
+        return Tab("Producers", "Producers", group, refresh);
+    }
+
+    /// <summary>
+    /// The messages page, joined to the topic the page shows.
     /// </summary>
     private static TabItem MessagesTab()
     {
-        var position = new ComboBox
-        {
-            ItemsSource = Enum.GetValues<SubscriptionInitialPosition>(),
-            [!SelectingItemsControl.SelectedItemProperty] = new Binding("SubscriptionInitialPosition", BindingMode.TwoWay)
-        };
-        var queue = new ComboBox
-        {
-            MinWidth = 120,
-            [!ItemsControl.ItemsSourceProperty] = new Binding("QueueViewModels"),
-            [!SelectingItemsControl.SelectedItemProperty] = new Binding("SelectedMessageQueue", BindingMode.TwoWay)
-        };
-        var size = new ComboBox
-        {
-            ItemsSource = new[] { 500, 1000, 3000, 6000 },
-            [!SelectingItemsControl.SelectedIndexProperty] = new Binding("MessageSizeComboBoxSelectedIndex", BindingMode.TwoWay)
-        };
-        var date = new CalendarDatePicker { SelectedDate = DateTime.Today };
-        var start = new Button { Content = RocketMQAssistant.Properties.Resources.StartReceiveTip };
-        start.Classes.Add("corner-button");
-        start.Click += (_, _) => (start.DataContext as TopicModel)?.ReceiveMessageAsync(date.SelectedDate);
-        var options = new WrapPanel
-        {
-            Children =
-            {
-                Field("From:", position), Field("Queue:", queue), Field("Max:", size), Field("Date:", date),
-                Field("Offset:", Input("Offset", 80)), Field("MsgId:", Input("MessageId", 160)),
-                Field("Key:", Input("MessageKeyForGetMessage")),
-                Check("Filter", "EnableFilter"), Field("Expression:", Input("SubExpression")),
-                Field("Id pattern:", Input("FilterKey")), Field("Body pattern:", Input("FilterValue"))
-            }
-        };
-        foreach (var child in options.Children)
-        {
-            child.Margin = new Thickness(0, 2, 10, 2);
-        }
-
-        var tab = Tab("Messages", "MessageModels", start,
-            Command(RocketMQAssistant.Properties.Resources.StopReceiveTip, "StopReceiveMessage"),
-            Command("Copy", "CopyMessage", true), Command("Save", "SaveMessage", true));
-        var panel = (DockPanel)tab.Content!;
-        DockPanel.SetDock(options, Dock.Top);
-        panel.Children.Insert(0, options);
+        var page = new TopicMessagesPage();
+        var tab = new TabItem { Header = "Messages", Content = page, FontSize = 13 };
+        tab.DataContextChanged += (_, _) => ((ReceiveMessageViewModel)page.DataContext!).TopicModel = tab.DataContext as TopicModel;
         return tab;
-    }
-
-    /// <summary>
-    /// Sends messages to the topic: body typed, imported or generated from a template, with the
-    /// delay, order and repetition options.
-    /// </summary>
-    private static TabItem PublishTab()
-    {
-        var body = new TextBox
-        {
-            AcceptsReturn = true,
-            TextWrapping = TextWrapping.Wrap,
-            MinHeight = 120,
-            [!TextBox.TextProperty] = new Binding("MessageValue", BindingMode.TwoWay),
-            [!TextBox.IsReadOnlyProperty] = new Binding("MessageTextBoxIsReadOnly")
-        };
-        var delayUnit = new ComboBox
-        {
-            ItemsSource = new[] { "ms", "s", "min", "h", "d" },
-            [!SelectingItemsControl.SelectedIndexProperty] = new Binding("DelayIndex", BindingMode.TwoWay)
-        };
-        var delayLevel = new ComboBox
-        {
-            ItemsSource = new[] { "1s", "5s", "10s", "30s", "1m", "2m", "3m", "4m", "5m", "6m", "7m", "8m", "9m", "10m", "20m", "30m", "1h", "2h" },
-            [!SelectingItemsControl.SelectedIndexProperty] = new Binding("DelayLevelIndex", BindingMode.TwoWay)
-        };
-        var advanced = new WrapPanel
-        {
-            [!Visual.IsVisibleProperty] = new Binding("AdvancedSettingsChecked"),
-            Children =
-            {
-                Check("Delay", "IsDelayMessage"), Field("Delay:", Input("Delay", 70)), delayUnit, Field("Level:", delayLevel),
-                Check("Ordered", "IsOrderedMessage"), Field("Group:", Input("MessageGroup")),
-                Field("Per round:", Input("SendNRecords", 60)), Check("Repeat", "AutomaticChecked"),
-                Field("Interval (ms):", Input("Interval", 70)), Field("Rounds:", Input("TotalTimes", 60))
-            }
-        };
-        var fields = new WrapPanel
-        {
-            Children =
-            {
-                Field("Keys:", Input("MessageKeys")), Field("Tags:", Input("MessageTags")),
-                Check("Trace", "EnableMessageTrace"), Check("Template", "GenerateRandomValueChecked"),
-                Check("Advanced", "AdvancedSettingsChecked")
-            }
-        };
-        foreach (var child in fields.Children.Concat(advanced.Children))
-        {
-            child.Margin = new Thickness(0, 2, 10, 2);
-        }
-
-        var progress = new ProgressBar
-        {
-            Maximum = 100,
-            [!RangeBase.ValueProperty] = new Binding("ProgressBarValue"),
-            [!Visual.IsVisibleProperty] = new Binding("IsPublishingMessage")
-        };
-        var toolbar = new StackPanel
-        {
-            Orientation = Orientation.Horizontal,
-            Spacing = 5,
-            Margin = new Thickness(0, 5, 0, 5),
-            Children =
-            {
-                Command(RocketMQAssistant.Properties.Resources.PublishMessageTip, "PublishMessage"),
-                Command("Stop", "StopPublish"), Command("Clear", "ClearPublish"), Command("Import", "ImportFromFileAsync")
-            }
-        };
-        var panel = new DockPanel();
-        foreach (var part in new Control[] { toolbar, fields, advanced, progress })
-        {
-            DockPanel.SetDock(part, Dock.Top);
-            panel.Children.Add(part);
-        }
-
-        panel.Children.Add(body);
-        return new TabItem { Header = "Publish", Content = panel, FontSize = 13 };
     }
 
     protected override DirectPropertyBase<ServerTabViewModel?> ServerTabViewModelPropertyOf() => ServerTabViewModelProperty;
 }
 
 /// <summary>
-/// A consumer group's clients, subscriptions and consume progress, with the offset actions.
+/// A consumer group's consume progress and its clients page, with the offset actions.
 /// </summary>
 public class ConsumerGroupDetailPage : DetailPage
 {
@@ -299,11 +244,10 @@ public class ConsumerGroupDetailPage : DetailPage
         var flush = RocketMQAssistant.Properties.Resources.Flush;
         Build("Group",
             Tab("Progress", "TopicConsumerViewModels", Command(flush, "RefreshTopicConsumerViewModels"),
-                Command(RocketMQAssistant.Properties.Resources.ResetOffsetByTimestamp, "ResetOffsetByTimestamp"),
-                Command(RocketMQAssistant.Properties.Resources.ResetOffsetByQueueId, "ResetOffsetByQueueId", true),
-                Command("Skip Message Accumulate", "SkipMessageAccumulate")),
-            Tab("Clients", "ConsumerModel.ConnectionModels", Command(flush, "RefreshConsumerModel")),
-            Tab("Subscriptions", "ConsumerModel.SubscriptionsModels"));
+                WhenConsumed(Command(RocketMQAssistant.Properties.Resources.ResetOffsetByTimestamp, "ResetOffsetByTimestamp")),
+                WhenConsumed(Command(RocketMQAssistant.Properties.Resources.ResetOffsetByQueueId, "ResetOffsetByQueueId", true)),
+                WhenConsumed(Command("Skip Message Accumulate", "SkipMessageAccumulate"))),
+            new TabItem { Header = "Clients", Content = new ClientsPage(), FontSize = 13 });
     }
 
     protected override DirectPropertyBase<ServerTabViewModel?> ServerTabViewModelPropertyOf() => ServerTabViewModelProperty;

@@ -90,6 +90,7 @@ public class MessageTraceDetailPage : UserControl
                 columnDefinitions.Add(new ColumnDefinition(new GridLength(waitCostTime, GridUnitType.Star)));
                 columnDefinitions.Add(new ColumnDefinition(new GridLength(subCostTime, GridUnitType.Star)));
                 grid.ColumnDefinitions = columnDefinitions;
+                grid.Children.Clear();
                 var height = 10d;
                 var producerCostTimeRectangle = new Rectangle
                 {

@@ -353,7 +353,7 @@ public class RocketService : IDisposable
             ReconsumeTimes = m.getReconsumeTimes(),
             Keys = properties.GetValueOrDefault("KEYS", string.Empty),
             Tags = properties.GetValueOrDefault("TAGS", string.Empty),
-            Properties = properties,
+            Properties = JsonSerializer.Serialize(properties, new JsonSerializerOptions { Encoder = System.Text.Encodings.Web.JavaScriptEncoder.UnsafeRelaxedJsonEscaping }),
             MessageBody = m.getMessageBody() ?? Array.Empty<byte>()
         };
     }

@@ -1,3 +1,8 @@
+using Avalonia;
+using Avalonia.Controls;
+using Avalonia.Controls.ApplicationLifetimes;
+using RocketMQAssistant.Views;
+
 namespace RocketMQAssistant.ViewModels.Rocket;
 
 /// <summary>
@@ -19,10 +24,28 @@ public class MessageModel : ViewModelBase
     public int ReconsumeTimes { get; set; }
     public string Keys { get; set; } = string.Empty;
     public string Tags { get; set; } = string.Empty;
-    public Dictionary<string, string> Properties { get; set; } = new();
+    /// <summary>
+    /// The user properties (KEYS, TAGS...) as a JSON object.
+    /// </summary>
+    public string Properties { get; set; } = "{}";
     public byte[] MessageBody { get; set; } = Array.Empty<byte>();
 
     public string MessageBodyForString => System.Text.Encoding.UTF8.GetString(MessageBody);
+
+    /// <summary>
+    /// The namespace a namespaced topic ("namespace%topic") carries; empty without one.
+    /// </summary>
+    public string Namespace => Topic.Contains('%') ? Topic[..Topic.LastIndexOf('%')] : string.Empty;
+
+    public async Task ShowMessagePropertiesAsync()
+    {
+        if (Application.Current?.ApplicationLifetime is IClassicDesktopStyleApplicationLifetime { MainWindow: not null } desktop)
+        {
+            var dialog = new JsonDetailDialog { Title = MessageId, WindowStartupLocation = WindowStartupLocation.CenterOwner };
+            dialog.Init(Controls.Common.Format.BodyFormat.FormatText(StringViewerViewModel.Json, Properties));
+            await dialog.ShowDialog(desktop.MainWindow);
+        }
+    }
 }
 
 /// <summary>

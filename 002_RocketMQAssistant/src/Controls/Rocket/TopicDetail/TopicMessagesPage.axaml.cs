@@ -6,6 +6,7 @@ using Avalonia.Animation;
 using Avalonia.Collections;
 using Avalonia.Controls;
 using Avalonia.Controls.Primitives;
+using Avalonia.Controls.Templates;
 using Avalonia.Data;
 using Avalonia.Data.Converters;
 using Avalonia.Input;
@@ -21,13 +22,10 @@ using RocketMQAssistant.Controls.Common;
 using RocketMQAssistant.Controls.Common.Format;
 using RocketMQAssistant.Controls.Rocket.Popups;
 using RocketMQAssistant.Converters;
+using RocketMQAssistant.Converters.Common;
 using RocketMQAssistant.ViewModels;
-using RocketMQAssistant.ViewModels.Common;
 using RocketMQAssistant.ViewModels.Rocket;
 using AppResources = RocketMQAssistant.Properties.Resources;
-using MessageBox = MsBox.Avalonia.MessageBoxManager;
-using MessageBoxButton = MsBox.Avalonia.Enums.ButtonEnum;
-using MessageBoxIcon =  MsBox.Avalonia.Enums.Icon;
 
 namespace RocketMQAssistant.Controls.Rocket.TopicDetail;
 
@@ -123,14 +121,14 @@ public partial class TopicMessagesPage : UserControl
         var startButton = new Button { Content = "\uEDB5" };
         ToolTip.SetTip(startButton, AppResources.StartReceiveTip);
         startButton.Click += StartButton_OnClick;
-        startButton.Bind(IsEnabledProperty, new Binding("!ReceiveMessageBackgroundRunning", BindingMode.OneWay));
+        startButton.Bind(IsEnabledProperty, new Binding("!TopicModel.ReceiveMessageBackgroundRunning", BindingMode.OneWay));
         SetStaticResource(startButton, TemplatedControl.FontFamilyProperty, "Segoe");
         startButton.Classes.Add("icon-button-add");
 
         var stopButton = new Button { Content = "\uEDB4" };
         ToolTip.SetTip(stopButton, AppResources.StopReceiveTip);
         stopButton.Click += StopButton_OnClick;
-        stopButton.Bind(IsEnabledProperty, new Binding("ReceiveMessageBackgroundRunning", BindingMode.OneWay));
+        stopButton.Bind(IsEnabledProperty, new Binding("TopicModel.ReceiveMessageBackgroundRunning", BindingMode.OneWay));
         stopButton.Foreground = new ImmutableSolidColorBrush(0xFFFF4500);
         SetStaticResource(stopButton, TemplatedControl.FontFamilyProperty, "Segoe");
         stopButton.Classes.Add("icon-button-add");
@@ -139,7 +137,7 @@ public partial class TopicMessagesPage : UserControl
         ToolTip.SetTip(publishButton, AppResources.PublishMessageTip);
         SetStaticResource(publishButton, TemplatedControl.FontFamilyProperty, "Segoe");
         publishButton.Classes.Add("icon-button-add");
-        publishButton.BindClass("is-publishing", new Binding("IsPublishingMessage", BindingMode.OneWay), null!);
+        publishButton.BindClass("is-publishing", new Binding("TopicModel.IsPublishingMessage", BindingMode.OneWay), null!);
         publishButton.Styles.Add(new Style(x => x.OfType<Button>().Class("is-publishing"))
         {
             Setters = { new Setter(TemplatedControl.ForegroundProperty, new ImmutableSolidColorBrush(0xFFFF4500)) }
@@ -153,8 +151,8 @@ public partial class TopicMessagesPage : UserControl
         ToolTip.SetTip(FilterMessageButton, AppResources.MessageFilterTip);
         SetStaticResource(FilterMessageButton, TemplatedControl.FontFamilyProperty, "FontAwesome");
         FilterMessageButton.Classes.Add("icon-button-add");
-        FilterMessageButton.BindClass("enabled-filter", new Binding("EnableFilter", BindingMode.OneWay), null!);
-        FilterMessageButton.BindClass("disabled-filter", new Binding("!EnableFilter", BindingMode.OneWay), null!);
+        FilterMessageButton.BindClass("enabled-filter", new Binding("TopicModel.EnableFilter", BindingMode.OneWay), null!);
+        FilterMessageButton.BindClass("disabled-filter", new Binding("!TopicModel.EnableFilter", BindingMode.OneWay), null!);
         FilterMessageButton.Styles.Add(new Style(x => x.OfType<Button>().Class("enabled-filter"))
         {
             Setters = { new Setter(ContentControl.ContentProperty, "\uF0B0") }
@@ -184,7 +182,7 @@ public partial class TopicMessagesPage : UserControl
         EarliestRadioButton = CreatePositionRadioButton(nameScope, "EarliestRadioButton", "Earliest",
             SubscriptionInitialPosition.Earliest, enumConverter, AppResources.EarliestRadioButtonTip);
         NewestRadioButton = CreatePositionRadioButton(nameScope, "NewestRadioButton", "Latest",
-            SubscriptionInitialPosition.Latest, enumConverter, AppResources.NewestRadioButtonTip);
+            SubscriptionInitialPosition.Newest, enumConverter, AppResources.NewestRadioButtonTip);
         DatetimeRadioButton = CreatePositionRadioButton(nameScope, "DatetimeRadioButton", "Datetime",
             SubscriptionInitialPosition.Datetime, enumConverter, AppResources.DatetimeRadioButtonTip);
         DateTimePicker = new DateTimePicker { Name = "DateTimePicker", Margin = new Thickness(10) };
@@ -193,15 +191,15 @@ public partial class TopicMessagesPage : UserControl
 
         OffsetRadioButton = CreatePositionRadioButton(nameScope, "OffsetRadioButton", "Offset",
             SubscriptionInitialPosition.Offset, enumConverter, AppResources.ReadMessageFromOffset);
-        OffsetRadioButton.Flyout = CreateInputFlyout("Offset", 150, "Offset");
+        OffsetRadioButton.Flyout = CreateInputFlyout("TopicModel.Offset", 150, "Offset");
 
         MessageIdRadioButton = CreatePositionRadioButton(nameScope, "MessageIdRadioButton", "MessageID",
             SubscriptionInitialPosition.MessageId, enumConverter, AppResources.MessageIdRadioButtonTip);
-        MessageIdRadioButton.Flyout = CreateInputFlyout("MessageId", 300, "Message id");
+        MessageIdRadioButton.Flyout = CreateInputFlyout("TopicModel.MessageId", 300, "Message id");
 
         MessageKeyRadioButton = CreatePositionRadioButton(nameScope, "MessageKeyRadioButton", "MessageKey",
             SubscriptionInitialPosition.MessageKey, enumConverter, AppResources.MessageKeyRadioButtonTip);
-        MessageKeyRadioButton.Flyout = CreateInputFlyout("MessageKeyForGetMessage", 150, "Message key");
+        MessageKeyRadioButton.Flyout = CreateInputFlyout("TopicModel.MessageKeyForGetMessage", 150, "Message key");
 
         var positionGroup = CreateGroupBorder(new StackPanel
         {
@@ -222,7 +220,7 @@ public partial class TopicMessagesPage : UserControl
             Width = 60
         };
         nameScope.Register("MessageSizeComboBox", MessageSizeComboBox);
-        MessageSizeComboBox.Bind(SelectingItemsControl.SelectedIndexProperty, new Binding("MessageSizeComboBoxSelectedIndex", BindingMode.TwoWay));
+        MessageSizeComboBox.Bind(SelectingItemsControl.SelectedIndexProperty, new Binding("TopicModel.MessageSizeComboBoxSelectedIndex", BindingMode.TwoWay));
         foreach (var size in new[] { "500", "1000", "3000", "6000" })
         {
             MessageSizeComboBox.Items.Add(new ComboBoxItem { Content = size });
@@ -274,6 +272,27 @@ public partial class TopicMessagesPage : UserControl
         MessageListBox.KeyDown += MessageListBox_OnKeyDown;
         MessageListBox.SelectionChanged += MessageListBox_OnSelectionChanged;
         MessageListBox.Bind(ItemsControl.ItemsSourceProperty, new Binding("MessageModels", BindingMode.OneWay));
+        MessageListBox.ItemTemplate = new FuncDataTemplate<MessageModel>((_, _) => new StackPanel
+        {
+            Children =
+            {
+                new TextBlock { [!TextBlock.TextProperty] = new Binding("MessageId") },
+                new TextBlock
+                {
+                    Foreground = Brushes.Gray,
+                    [!TextBlock.TextProperty] = new MultiBinding
+                    {
+                        StringFormat = "{0}  {1}  {2}",
+                        Bindings =
+                        {
+                            new Binding("StoreTimestamp") { Converter = dateTimeConverter },
+                            new Binding("MessageBody") { Converter = sizeConverter },
+                            new Binding("Properties")
+                        }
+                    }
+                }
+            }
+        });
 
         var listCountTextBlock = CreateCountTextBlock();
         listCountTextBlock.Margin = new Thickness(5, 0, 5, 0);
@@ -339,7 +358,6 @@ public partial class TopicMessagesPage : UserControl
         formatButton.Classes.Add("icon-button-add");
         ToolTip.SetTip(formatButton, "format");
         formatButton.Click += FormatButton_OnClick;
-        formatButton.Bind(TagProperty, ElementBinding(nameScope, "StringTextEditor"));
         SetStaticResource(formatButton, TemplatedControl.FontFamilyProperty, "Segoe");
 
         var increaseFontSizeButton = new Button { Content = "\uE1C7" };
@@ -566,13 +584,13 @@ public partial class TopicMessagesPage : UserControl
 
         var copyButton = new Button { Content = "\uE16F" };
         ToolTip.SetTip(copyButton, "复制消息到粘贴板");
-        copyButton.Bind(Button.CommandProperty, new Binding("CopyMessage"));
+        copyButton.Bind(Button.CommandProperty, new Binding("TopicModel.CopyMessage"));
         copyButton.Bind(Button.CommandParameterProperty, ElementBinding(nameScope, "MessageDataGrid", "SelectedItem"));
         SetStaticResource(copyButton, TemplatedControl.FontFamilyProperty, "Segoe");
         copyButton.Classes.Add("icon-button-add");
 
         var saveButton = new Button { Content = "\uE105" };
-        saveButton.Bind(Button.CommandProperty, new Binding("SaveMessage"));
+        saveButton.Bind(Button.CommandProperty, new Binding("TopicModel.SaveMessage"));
         ToolTip.SetTip(saveButton, "保存消息到文件");
         saveButton.Bind(Button.CommandParameterProperty, ElementBinding(nameScope, "MessageDataGrid", "SelectedItem"));
         SetStaticResource(saveButton, TemplatedControl.FontFamilyProperty, "Segoe");
@@ -806,7 +824,7 @@ public partial class TopicMessagesPage : UserControl
         radioButton.Classes.Add("circle-button");
         radioButton.Content = content;
         radioButton.VerticalAlignment = VerticalAlignment.Center;
-        radioButton.Bind(ToggleButton.IsCheckedProperty, new Binding("SubscriptionInitialPosition", BindingMode.TwoWay)
+        radioButton.Bind(ToggleButton.IsCheckedProperty, new Binding("TopicModel.SubscriptionInitialPosition", BindingMode.TwoWay)
         {
             Converter = converter,
             ConverterParameter = position
@@ -834,8 +852,8 @@ public partial class TopicMessagesPage : UserControl
     private static TextBlock CreateRunningIndicator()
     {
         var indicator = new TextBlock();
-        indicator.Bind(IsVisibleProperty, new Binding("ReceiveMessageBackgroundRunning", BindingMode.OneWay));
-        indicator.BindClass("bg-running", new Binding("ReceiveMessageBackgroundRunning", BindingMode.OneWay), null!);
+        indicator.Bind(IsVisibleProperty, new Binding("TopicModel.ReceiveMessageBackgroundRunning", BindingMode.OneWay));
+        indicator.BindClass("bg-running", new Binding("TopicModel.ReceiveMessageBackgroundRunning", BindingMode.OneWay), null!);
         indicator.Text = "\uF16A";
         SetStaticResource(indicator, TextBlock.FontFamilyProperty, "Segoe");
         indicator.VerticalAlignment = VerticalAlignment.Center;
@@ -878,7 +896,7 @@ public partial class TopicMessagesPage : UserControl
             VerticalAlignment = VerticalAlignment.Center,
             MinWidth = 60
         };
-        comboBox.Bind(SelectingItemsControl.SelectedItemProperty, new Binding("SelectedMessageQueue", BindingMode.TwoWay));
+        comboBox.Bind(SelectingItemsControl.SelectedItemProperty, new Binding("TopicModel.SelectedMessageQueue", BindingMode.TwoWay));
         comboBox.Bind(ItemsControl.ItemsSourceProperty, new Binding("QueueViewModels", BindingMode.OneWay));
         comboBox.Bind(IsEnabledProperty, new MultiBinding
         {
@@ -946,6 +964,12 @@ public partial class TopicMessagesPage : UserControl
                 return;
             }
             var messages = ViewModel.MessageModels;
+            // With no checked filter, Start reads the topic's messages from the chosen position.
+            if (!ViewModel.MessageFilterModels.Any(t => t.Checked))
+            {
+                ViewModel.TopicModel?.ReceiveMessageAsync(DateTimePicker.SelectedDateTime());
+                return;
+            }
             if (!messages.Any())
             {
                 _ = await MessageBox.GetMessageBoxStandard("Warning", "Please receive message at first", MessageBoxButton.Ok,MessageBoxIcon.Warning).ShowWindowDialogAsync(this.VisualRoot as Window);
@@ -1069,6 +1093,18 @@ public partial class TopicMessagesPage : UserControl
                                 }
                                 break;
                         }
+
+                        bool MetaPropertiesFilter(object value)
+                        {
+                            var text = Convert.ToString(value)!.ToLower();
+                            return filter.Rule switch
+                            {
+                                FilterRule.Equal => text == filter.Value,
+                                FilterRule.NotEqual => text != filter.Value,
+                                FilterRule.Contain => text.Contains(filter.Value),
+                                _ => !text.Contains(filter.Value)
+                            };
+                        }
                     }
 
                     return false;
@@ -1091,6 +1127,18 @@ public partial class TopicMessagesPage : UserControl
         ViewModel.ReceiveMessageBackgroundRunning = false;
     }
 
+    /// <summary>
+    /// Ctrl+C copies the selected message.
+    /// </summary>
+    private void MessageListBox_OnKeyDown(object? sender, KeyEventArgs e)
+    {
+        if (e.Key == Key.C && e.KeyModifiers.HasFlag(KeyModifiers.Control) && MessageListBox.SelectedItem != null)
+        {
+            ViewModel.TopicModel?.CopyMessage(MessageListBox.SelectedItem);
+            e.Handled = true;
+        }
+    }
+
     public async void MessageDataGrid_OnSelectionChanged(object? sender, SelectionChangedEventArgs e)
     {
         try
@@ -1106,7 +1154,7 @@ public partial class TopicMessagesPage : UserControl
                 {
                     // The body is passed by ref, so AsText may replace the local reference. The
                     // string viewer below reuses it.
-                    _dataGridDetailTextEditor!.Text = StaticValue.AsText(ref messageBody, _dataGridDetailTextEditor.FontSize);
+                    _dataGridDetailTextEditor!.Text = StaticValue.AsText(ref messageBody, _dataGridDetailTextEditor.FontSize, ViewModel.StringViewerLaunchValue);
                 }
                 else
                 {
@@ -1117,7 +1165,7 @@ public partial class TopicMessagesPage : UserControl
                 // it keeps the text of the previous selection.
                 if (ViewModel.EnableStringViewer)
                 {
-                    _dataGridViewLocateTextEditor!.Text = StaticValue.AsText(ref messageBody, _dataGridViewLocateTextEditor.FontSize);
+                    _dataGridViewLocateTextEditor!.Text = StaticValue.AsText(ref messageBody, _dataGridViewLocateTextEditor.FontSize, ViewModel.StringViewerLaunchValue);
                 }
             }
         }
@@ -1140,7 +1188,7 @@ public partial class TopicMessagesPage : UserControl
 
                 if (messageBody?.Length > 0)
                 {
-                    _dataGridDetailTextEditor!.Text = StaticValue.AsText(ref messageBody, _dataGridDetailTextEditor.FontSize);
+                    _dataGridViewLocateTextEditor!.Text = StaticValue.AsText(ref messageBody, _dataGridViewLocateTextEditor.FontSize, ViewModel.StringViewerLaunchValue);
                 }
             }
         }
@@ -1154,6 +1202,7 @@ public partial class TopicMessagesPage : UserControl
     {
         try
         {
+            ViewModel.StringViewerLaunchValue = (StringViewerViewModel)StringComboBox.SelectedIndex;
             if (MessageListBox.SelectedIndex >= 0 && MessageListBox.SelectedIndex < ViewModel.MessageModels.Count)
             {
                 var message = ViewModel.MessageModels[MessageListBox.SelectedIndex];
@@ -1161,7 +1210,7 @@ public partial class TopicMessagesPage : UserControl
 
                 if (messageBody?.Length > 0)
                 {
-                    _dataGridDetailTextEditor!.Text = StaticValue.AsText(ref messageBody, _dataGridDetailTextEditor.FontSize);
+                    _dataGridViewLocateTextEditor!.Text = StaticValue.AsText(ref messageBody, _dataGridViewLocateTextEditor.FontSize, ViewModel.StringViewerLaunchValue);
                 }
             }
         }
@@ -1174,7 +1223,7 @@ public partial class TopicMessagesPage : UserControl
     public async void FormatButton_OnClick(object? sender, RoutedEventArgs e)
     {
         var button = (Button)sender!;
-        var format = ((string)button.Tag!).ToLower();
+        var format = ViewModel.StringViewerLaunchValue.ToString().ToLower();
 
         var text = _dataGridViewLocateTextEditor?.Text;
 
@@ -1227,6 +1276,7 @@ public partial class TopicMessagesPage : UserControl
 
     private async void DataGridComboBox_OnSelectionChanged(object? sender, SelectionChangedEventArgs e)
     {
+        ViewModel.StringViewerLaunchValue = (StringViewerViewModel)DataGridComboBox.SelectedIndex;
         if (ViewModel.StringViewerLaunchValue == StringViewerViewModel.Json)
         {
             // The highlighting change is queued and then marshalled back to the UI thread, so it
@@ -1238,12 +1288,12 @@ public partial class TopicMessagesPage : UserControl
                 {
                     try
                     {
-                        if (_dataGridViewLocateTextEditor == null)
+                        if (_dataGridDetailTextEditor == null)
                         {
                             return;
                         }
                         
-                        _dataGridViewLocateTextEditor.SyntaxHighlighting = HighlightingManager.Instance.GetDefinition("Json");
+                        _dataGridDetailTextEditor.SyntaxHighlighting = HighlightingManager.Instance.GetDefinition("Json");
                     }
                     catch (Exception exception)
                     {
@@ -1255,7 +1305,7 @@ public partial class TopicMessagesPage : UserControl
         else
         {
             // Any mode other than JSON clears the highlighting right away, on the UI thread.
-            _dataGridViewLocateTextEditor!.SyntaxHighlighting = null;
+            _dataGridDetailTextEditor!.SyntaxHighlighting = null;
         }
         
         // Without a selected grid row, only the highlighting changes.
@@ -1267,14 +1317,21 @@ public partial class TopicMessagesPage : UserControl
         var message = ViewModel.MessageModels[MessageDataGrid.SelectedIndex];
         var messageBody = message?.MessageBody;
 
-        if (messageBody?.Length > 0)
+        try
         {
-            _dataGridViewLocateTextEditor!.Text = StaticValue.AsText(ref messageBody, _dataGridViewLocateTextEditor.FontSize);
+            if (messageBody?.Length > 0)
+            {
+                _dataGridDetailTextEditor!.Text = StaticValue.AsText(ref messageBody, _dataGridDetailTextEditor.FontSize, ViewModel.StringViewerLaunchValue);
+            }
+            else
+            {
+                // An empty body and a null body both show this placeholder text.
+                _dataGridDetailTextEditor!.Text = "MessageBody is null";
+            }
         }
-        else
+        catch (Exception exception)
         {
-            // An empty body and a null body both show this placeholder text.
-            _dataGridViewLocateTextEditor!.Text = "MessageBody is null";
+            await MessageBox.ShowException(exception);
         }
     }
 }
