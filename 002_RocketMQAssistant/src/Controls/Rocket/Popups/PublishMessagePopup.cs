@@ -21,7 +21,7 @@ public class PublishMessagePopup : UserControl
             AcceptsReturn = true,
             TextWrapping = TextWrapping.Wrap,
             Height = 160,
-            Width = 560,
+            Width = 380,
             [!TextBox.TextProperty] = new Binding("MessageValue", BindingMode.TwoWay),
             [!TextBox.IsReadOnlyProperty] = new Binding("MessageTextBoxIsReadOnly")
         };
@@ -37,7 +37,7 @@ public class PublishMessagePopup : UserControl
         };
         var advanced = new WrapPanel
         {
-            MaxWidth = 560,
+            MaxWidth = 380,
             [!Visual.IsVisibleProperty] = new Binding("AdvancedSettingsChecked"),
             Children =
             {
@@ -49,7 +49,7 @@ public class PublishMessagePopup : UserControl
         };
         var fields = new WrapPanel
         {
-            MaxWidth = 560,
+            MaxWidth = 380,
             Children =
             {
                 Field("Keys:", Input("MessageKeys")), Field("Tags:", Input("MessageTags")),
