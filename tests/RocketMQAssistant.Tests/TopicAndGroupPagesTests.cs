@@ -1,0 +1,208 @@
+using System.Net;
+using System.Text;
+using Avalonia;
+using Avalonia.Controls;
+using Avalonia.Controls.Primitives;
+using Avalonia.Headless.XUnit;
+using Avalonia.Interactivity;
+using Avalonia.LogicalTree;
+using Avalonia.Threading;
+using Avalonia.VisualTree;
+using AvaloniaEdit;
+using MessagePack;
+using Xunit;
+using RocketMQAssistant.Controls.Common;
+using RocketMQAssistant.Controls.Common.Format;
+using RocketMQAssistant.Controls.Rocket;
+using RocketMQAssistant.Controls.Rocket.Popups;
+using RocketMQAssistant.Controls.Rocket.TopicDetail;
+using RocketMQAssistant.Utils;
+using RocketMQAssistant.ViewModels;
+using RocketMQAssistant.ViewModels.Rocket;
+using RocketMQAssistant.Views;
+using AppResources = RocketMQAssistant.Properties.Resources;
+
+namespace RocketMQAssistant.Tests;
+
+public class TopicAndGroupPagesTests
+{
+    private static async Task<(MainWindow Window, MainViewModel Main, ServerTabViewModel Server)> Connect()
+    {
+        App.DefaultConfig.Favorites.Clear();
+        var window = new MainWindow();
+        window.Show();
+        var main = (MainViewModel)window.DataContext!;
+        await ((HomeTabViewModel)main.TabViewModels[0]).ConnectToServerAsync(new ServerModel { Name = "Example", NameServer = "nameserver.example:9876" });
+        await Until(() => !main.IsRunning);
+        return (window, main, (ServerTabViewModel)main.TabViewModels[0]);
+    }
+
+    private static async Task Until(Func<bool> done)
+    {
+        for (var i = 0; i < 200 && !done(); i++)
+        {
+            await Task.Delay(25);
+            Dispatcher.UIThread.RunJobs();
+        }
+
+        Assert.True(done());
+    }
+
+    /// <summary>
+    /// A detail page in its own window, showing the item on the named tab.
+    /// </summary>
+    private static Window Show(DetailPage page, object item, string tab)
+    {
+        var window = new Window { Width = 1300, Height = 850, Content = page };
+        page.DataContext = item;
+        window.Show();
+        var tabs = page.GetVisualDescendants().OfType<TabControl>().First();
+        tabs.SelectedItem = tabs.Items.Cast<TabItem>().First(t => Equals(t.Header, tab));
+        Dispatcher.UIThread.RunJobs();
+        return window;
+    }
+
+    private static T Find<T>(Visual root, Func<T, bool>? match = null) where T : Visual =>
+        root.GetVisualDescendants().OfType<T>().First(match ?? (_ => true));
+
+    private static Button Button(Visual root, object content) => Find<Button>(root, b => Equals(b.Content, content) || Equals(ToolTip.GetTip(b), content));
+
+    /// <summary>
+    /// A click: the handlers, then the bound command when it may run.
+    /// </summary>
+    private static void Press(Button button)
+    {
+        Assert.True(button.IsEffectivelyEnabled);
+        button.RaiseEvent(new RoutedEventArgs(Avalonia.Controls.Button.ClickEvent));
+        if (button.Command?.CanExecute(button.CommandParameter) == true)
+        {
+            button.Command.Execute(button.CommandParameter);
+        }
+
+        Dispatcher.UIThread.RunJobs();
+    }
+
+    private static TextBox Input(ILogical root, string label) =>
+        (TextBox)root.GetLogicalDescendants().OfType<StackPanel>().First(p => p.Children.FirstOrDefault() is TextBlock t && t.Text == label).Children[1];
+
+    private static async Task<(TopicMessagesPage Page, ReceiveMessageViewModel Vm, TopicModel Topic, Window Window, MainViewModel Main)> MessagesPage()
+    {
+        var (_, main, server) = await Connect();
+        var topic = server.TopicModels.First(t => t.Name == "DemoTopic");
+        var window = Show(new TopicDetailPage(), topic, "Messages");
+        var page = Find<TopicMessagesPage>(window);
+        return (page, (ReceiveMessageViewModel)page.DataContext!, topic, window, main);
+    }
+
+    private static async Task Receive(TopicMessagesPage page, TopicModel topic)
+    {
+        Press(Button(page, AppResources.StartReceiveTip));
+        await Until(() => !topic.ReceiveMessageBackgroundRunning);
+    }
+
+    [AvaloniaFact]
+    public async Task Messages_tab_reads_the_topic_and_shows_time_size_properties_and_body_formats()
+    {
+        var (page, vm, topic, _, _) = await MessagesPage();
+        await Receive(page, topic);
+        Assert.Equal(topic.MessageModels, vm.MessageModels);
+        Assert.NotEmpty(vm.MessageModels);
+
+        var list = Find<ListBox>(page, l => l.Name == "MessageListBox");
+        list.SelectedIndex = 0;
+        Dispatcher.UIThread.RunJobs();
+        var first = vm.MessageModels[0];
+        var expectedTime = DateTimeOffset.FromUnixTimeMilliseconds(first.StoreTimestamp).LocalDateTime.ToString("yyyy-MM-dd HH:mm:ss");
+        Assert.Contains(page.GetVisualDescendants().OfType<TextBlock>(), t => t.Text == $"{expectedTime}  {first.MessageBody.Length} B  {first.Properties}");
+        Assert.Contains("\"KEYS\":", first.Properties);
+        var editor = Find<TextEditor>(page, e => e.Name == "StringTextEditor");
+        Assert.Equal(first.MessageBodyForString, editor.Text);
+
+        Find<ComboBox>(page, c => c.Name == "StringComboBox").SelectedIndex = (int)StringViewerViewModel.Hex;
+        Dispatcher.UIThread.RunJobs();
+        Assert.Equal(string.Join(" ", first.MessageBody.Take(16).Select(b => b.ToString("X2"))), editor.Text.Split(Environment.NewLine)[0]);
+    }
+
+    [Fact]
+    public void Body_formats_render_each_kind_and_reject_bodies_of_another_kind()
+    {
+        var json = "{\"order\":7,\"items\":[1,2]}"u8.ToArray();
+        Assert.Equal("{\n  \"order\": 7,\n  \"items\": [\n    1,\n    2\n  ]\n}".Replace("\n", Environment.NewLine), BodyFormat.AsText(json, StringViewerViewModel.Json));
+        Assert.Equal("order: 7\nitems:\n- 1\n- 2\n".Replace("\n", Environment.NewLine), BodyFormat.AsText(json, StringViewerViewModel.Yml));
+        Assert.Equal("<a>\n  <b>1</b>\n</a>".Replace("\n", Environment.NewLine), BodyFormat.AsText("<a><b>1</b></a>"u8.ToArray(), StringViewerViewModel.Xml));
+        Assert.Contains("\"order\": 7", BodyFormat.AsText(MessagePackSerializer.Serialize(new Dictionary<string, int> { ["order"] = 7 }), StringViewerViewModel.MsgPack));
+        byte[] numbers = [0xFF, 0xFE, 0x00, 0x01, 0x3F, 0x80, 0x00, 0x00];
+        Assert.Equal(new[] { "-2", "1", "16256", "0" }, BodyFormat.AsText(numbers, StringViewerViewModel.Short).Split(Environment.NewLine));
+        Assert.Equal(new[] { "65534", "1", "16256", "0" }, BodyFormat.AsText(numbers, StringViewerViewModel.UShort).Split(Environment.NewLine));
+        Assert.Equal(new[] { "-131071", "1065353216" }, BodyFormat.AsText(numbers, StringViewerViewModel.Int).Split(Environment.NewLine));
+        Assert.Equal("4294836225" + Environment.NewLine + "1065353216", BodyFormat.AsText(numbers, StringViewerViewModel.UInt));
+        Assert.Equal("1", BodyFormat.AsText(numbers[4..], StringViewerViewModel.Float).Split(Environment.NewLine)[0]);
+        Assert.Equal("-562944593100800", BodyFormat.AsText(numbers, StringViewerViewModel.Long));
+        Assert.Equal("18446181129116450816", BodyFormat.AsText(numbers, StringViewerViewModel.ULong));
+        Assert.Equal("1", BodyFormat.AsText(BitConverter.GetBytes(1d).Reverse().ToArray(), StringViewerViewModel.Double));
+
+        Assert.ThrowsAny<System.Text.Json.JsonException>(() => BodyFormat.AsText("plain"u8.ToArray(), StringViewerViewModel.Json));
+        Assert.Throws<FormatException>(() => BodyFormat.AsText(numbers[..3], StringViewerViewModel.Int));
+        Assert.Null(StaticValue.Format("json", "not json", null).Result);
+        Assert.Equal("a: 1" + Environment.NewLine, StaticValue.Format("yml", "{a: 1}", null).Result);
+    }
+
+    [AvaloniaFact]
+    public async Task Loaded_messages_filter_on_properties_and_meta_properties_with_each_rule()
+    {
+        var (page, vm, topic, window, _) = await MessagesPage();
+
+        // Checked rules with nothing loaded warn instead of filtering.
+        vm.MessageFilterModels.Add(new MessageFilterModel { Value = "x" });
+        Press(Button(page, AppResources.StartReceiveTip));
+        Assert.IsType<MessageBox>(Assert.Single(window.OwnedWindows)).Close();
+
+        async Task<List<string>> Filter(MessageFilterModel filter)
+        {
+            vm.MessageFilterModels.Clear();
+            await Receive(page, topic);
+            vm.MessageFilterModels.Add(filter);
+            Press(Button(page, AppResources.StartReceiveTip));
+            return vm.MessageModels.Select(m => m.MessageId).ToList();
+        }
+
+        await Filter(new MessageFilterModel { Checked = false });
+        var all = vm.MessageModels.ToList();
+        Assert.Equal(all, topic.MessageModels);
+        IEnumerable<string> Ids(Func<MessageModel, bool> match) => all.Where(match).Select(m => m.MessageId);
+        var keyed = all.First(m => m.Keys != string.Empty);
+        var key = $"\"KEYS\":\"{keyed.Keys}\"";
+        Assert.Equal(Ids(m => m.Properties.Contains(keyed.Keys)), await Filter(new MessageFilterModel { Rule = FilterRule.Contain, Value = key.ToUpper() }));
+        Assert.Equal(Ids(m => !m.Properties.Contains(keyed.Keys)), await Filter(new MessageFilterModel { Rule = FilterRule.NotContain, Value = key }));
+        Assert.Equal(new[] { keyed.MessageId }, await Filter(new MessageFilterModel { Rule = FilterRule.Equal, Value = keyed.Properties }));
+        Assert.Equal(Ids(m => m.Properties != keyed.Properties), await Filter(new MessageFilterModel { Rule = FilterRule.NotEqual, Value = keyed.Properties }));
+
+        MessageFilterModel Meta(MessageMetaProperties property, FilterRule rule, string value) =>
+            new() { IsMetaProperties = true, MetaProperty = property, Rule = rule, Value = value };
+        Assert.Equal(Ids(m => m.BrokerName == "broker-b"), await Filter(Meta(MessageMetaProperties.BrokerName, FilterRule.Equal, "BROKER-B")));
+        Assert.Equal(Ids(m => m.MessageId != keyed.MessageId), await Filter(Meta(MessageMetaProperties.MessageId, FilterRule.NotEqual, keyed.MessageId)));
+        Assert.Equal(Ids(m => m.StoreTimestamp.ToString().Contains(keyed.StoreTimestamp.ToString()[..9])),
+            await Filter(Meta(MessageMetaProperties.StoreTimestamp, FilterRule.Contain, keyed.StoreTimestamp.ToString()[..9])));
+        Assert.Equal(Ids(m => m.StoreSize != keyed.StoreSize), await Filter(Meta(MessageMetaProperties.StoreSize, FilterRule.NotContain, keyed.StoreSize.ToString())));
+        Assert.Empty(await Filter(Meta(MessageMetaProperties.Namespace, FilterRule.NotEqual, "")));
+    }
+
+    [AvaloniaFact]
+    public async Task Publishing_from_the_popup_sends_a_message_the_page_then_reads()
+    {
+        var (page, vm, topic, _, _) = await MessagesPage();
+        var button = Button(page, AppResources.PublishMessageTip);
+        button.Flyout!.ShowAt(button);
+        Dispatcher.UIThread.RunJobs();
+        var popup = (PublishMessagePopup)((Border)((Flyout)button.Flyout).Content!).Child!;
+        popup.GetLogicalDescendants().OfType<TextBox>().First(t => t.AcceptsReturn).Text = "{\"order\":\"popup\"}";
+        Input(popup, "Keys:").Text = "popup-key";
+        Press(Button(popup, AppResources.PublishMessageTip));
+        await Until(() => !topic.IsPublishingMessage);
+        Assert.Equal((1d, 1d), (topic.ProgressBarValue, popup.GetLogicalDescendants().OfType<ProgressBar>().Single().Maximum));
+
+        button.Flyout.Hide();
+        await Receive(page, topic);
+        Assert.Contains(vm.MessageModels, m => m.MessageBodyForString == "{\"order\":\"popup\"}" && m.Keys == "popup-key");
+    }
+}
