@@ -98,6 +98,8 @@ public class TopicAndGroupPagesTests
     {
         Press(Button(page, AppResources.StartReceiveTip));
         await Until(() => !topic.ReceiveMessageBackgroundRunning);
+        // The read messages are added at background priority, after the run has ended.
+        Dispatcher.UIThread.RunJobs();
     }
 
     [AvaloniaFact]
@@ -204,5 +206,174 @@ public class TopicAndGroupPagesTests
         button.Flyout.Hide();
         await Receive(page, topic);
         Assert.Contains(vm.MessageModels, m => m.MessageBodyForString == "{\"order\":\"popup\"}" && m.Keys == "popup-key");
+    }
+
+    [AvaloniaFact]
+    public async Task Clients_tab_shows_the_group_and_reload_asks_for_its_connections()
+    {
+        var (_, main, server) = await Connect();
+        server.RefreshConsumers();
+        await Until(() => server.ConsumeGroupInfoModels.Any(g => g.Group == "demo-consumer-group") && !main.IsRunning);
+        var group = server.ConsumeGroupInfoModels.First(g => g.Group == "demo-consumer-group");
+        var window = Show(new ConsumerGroupDetailPage(), group, "Clients");
+        var texts = window.GetVisualDescendants().OfType<TextBlock>().Select(t => t.Text).ToList();
+        Assert.Contains("demo-consumer-group", texts);
+        Assert.Contains(group.Diff.ToString(), texts);
+        Assert.Contains(group.ConsumeTps.ToString("F2"), texts);
+        Assert.Contains(group.Error, texts);
+
+        var reload = Button(window, "Reload");
+        Press(reload);
+        Assert.True(main.IsRunning);
+        await Until(() => !main.IsRunning);
+        // A group with no online client answers with no connections, which is only logged.
+        Assert.Empty(group.ConsumerModel.ConnectionModels);
+        Assert.DoesNotContain("206", main.NotificationMsg);
+
+        group.ConsumerModel = new ConsumerModel { ConsumeFromWhere = "CONSUME_FROM_LAST_OFFSET", ConnectionModels = { new ConnectionModel { ClientAddress = "10.0.0.9:5000", VersionDesc = "V5_3_1" } } };
+        Dispatcher.UIThread.RunJobs();
+        texts = window.GetVisualDescendants().OfType<TextBlock>().Select(t => t.Text).ToList();
+        Assert.Contains("CONSUME_FROM_LAST_OFFSET", texts);
+        Assert.Contains("10.0.0.9:5000", texts);
+        Assert.Contains("V5_3_1", texts);
+    }
+
+    [AvaloniaFact]
+    public async Task Broker_metrics_show_each_sample_from_the_address_set_before_refresh()
+    {
+        var (_, main, server) = await Connect();
+        using var listener = new HttpListener();
+        var port = 0;
+        for (var p = 18600; port == 0 && p < 18700; p++)
+        {
+            try
+            {
+                listener.Prefixes.Add($"http://127.0.0.1:{p}/");
+                listener.Start();
+                port = p;
+            }
+            catch (HttpListenerException)
+            {
+                listener.Prefixes.Clear();
+            }
+        }
+
+        var status = 200;
+        _ = Task.Run(async () =>
+        {
+            while (listener.IsListening)
+            {
+                var context = await listener.GetContextAsync();
+                context.Response.StatusCode = status;
+                await context.Response.OutputStream.WriteAsync(Encoding.UTF8.GetBytes(
+                    "# HELP rocketmq_messages_in_total Messages put\n# TYPE rocketmq_messages_in_total counter\n" +
+                    "rocketmq_messages_in_total{topic=\"DemoTopic\"} 6\nrocketmq_messages_in_total{topic=\"Other\"} 2\n"));
+                context.Response.Close();
+            }
+        });
+
+        var broker = server.BrokerModels[0];
+        var window = Show(new BrokerDetailPage(), broker, "Metrics");
+        Input(window, "Metrics address:").Text = $"http://127.0.0.1:{port}/metrics";
+        Press(Button(window, AppResources.Flush));
+        await Until(() => broker.Metrics.Count == 1);
+        Dispatcher.UIThread.RunJobs();
+        var texts = window.GetVisualDescendants().OfType<TextBlock>().Select(t => t.Text).ToList();
+        Assert.Contains("topic=\"DemoTopic\"  6", texts);
+        Assert.Contains("topic=\"Other\"  2", texts);
+        Assert.DoesNotContain(texts, t => t?.Contains("List") == true);
+
+        status = 500;
+        Press(Button(window, AppResources.Flush));
+        await Until(() => !main.IsRunning && main.NotificationMsg.Contains("Exception"));
+        listener.Stop();
+    }
+
+    [AvaloniaFact]
+    public async Task Topic_page_lists_producers_of_the_typed_group_and_route_brokers_and_enables_offset_actions_with_consumers()
+    {
+        var (_, main, server) = await Connect();
+        var topic = server.TopicModels.First(t => t.Name == "DemoTopic");
+        var window = Show(new TopicDetailPage(), topic, "Producers");
+        var refresh = Button(window, AppResources.Flush);
+        Assert.False(refresh.Command!.CanExecute(refresh.CommandParameter));
+        Find<TextBox>(window, t => t.Watermark == "producer group").Text = "demo-producer-group";
+        Dispatcher.UIThread.RunJobs();
+        Press(refresh);
+        Assert.True(main.IsRunning);
+        await Until(() => !main.IsRunning);
+
+        window.Close();
+        window = Show(new TopicDetailPage(), topic, "Route");
+        Press(Button(window, AppResources.Flush));
+        await Until(() => topic.TopicRouteModel.BrokerDataModels.Count == 2);
+        Dispatcher.UIThread.RunJobs();
+        var grids = window.GetVisualDescendants().OfType<DataGrid>().ToList();
+        Assert.Equal(new[] { "broker-a", "broker-b" }, ((IEnumerable<BrokerDataModel>)grids[0].ItemsSource!).Select(b => b.BrokerName));
+        Assert.All(topic.TopicRouteModel.BrokerDataModels, b => Assert.Contains(b.BrokerAddress, window.GetVisualDescendants().OfType<TextBlock>().Select(t => t.Text)));
+        Assert.Same(topic.TopicRouteModel.QueueDataModels, grids[1].ItemsSource);
+
+        window.Close();
+        foreach (var (item, page, tab) in new (object, DetailPage, string)[]
+                 {
+                     (topic, new TopicDetailPage(), "Consumers"),
+                     (server.TopicModels.First(t => t.Name.StartsWith("%DLQ%")), new TopicDetailPage(), "Consumers")
+                 })
+        {
+            window = Show(page, item, tab);
+            var skip = Button(window, "Skip Message Accumulate");
+            Assert.False(skip.IsEffectivelyEnabled);
+            Press(Button(window, AppResources.Flush));
+            await Until(() => !main.IsRunning);
+            Assert.Equal(((TopicModel)item).TopicConsumerViewModels.Count > 0, skip.IsEffectivelyEnabled);
+            Assert.Equal(skip.IsEffectivelyEnabled, Button(window, AppResources.ResetOffsetByTimestamp).IsEffectivelyEnabled);
+            window.Close();
+        }
+
+        Assert.NotEmpty(topic.TopicConsumerViewModels);
+    }
+
+    [AvaloniaFact]
+    public async Task Topic_search_lists_only_the_topics_the_toggles_let_through()
+    {
+        var (window, _, server) = await Connect();
+        Find<TabControl>(window, t => t.Classes.Contains("function-tab-control")).SelectedIndex = 1;
+        Dispatcher.UIThread.RunJobs();
+        var search = Find<TextBox>(window, t => t.Name == "TopicSearchBox");
+        List<string> Search(string text)
+        {
+            search.Text = text;
+            search.RaiseEvent(new Avalonia.Input.KeyEventArgs { RoutedEvent = Avalonia.Input.InputElement.KeyDownEvent, Key = Avalonia.Input.Key.Enter });
+            return server.TopicModels.Select(t => t.Name).ToList();
+        }
+
+        Assert.Contains("%RETRY%demo-consumer-group", Search("demo"));
+        Assert.DoesNotContain(server.TopicModelsCache, t => t.IsSystemTopic);
+        server.ShowRetryTopic = false;
+        Assert.Equal(new[] { "%DLQ%demo-consumer-group", "DemoTopic" }, Search("demo"));
+        Assert.DoesNotContain(Search(""), n => n.StartsWith("%RETRY%"));
+        server.ShowSystemTopic = true;
+        Assert.Contains(Search(""), n => server.TopicModelsCache.Any(t => t.Name == n && t.IsSystemTopic));
+    }
+
+    [AvaloniaFact]
+    public void Trace_cost_bar_is_rebuilt_not_added_to_on_each_selection()
+    {
+        var page = new MessageTraceDetailPage();
+        var window = new Window { Content = page };
+        window.Show();
+        foreach (var cost in new[] { 10L, 30L })
+        {
+            page.DataContext = new MessageTraceGraphModel
+            {
+                ProducerNodeModel = { BeginTimestamp = 100, EndTimestamp = 100 + cost, CostTime = cost },
+                SubscriptionNodeModels = { new SubscriptionNodeModel { BeginTimestamp = 200, EndTimestamp = 260, CostTime = 60 } }
+            };
+            Dispatcher.UIThread.RunJobs();
+        }
+
+        var bar = page.FindControl<Grid>("CostTimeGrid")!;
+        Assert.Equal(3, bar.Children.Count);
+        Assert.Equal("producer cost time: 30ms", ToolTip.GetTip(bar.Children[0]));
     }
 }
