@@ -239,7 +239,7 @@ namespace Apache.Tests
 			var groups = L<JConsumeGroupInfo>(admin.queryGroupList()).ToDictionary(g => g.getGroup());
 			Assert.Equal(3, groups.Count);
 			Assert.Equal(2L, groups["demo-consumer-group"].getDiff());
-			Assert.Contains("CODE: 206", groups["demo-consumer-group"].getError());
+			Assert.Equal((1, "CLUSTERING"), (groups["demo-consumer-group"].getCount(), groups["demo-consumer-group"].getMessageModel()));
 			Assert.Contains("CODE: 17", groups["TOOLS_CONSUMER"].getError());
 			Assert.Equal(-1L, groups["TOOLS_CONSUMER"].getDiff());
 		}
@@ -260,7 +260,6 @@ namespace Apache.Tests
 		[Fact]
 		public void ConnectionsOfGroupsAndProducers()
 		{
-			Assert.Contains("CODE: 206", Fails(() => admin.examineConsumerConnectionInfo("demo-consumer-group")).Message);
 			Assert.Contains("CODE: 1 ", Fails(() => admin.examineProducerConnectionInfo("DemoTopic", "ROCKETMQ_ASSISTANT_TOOLS_PRODUCER")).Message);
 			admin.initProducer(false);
 			var c = L<JConsumerModel.JConnectionModel>(admin.examineProducerConnectionInfo("DemoTopic", "ROCKETMQ_ASSISTANT_TOOLS_PRODUCER")).Single();
@@ -273,6 +272,7 @@ namespace Apache.Tests
 		[Fact]
 		public void ResetOffsetsByTimeFallsBackToOfflineReset()
 		{
+			File.WriteAllText(ClusterFile, File.ReadAllText(ClusterFile).Replace("\"consumers\"", "\"consumersGone\""));
 			var byTopic = admin.resetOffsetByTimestamp_Topic("DemoTopic", JList("demo-consumer-group"), T0 + 1500, false);
 			string json = (string)byTopic.get("demo-consumer-group");
 			Assert.Contains("{\"brokerName\":\"broker-a\",\"queueId\":0,\"brokerOffset\":2,\"consumerOffset\":1,\"timestampOffset\":1,\"rollbackOffset\":1}", json);

@@ -51,6 +51,11 @@ namespace org.apache.rocketmq.common.consumer
 		public static readonly ConsumeFromWhere CONSUME_FROM_TIMESTAMP = new ConsumeFromWhere("CONSUME_FROM_TIMESTAMP", 2);
 
 		private ConsumeFromWhere(string name, int ordinal) : base(name, ordinal) { }
+
+		public static ConsumeFromWhere valueOf(string name)
+		{
+			return (ConsumeFromWhere)valueOf(java.lang.Class.forType(typeof(ConsumeFromWhere)), name);
+		}
 	}
 }
 
@@ -62,6 +67,11 @@ namespace org.apache.rocketmq.remoting.protocol.heartbeat
 		public static readonly MessageModel CLUSTERING = new MessageModel("CLUSTERING", 1);
 
 		private MessageModel(string name, int ordinal) : base(name, ordinal) { }
+
+		public static MessageModel valueOf(string name)
+		{
+			return (MessageModel)valueOf(java.lang.Class.forType(typeof(MessageModel)), name);
+		}
 	}
 
 	public sealed class ConsumeType : java.lang.Enum
@@ -71,6 +81,11 @@ namespace org.apache.rocketmq.remoting.protocol.heartbeat
 		public static readonly ConsumeType CONSUME_POP = new ConsumeType("CONSUME_POP", 2);
 
 		private ConsumeType(string name, int ordinal) : base(name, ordinal) { }
+
+		public static ConsumeType valueOf(string name)
+		{
+			return (ConsumeType)valueOf(java.lang.Class.forType(typeof(ConsumeType)), name);
+		}
 	}
 }
 
@@ -79,8 +94,18 @@ namespace org.apache.rocketmq.remoting.protocol
 	public sealed class LanguageCode : java.lang.Enum
 	{
 		public static readonly LanguageCode JAVA = new LanguageCode("JAVA", 0);
+		public static readonly LanguageCode CPP = new LanguageCode("CPP", 1);
+		public static readonly LanguageCode DOTNET = new LanguageCode("DOTNET", 2);
+		public static readonly LanguageCode PYTHON = new LanguageCode("PYTHON", 3);
+		public static readonly LanguageCode GO = new LanguageCode("GO", 9);
+		public static readonly LanguageCode RUST = new LanguageCode("RUST", 12);
 
 		private LanguageCode(string name, int ordinal) : base(name, ordinal) { }
+
+		public static LanguageCode valueOf(string name)
+		{
+			return (LanguageCode)valueOf(java.lang.Class.forType(typeof(LanguageCode)), name);
+		}
 	}
 }
 

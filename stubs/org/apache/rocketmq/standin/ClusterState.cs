@@ -13,6 +13,36 @@ namespace org.apache.rocketmq.standin
 		public Dictionary<string, Dictionary<string, string>> KvConfig { get; set; } = new Dictionary<string, Dictionary<string, string>>();
 
 		public List<BrokerState> Brokers { get; set; } = new List<BrokerState>();
+
+		/// <summary>Online consumers by group, as the brokers know them from the clients' heartbeats.</summary>
+		public SortedDictionary<string, ConsumerGroupState> Consumers { get; set; } = new SortedDictionary<string, ConsumerGroupState>();
+	}
+
+	/// <summary>A group's consume settings and subscriptions (topic → "*" or "TagA || TagB") and its online clients.</summary>
+	internal sealed class ConsumerGroupState
+	{
+		public string ConsumeType { get; set; } = "CONSUME_PASSIVELY";
+
+		public string MessageModel { get; set; } = "CLUSTERING";
+
+		public string ConsumeFromWhere { get; set; } = "CONSUME_FROM_LAST_OFFSET";
+
+		public SortedDictionary<string, string> Subscriptions { get; set; } = new SortedDictionary<string, string>();
+
+		public List<ConsumerClientState> Clients { get; set; } = new List<ConsumerClientState>();
+	}
+
+	internal sealed class ConsumerClientState
+	{
+		/// <summary>"ip@instance", as the client names itself.</summary>
+		public string ClientId { get; set; }
+
+		/// <summary>"ip:port" of its connection.</summary>
+		public string ClientAddr { get; set; }
+
+		public string Language { get; set; } = "JAVA";
+
+		public string Version { get; set; } = "V5_3_1";
 	}
 
 	internal sealed class BrokerState

@@ -98,6 +98,7 @@ namespace org.apache.rocketmq.standin
 						{
 							c = new StandinCluster(a, path);
 							open[path] = c;
+							org.apache.rocketmq.exporter.MetricsExporter.Start();
 						}
 						return c;
 					}
@@ -106,7 +107,26 @@ namespace org.apache.rocketmq.standin
 			throw Errors.Connect(addrs.Length > 0 ? addrs[0] : null);
 		}
 
+		/// <summary>Every cluster this process has opened.</summary>
+		public static List<StandinCluster> Opened()
+		{
+			lock (open)
+			{
+				return open.Values.ToList();
+			}
+		}
+
 		// ---- locking, loading, saving ----
+
+		/// <summary>Waits until this process changes the cluster or the time is up, at most 200 ms, so that
+		/// changes another process writes to the file are seen too.</summary>
+		internal void AwaitChange(long millis)
+		{
+			lock (gate)
+			{
+				global::System.Threading.Monitor.Wait(gate, (int)Math.Clamp(millis, 0, 200));
+			}
+		}
 
 		internal T Read<T>(Func<ClusterState, T> f)
 		{
@@ -164,6 +184,7 @@ namespace org.apache.rocketmq.standin
 			File.WriteAllText(tmp, JsonSerializer.Serialize(state, json));
 			File.Move(tmp, file, true);
 			loadedWrite = File.GetLastWriteTimeUtc(file);
+			global::System.Threading.Monitor.PulseAll(gate);
 		}
 
 		/// <summary>Fills what a hand-written file may leave out: queue lists, offsets, sizes, checksums.</summary>
@@ -284,9 +305,17 @@ namespace org.apache.rocketmq.standin
 			t.WriteQueueNums = write;
 			t.Perm = perm;
 			t.Order = order;
-			if (attributes != null)
+			// "+key" adds or replaces, "-key" removes; keys not named stay as they are.
+			foreach (var kv in attributes ?? new Dictionary<string, string>())
 			{
-				t.Attributes = attributes;
+				if (kv.Key.StartsWith('-'))
+				{
+					t.Attributes.Remove(kv.Key.Substring(1));
+				}
+				else
+				{
+					t.Attributes[kv.Key.TrimStart('+')] = kv.Value;
+				}
 			}
 			EnsureQueues(t);
 		}
@@ -651,6 +680,43 @@ namespace org.apache.rocketmq.standin
 				}
 			}
 			return result;
+		}
+
+		// ---- online consumers ----
+
+		/// <summary>The group's online consumers (CODE 17 without its retry topic); none answers CODE 206, as
+		/// the broker does for a group that is not online.</summary>
+		public ConsumerGroupState OnlineConsumers(ClusterState s, string group)
+		{
+			Route(s, "%RETRY%" + group);
+			if (!s.Consumers.TryGetValue(group, out var g) || g.Clients.Count == 0)
+			{
+				throw Errors.Client(206, "the consumer group[" + group + "] not online");
+			}
+			return g;
+		}
+
+		/// <summary>The queues (topic, broker, queue id) a client of the group holds: every readable queue of the
+		/// subscribed topics when broadcasting, else its even share of each topic's queues over the clients
+		/// sorted by id, the first ones taking one more.</summary>
+		public List<(string Topic, string Broker, int QueueId)> HeldQueues(ClusterState s, ConsumerGroupState g, string clientId)
+		{
+			var held = new List<(string, string, int)>();
+			var ids = g.Clients.Select(c => c.ClientId).OrderBy(id => id, StringComparer.Ordinal).ToList();
+			int me = ids.IndexOf(clientId);
+			foreach (string topic in g.Subscriptions.Keys)
+			{
+				var queues = s.Brokers.Where(b => b.Topics.ContainsKey(topic)).OrderBy(b => b.BrokerName, StringComparer.Ordinal)
+					.SelectMany(b => Enumerable.Range(0, b.Topics[topic].ReadQueueNums).Select(i => (topic, b.BrokerName, i))).ToList();
+				if (g.MessageModel == "BROADCASTING")
+				{
+					held.AddRange(queues);
+					continue;
+				}
+				int share = queues.Count / ids.Count, extra = queues.Count % ids.Count;
+				held.AddRange(queues.Skip(me * share + Math.Min(me, extra)).Take(share + (me < extra ? 1 : 0)));
+			}
+			return held;
 		}
 
 		// ---- live producers (clients of this process) ----

@@ -13,6 +13,9 @@ namespace org.apache.rocketmq.client.consumer
 	/// expression set for the topic ("*" or "A || B").</summary>
 	public class DefaultLitePullConsumer : ClientConfig
 	{
+		/// <summary>When set, the longest (ms) a poll waits whatever timeout it is given, to keep test runs short.</summary>
+		public const string PollMaxVariable = "ROCKETMQ_STANDIN_POLL_MAX_MS";
+
 		private readonly string consumerGroup;
 		private readonly RPCHook rpcHook;
 		private readonly Dictionary<string, HashSet<string>> tagFilters = new Dictionary<string, HashSet<string>>();
@@ -117,7 +120,8 @@ namespace org.apache.rocketmq.client.consumer
 				StandinCluster.Queue(c.BrokerByName(s, messageQueue.getBrokerName()), messageQueue.getTopic(), messageQueue.getQueueId()), timestamp.longValue())));
 		}
 
-		/// <summary>The next batch from the next assigned queue that has messages; empty when all are read.</summary>
+		/// <summary>The next batch from the next assigned queue that has messages, waiting up to the timeout (ms)
+		/// for messages to arrive; empty when none came.</summary>
 		public virtual java.util.List poll(long timeout)
 		{
 			var list = new java.util.ArrayList();
@@ -126,6 +130,19 @@ namespace org.apache.rocketmq.client.consumer
 				return list;
 			}
 			var c = cluster();
+			long deadline = StandinCluster.Now() + global::System.Math.Min(timeout, long.TryParse(
+				global::System.Environment.GetEnvironmentVariable(PollMaxVariable), out long cap) ? cap : timeout);
+			pollOnce(c, list);
+			while (running && list.size() == 0 && StandinCluster.Now() < deadline)
+			{
+				c.AwaitChange(deadline - StandinCluster.Now());
+				pollOnce(c, list);
+			}
+			return list;
+		}
+
+		private void pollOnce(StandinCluster c, java.util.ArrayList list)
+		{
 			c.Read(s =>
 			{
 				for (int tried = 0; tried < assigned.Count && list.size() == 0; tried++)
@@ -143,7 +160,6 @@ namespace org.apache.rocketmq.client.consumer
 				}
 				return 0;
 			});
-			return list;
 		}
 	}
 }

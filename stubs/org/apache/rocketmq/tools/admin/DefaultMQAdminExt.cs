@@ -8,6 +8,7 @@ using org.apache.rocketmq.common.message;
 using org.apache.rocketmq.remoting;
 using org.apache.rocketmq.remoting.protocol.admin;
 using org.apache.rocketmq.remoting.protocol.body;
+using org.apache.rocketmq.remoting.protocol.heartbeat;
 using org.apache.rocketmq.remoting.protocol.route;
 using org.apache.rocketmq.remoting.protocol.subscription;
 using org.apache.rocketmq.standin;
@@ -288,21 +289,47 @@ namespace org.apache.rocketmq.tools.admin
 			});
 		}
 
-		/// <summary>The group's online consumers; the stand-in cluster has no consumer clients online, so this
-		/// answers CODE 206 as for a group not online (CODE 17 without its retry topic).</summary>
+		/// <summary>The group's online consumers: connections, consume settings and subscriptions (CODE 206 for
+		/// a group with none, CODE 17 without its retry topic).</summary>
 		public virtual ConsumerConnection examineConsumerConnectionInfo(string consumerGroup)
 		{
 			var c = cluster();
-			return c.Read<ConsumerConnection>(s =>
+			return c.Read(s =>
 			{
-				c.Route(s, "%RETRY%" + consumerGroup);
-				throw new MQClientException(206, "the consumer group[" + consumerGroup + "] not online");
+				var g = c.OnlineConsumers(s, consumerGroup);
+				var cc = new ConsumerConnection(ConsumeType.valueOf(g.ConsumeType), MessageModel.valueOf(g.MessageModel),
+					org.apache.rocketmq.common.consumer.ConsumeFromWhere.valueOf(g.ConsumeFromWhere));
+				foreach (var client in g.Clients)
+				{
+					cc.getConnectionSet().add(new Connection(client.ClientId, client.ClientAddr,
+						org.apache.rocketmq.remoting.protocol.LanguageCode.valueOf(client.Language), MQVersion.ordinalOf(client.Version)));
+				}
+				foreach (var sub in g.Subscriptions)
+				{
+					cc.getSubscriptionTable().put(sub.Key, new SubscriptionData(sub.Value, "TAG"));
+				}
+				return cc;
 			});
 		}
 
+		/// <summary>What an online client reports about itself: the queues it holds.</summary>
 		public virtual ConsumerRunningInfo getConsumerRunningInfo(string consumerGroup, string clientId, bool jstack)
 		{
-			throw new MQClientException(206, "The Consumer <" + consumerGroup + "> <" + clientId + "> not online");
+			var c = cluster();
+			return c.Read(s =>
+			{
+				var g = s.Consumers.GetValueOrDefault(consumerGroup);
+				if (g == null || !g.Clients.Any(x => x.ClientId == clientId))
+				{
+					throw new MQClientException(206, "The Consumer <" + consumerGroup + "> <" + clientId + "> not online");
+				}
+				var info = new ConsumerRunningInfo();
+				foreach (var q in c.HeldQueues(s, g, clientId))
+				{
+					info.getMqTable().put(new MessageQueue(q.Topic, q.Broker, q.QueueId), null);
+				}
+				return info;
+			});
 		}
 
 		public virtual GroupList queryTopicConsumeByWho(string topic)
@@ -357,14 +384,26 @@ namespace org.apache.rocketmq.tools.admin
 
 		// ---- offsets ----
 
-		/// <summary>Resetting through the group's online consumers; with none online it answers CODE 206.</summary>
+		/// <summary>Resetting through the group's online consumers, each queue moved as the offline reset moves
+		/// it: queue → the offset it now has. With none online it answers CODE 206.</summary>
 		public virtual java.util.Map resetOffsetByTimestamp(string topic, string group, long timestamp, bool isForce)
 		{
 			var c = cluster();
-			return c.Read<java.util.Map>(s =>
+			return c.Write<java.util.Map>(s =>
 			{
 				c.Route(s, topic);
-				throw new MQClientException(206, "Consumer not online, so can not reset offset, Group: " + group + " Topic: " + topic + " Timestamp: " + timestamp);
+				if (!s.Consumers.TryGetValue(group, out var g) || g.Clients.Count == 0)
+				{
+					throw new MQClientException(206, "Consumer not online, so can not reset offset, Group: " + group + " Topic: " + topic + " Timestamp: " + timestamp);
+				}
+				var names = new List<string>();
+				var rows = c.ResetOffsetOld(s, group, topic, timestamp, isForce, names);
+				var map = new java.util.HashMap();
+				for (int i = 0; i < rows.Count; i++)
+				{
+					map.put(new MessageQueue(topic, names[i], (int)rows[i][0]), java.lang.Long.valueOf(rows[i][4]));
+				}
+				return map;
 			});
 		}
 
