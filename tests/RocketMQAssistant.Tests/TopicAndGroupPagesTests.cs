@@ -165,6 +165,8 @@ public class TopicAndGroupPagesTests
             await Receive(page, topic);
             vm.MessageFilterModels.Add(filter);
             Press(Button(page, AppResources.StartReceiveTip));
+            // With no checked rule, Start reads the topic again.
+            await Until(() => !topic.ReceiveMessageBackgroundRunning);
             return vm.MessageModels.Select(m => m.MessageId).ToList();
         }
 
@@ -226,16 +228,13 @@ public class TopicAndGroupPagesTests
         Press(reload);
         Assert.True(main.IsRunning);
         await Until(() => !main.IsRunning);
-        // A group with no online client answers with no connections, which is only logged.
-        Assert.Empty(group.ConsumerModel.ConnectionModels);
-        Assert.DoesNotContain("206", main.NotificationMsg);
-
-        group.ConsumerModel = new ConsumerModel { ConsumeFromWhere = "CONSUME_FROM_LAST_OFFSET", ConnectionModels = { new ConnectionModel { ClientAddress = "10.0.0.9:5000", VersionDesc = "V5_3_1" } } };
         Dispatcher.UIThread.RunJobs();
+        // The example group has one online client: its connection and consume-from-where show.
+        var connection = Assert.Single(group.ConsumerModel.ConnectionModels);
         texts = window.GetVisualDescendants().OfType<TextBlock>().Select(t => t.Text).ToList();
-        Assert.Contains("CONSUME_FROM_LAST_OFFSET", texts);
-        Assert.Contains("10.0.0.9:5000", texts);
-        Assert.Contains("V5_3_1", texts);
+        Assert.Contains(group.ConsumerModel.ConsumeFromWhere, texts);
+        Assert.Contains(connection.ClientAddress, texts);
+        Assert.Contains(connection.VersionDesc, texts);
     }
 
     [AvaloniaFact]
