@@ -224,10 +224,9 @@ public class TopicAndGroupPagesTests
         Assert.Contains(group.ConsumeTps.ToString("F2"), texts);
         Assert.Contains(group.Error, texts);
 
-        var reload = Button(window, "Reload");
-        Press(reload);
-        Assert.True(main.IsRunning);
-        await Until(() => !main.IsRunning);
+        group.ConsumerModel = new ConsumerModel();
+        Press(Button(window, "Reload"));
+        await Until(() => !main.IsRunning && group.ConsumerModel.ConnectionModels.Count > 0);
         Dispatcher.UIThread.RunJobs();
         // The example group has one online client: its connection and consume-from-where show.
         var connection = Assert.Single(group.ConsumerModel.ConnectionModels);
@@ -299,8 +298,8 @@ public class TopicAndGroupPagesTests
         Find<TextBox>(window, t => t.Watermark == "producer group").Text = "demo-producer-group";
         Dispatcher.UIThread.RunJobs();
         Press(refresh);
-        Assert.True(main.IsRunning);
-        await Until(() => !main.IsRunning);
+        // No producer of that group is online here: the cluster's answer names the typed group.
+        await Until(() => !main.IsRunning && main.NotificationMsg.Contains("demo-producer-group"));
 
         window.Close();
         window = Show(new TopicDetailPage(), topic, "Route");
