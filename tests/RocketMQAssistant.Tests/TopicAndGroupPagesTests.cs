@@ -256,7 +256,7 @@ public class TopicAndGroupPagesTests
             }
         }
 
-        var status = 200;
+        var (status, demo) = (200, 6);
         _ = Task.Run(async () =>
         {
             while (listener.IsListening)
@@ -265,7 +265,7 @@ public class TopicAndGroupPagesTests
                 context.Response.StatusCode = status;
                 await context.Response.OutputStream.WriteAsync(Encoding.UTF8.GetBytes(
                     "# HELP rocketmq_messages_in_total Messages put\n# TYPE rocketmq_messages_in_total counter\n" +
-                    "rocketmq_messages_in_total{topic=\"DemoTopic\"} 6\nrocketmq_messages_in_total{topic=\"Other\"} 2\n"));
+                    $"rocketmq_messages_in_total{{topic=\"DemoTopic\"}} {demo}\nrocketmq_messages_in_total{{topic=\"Other\"}} 2\n"));
                 context.Response.Close();
             }
         });
@@ -280,6 +280,13 @@ public class TopicAndGroupPagesTests
         Assert.Contains("topic=\"DemoTopic\"  6", texts);
         Assert.Contains("topic=\"Other\"  2", texts);
         Assert.DoesNotContain(texts, t => t?.Contains("List") == true);
+
+        // A refresh shows the new samples in the rows the grid keeps.
+        demo = 7;
+        Press(Button(window, AppResources.Flush));
+        await Until(() => !main.IsRunning && broker.Metrics[0].Items[0].Value == "7");
+        Dispatcher.UIThread.RunJobs();
+        Assert.Contains("topic=\"DemoTopic\"  7", window.GetVisualDescendants().OfType<TextBlock>().Select(t => t.Text));
 
         status = 500;
         Press(Button(window, AppResources.Flush));

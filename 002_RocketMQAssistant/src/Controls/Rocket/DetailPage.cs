@@ -168,10 +168,11 @@ public class BrokerDetailPage : DetailPage
         var grid = (DataGrid)((DockPanel)tab.Content!).Children[^1];
         grid.AutoGeneratingColumn += (_, e) => e.Cancel |= e.PropertyType == typeof(List<MetricSample>);
         grid.RowDetailsVisibilityMode = DataGridRowDetailsVisibilityMode.Visible;
-        grid.RowDetailsTemplate = new FuncDataTemplate<Metric>((metric, _) => new ItemsControl
+        // Bound, not set once: the grid reuses row details for other rows after a refresh.
+        grid.RowDetailsTemplate = new FuncDataTemplate<Metric>((_, _) => new ItemsControl
         {
             Margin = new Thickness(20, 0, 0, 4),
-            ItemsSource = metric?.Items,
+            [!ItemsControl.ItemsSourceProperty] = new Binding("Items"),
             ItemTemplate = new FuncDataTemplate<MetricSample>((sample, _) => new TextBlock { Text = sample?.Labels + "  " + sample?.Value })
         });
         return tab;
