@@ -115,11 +115,23 @@ namespace Apache.Tests
 				Assert.Equal(message, parser.parseFrom(message.toByteString()));
 			}
 
+			// A built message's map is read-only; its builder's map stays writable.
+			var msg = Msg();
+			Assert.Throws<java.lang.UnsupportedOperationException>(() => msg.getUserPropertiesMap().put("k2", "v2"));
+			Assert.Equal(1, msg.getUserPropertiesCount());
+			var edited = msg.toBuilder();
+			edited.putUserProperties("k2", "v2");
+			Assert.Equal(2, edited.build().getUserPropertiesCount());
+			Assert.Equal(Msg(), msg);
+
 			// Unknown fields (here field 15 varint 7 and field 16 bytes "x") survive a round trip.
 			var withUnknown = Hex("0a081206546f70696341" + "7807" + "82010178");
 			var queue = MessageQueue.parseFrom(withUnknown);
 			Assert.Equal(withUnknown, queue.toByteArray());
-			Assert.NotEqual(MessageQueue.newBuilder().setTopic(Topic()).build(), queue);
+			var plain = MessageQueue.newBuilder().setTopic(Topic()).build();
+			Assert.False(queue.equals(plain));
+			Assert.False(plain.equals(queue));
+			Assert.True(queue.equals(MessageQueue.parseFrom(withUnknown)));
 			Assert.Equal(withUnknown, queue.toBuilder().build().toByteArray());
 
 			// Packed and unpacked enums both read; an unknown enum number stays as its value.
@@ -199,6 +211,13 @@ namespace Apache.Tests
 			queue.addRepeatedField(types, MessageType.DELAY.getValueDescriptor());
 			Assert.Equal(3, ((java.util.List)queue.getField(types)).size());
 			Assert.Throws<java.lang.UnsupportedOperationException>(() => queue.hasField(types));
+
+			// A map field is set, and added to, by its entry messages.
+			var props = Message.getDescriptor().findFieldByName("user_properties");
+			var copy = Message.newBuilder().setField(props, Msg().getField(props));
+			Assert.Equal("v", copy.getUserPropertiesOrThrow("k"));
+			copy.addRepeatedField(props, ((MapEntry)((java.util.List)Msg().getField(props)).get(0)).toBuilder().setKey("k3").build());
+			Assert.Equal(2, copy.getUserPropertiesCount());
 
 			// A oneof is cleared by its descriptor; a field of another type is refused.
 			var received = Received().toBuilder();

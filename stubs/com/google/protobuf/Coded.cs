@@ -213,7 +213,7 @@ namespace com.google.protobuf
 
 		public override bool equals(object o)
 		{
-			return o is UnknownFieldSet other && (ReferenceEquals(fields, other.fields) || (fields != null && fields.Equals(other.fields)));
+			return o is UnknownFieldSet other && (ReferenceEquals(fields, other.fields) || (fields != null && other.fields != null && fields.Equals(other.fields)));
 		}
 
 		public override int hashCode() { return fields == null ? 0 : fields.GetHashCode(); }

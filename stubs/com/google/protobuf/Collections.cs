@@ -10,28 +10,52 @@ namespace com.google.protobuf
 		private readonly java.util.LinkedHashMap map;
 		private bool mutable;
 
-		private MapField(MapEntry defaultEntry, java.util.LinkedHashMap map, bool mutable)
+		private MapField(MapEntry defaultEntry, bool mutable)
 		{
 			this.defaultEntry = defaultEntry;
-			this.map = map;
+			map = new FreezableMap(this);
 			this.mutable = mutable;
 		}
 
-		public static MapField newMapField(MapEntry defaultEntry) { return new MapField(defaultEntry, new java.util.LinkedHashMap(), true); }
-		public static MapField emptyMapField(MapEntry defaultEntry) { return new MapField(defaultEntry, new java.util.LinkedHashMap(), false); }
+		public static MapField newMapField(MapEntry defaultEntry) { return new MapField(defaultEntry, true); }
+		public static MapField emptyMapField(MapEntry defaultEntry) { return new MapField(defaultEntry, false); }
 
+		/// <summary>The map itself; once frozen, every change through it throws.</summary>
 		public java.util.Map getMap() { return map; }
 
 		public java.util.Map getMutableMap()
+		{
+			ensureMutable();
+			return map;
+		}
+
+		private void ensureMutable()
 		{
 			if (!mutable)
 			{
 				throw new java.lang.UnsupportedOperationException();
 			}
-			return map;
 		}
 
-		public MapField copy() { return new MapField(defaultEntry, new java.util.LinkedHashMap(map), true); }
+		private sealed class FreezableMap : java.util.LinkedHashMap
+		{
+			private readonly MapField owner;
+
+			internal FreezableMap(MapField owner) { this.owner = owner; }
+
+			public override object put(object key, object value) { owner.ensureMutable(); return base.put(key, value); }
+			public override object putIfAbsent(object key, object value) { owner.ensureMutable(); return base.putIfAbsent(key, value); }
+			public override object remove(object key) { owner.ensureMutable(); return base.remove(key); }
+			public override void clear() { owner.ensureMutable(); base.clear(); }
+		}
+
+		public MapField copy()
+		{
+			var copy = newMapField(defaultEntry);
+			copy.map.putAll(map);
+			return copy;
+		}
+
 		public bool isMutable() { return mutable; }
 		public void makeImmutable() { mutable = false; }
 		public void mergeFrom(MapField other) { getMutableMap().putAll(other.map); }

@@ -79,6 +79,7 @@ namespace com.google.protobuf
 				{
 					getter = method(message, "get" + name + "Map");
 					builderGetter = method(builder, "get" + name + "Map");
+					adder = method(builder, "put" + name, typeof(string), typeof(string));
 				}
 				else if (field.isRepeated())
 				{
@@ -199,21 +200,27 @@ namespace com.google.protobuf
 
 			internal void setRepeated(Builder builder, int index, object value)
 			{
-				requireRepeated();
+				requireRepeated(setAt);
 				invoke(setAt, builder, index, inward(value, getAt.ReturnType));
 			}
 
+			/// <summary>A map field takes one MapEntry, put by its key.</summary>
 			internal void addRepeated(Builder builder, object value)
 			{
-				requireRepeated();
+				requireRepeated(adder);
+				if (value is MapEntry entry)
+				{
+					invoke(adder, builder, entry.getKey(), entry.getValue());
+					return;
+				}
 				invoke(adder, builder, inward(value, getAt.ReturnType));
 			}
 
-			private void requireRepeated()
+			private void requireRepeated(MethodInfo accessor)
 			{
-				if (adder == null)
+				if (accessor == null)
 				{
-					throw new java.lang.UnsupportedOperationException(field.isMapField() ? "Map fields are set through their map." : field.getName() + " is not a repeated field.");
+					throw new java.lang.UnsupportedOperationException(field.isMapField() ? "Map entries are not set by index." : field.getName() + " is not a repeated field.");
 				}
 			}
 		}
