@@ -362,6 +362,62 @@ public class TopicAndGroupPagesTests
     }
 
     [AvaloniaFact]
+    public async Task Topic_toggles_apply_with_the_text_in_the_search_box()
+    {
+        var (window, _, server) = await Connect();
+        Find<TabControl>(window, t => t.Classes.Contains("function-tab-control")).SelectedIndex = 1;
+        Dispatcher.UIThread.RunJobs();
+        var search = Find<TextBox>(window, t => t.Name == "TopicSearchBox");
+        search.Text = "Demo";
+        Find<CheckBox>(window, c => Equals(c.Content, "SYSTEM")).IsChecked = true;
+        Assert.Equal(new[] { "%DLQ%demo-consumer-group", "%RETRY%demo-consumer-group", "DemoTopic" }, server.TopicModels.Select(t => t.Name));
+        search.Text = "";
+        Find<CheckBox>(window, c => Equals(c.Content, "DLQ")).IsChecked = false;
+        Assert.Equal(server.TopicModelsCache, server.TopicModels);
+    }
+
+    [AvaloniaFact]
+    public async Task Trace_page_follows_each_selection_and_shows_the_consume_times()
+    {
+        var (window, main, server) = await Connect();
+        Find<TabControl>(window, t => t.Classes.Contains("function-tab-control")).SelectedIndex = 3;
+        Dispatcher.UIThread.RunJobs();
+        var begin = 0L;
+        var ids = await Task.Run(() =>
+        {
+            server.RocketService.InitProducer(true);
+            server.RocketService.SendMessage(new SendMessageModel { Topic = "DemoTopic", Keys = "traced", MessageBody = "a"u8.ToArray() });
+            server.RocketService.SendMessage(new SendMessageModel { Topic = "DemoTopic", Keys = "traced", MessageBody = "b"u8.ToArray() });
+            var ids = server.RocketService.QueryMessageIdsByTopicAndKey("DemoTopic", "traced");
+            begin = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
+            // The consume record of the first message, as a consumer with tracing writes it.
+            var body = $"SubBefore\u0001{begin}\u0001DefaultRegion\u0001demo-consumer-group\u0001req-1\u0001{ids[0]}\u00010\u0001traced\u0002"
+                       + $"SubAfter\u0001req-1\u0001{ids[0]}\u000112\u0001true\u0001traced\u00010\u0001{begin + 12}\u0001demo-consumer-group\u0002";
+            server.RocketService.SendMessage(new SendMessageModel { Topic = "RMQ_SYS_TRACE_TOPIC", Keys = ids[0] + " traced", MessageBody = Encoding.UTF8.GetBytes(body) });
+            return ids;
+        });
+        server.MsgTraceType = 1;
+        server.MsgTraceTopicModel = server.TopicModels.First(t => t.Name == "DemoTopic");
+        server.QueryMessageTrack("traced");
+        await Until(() => server.MessageTraceModels.Count == 2);
+        var list = Find<ListBox>(window, l => l.Name == "MessageTraceListBox");
+        var page = Find<MessageTraceDetailPage>(window);
+        foreach (var id in new[] { ids[0], ids[1], ids[0] })
+        {
+            var item = server.MessageTraceModels.Single(m => m.MsgId == id);
+            list.SelectedItem = item;
+            await Until(() => item.MessageTraceGraphModel != null && !main.IsRunning);
+            Dispatcher.UIThread.RunJobs();
+            Assert.Contains(item.MessageTraceGraphModel!.ProducerNodeModel.OffSetMsgId, page.GetVisualDescendants().OfType<TextBlock>().Select(t => t.Text));
+        }
+
+        string Time(long ms) => DateTimeOffset.FromUnixTimeMilliseconds(ms).LocalDateTime.ToString("yyyy-MM-dd HH:mm:ss.ffff zzz");
+        var texts = page.GetVisualDescendants().OfType<TextBlock>().Select(t => t.Text).ToList();
+        Assert.Contains(Time(begin), texts);
+        Assert.Contains(Time(begin + 12), texts);
+    }
+
+    [AvaloniaFact]
     public void Trace_cost_bar_is_rebuilt_not_added_to_on_each_selection()
     {
         var page = new MessageTraceDetailPage();

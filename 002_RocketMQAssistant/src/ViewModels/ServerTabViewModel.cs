@@ -48,6 +48,8 @@ public class ServerTabViewModel : TabViewModel
 
     private readonly List<TopicModel> _allTopicModels = new();
 
+    public string? TopicSearchText { get; set; }
+
     public ObservableCollection<ConsumeGroupInfoModel> ConsumeGroupInfoModels { get; } = new();
     public List<ConsumeGroupInfoModel> ConsumeGroupInfoModelsCache { get; } = new();
 
@@ -204,7 +206,7 @@ public class ServerTabViewModel : TabViewModel
                                                                      && (!topicModel.IsRetryGroupTopic || ShowRetryTopic)
                                                                      && (!topicModel.IsDlqGroupTopic || ShowDlqTopic)));
         TopicModels.Clear();
-        foreach (var topicModel in TopicModelsCache)
+        foreach (var topicModel in TopicModelsCache.Where(t => t.Name.Contains(TopicSearchText ?? string.Empty, StringComparison.OrdinalIgnoreCase)))
         {
             TopicModels.Add(topicModel);
         }

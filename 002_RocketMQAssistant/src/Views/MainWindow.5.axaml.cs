@@ -123,6 +123,7 @@ public partial class MainWindow
         page.Children.Add(left);
 
         var searchBox = this.CreateSearchBox(nameScope, "TopicSearchBox", this.TopicSearchBox_OnKeyDown, new Thickness(4, 0, 4, 0));
+        searchBox.Bind(TextBox.TextProperty, new Binding("TopicSearchText"));
         var refreshButton = this.CreateIconButton("\uE777", AppResources.Flush, "RefreshTopics",
             ElementBinding(nameScope, "TopicSearchBox", string.Empty, BindingMode.OneWay));
         var createButton = this.CreateIconButton("\uE109", AppResources.CreateTopic, "CreateTopic", null);
