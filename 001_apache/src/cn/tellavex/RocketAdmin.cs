@@ -132,12 +132,12 @@ namespace cn.tellavex
 		}
 
 		/// <summary>
-		/// This overload always turns TLS off, whatever useTLS holds.
+		/// This overload uses the instance's TLS flag.
 		/// </summary>
 		private DefaultMQProducer buildDefaultMQProducer(string producerGroup, RPCHook rpcHook, bool enableMsgTrace)
 		{
 			DefaultMQProducer defaultMQProducer = new DefaultMQProducer(producerGroup, rpcHook, enableMsgTrace, "RMQ_SYS_TRACE_TOPIC");
-			defaultMQProducer.setUseTLS(false);
+			defaultMQProducer.setUseTLS(useTLS);
 			return defaultMQProducer;
 		}
 
@@ -652,7 +652,7 @@ namespace cn.tellavex
 		/// <summary>
 		/// Builds a trace graph from decoded trace records. A Pub record fills the single producer
 		/// node; if several Pub records are present, the last one wins. SubBefore and SubAfter
-		/// records are paired by request id into one subscription node per id.
+		/// records are paired by request id into one subscription node per id that has both.
 		/// </summary>
 		private MessageTraceGraph buildMessageTraceGraph(java.util.List messageTraceViewList)
 		{
@@ -708,8 +708,8 @@ namespace cn.tellavex
 					pair.setObject2(messageTraceView);
 				}
 			}
-			// This loop reads both halves of each pair. Every request id is expected to have both
-			// a SubBefore and a SubAfter record; a missing half is null here.
+			// This loop reads both halves of each pair. A request id that lacks either the
+			// SubBefore or the SubAfter record is skipped.
 			iterator = ((java.util.Map)hashMap).entrySet().iterator();
 			while (true)
 			{
@@ -721,6 +721,10 @@ namespace cn.tellavex
 				org.apache.rocketmq.common.Pair pair2 = (org.apache.rocketmq.common.Pair)entry.getValue();
 				MessageTraceView messageTraceView2 = (MessageTraceView)pair2.getObject1();
 				MessageTraceView messageTraceView3 = (MessageTraceView)pair2.getObject2();
+				if (messageTraceView2 == null || messageTraceView3 == null)
+				{
+					continue;
+				}
 				SubscriptionNode subscriptionNode = new SubscriptionNode();
 				subscriptionNode.setRequestId(messageTraceView2.getRequestId());
 				subscriptionNode.setConsumerGroup(messageTraceView2.getGroupName());
