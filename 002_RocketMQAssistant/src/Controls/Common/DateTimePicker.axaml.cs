@@ -212,15 +212,14 @@ public class DateTimePicker : UserControl
         var now = DateTime.Now;
         var year = now.Year;
         var currentMonthMaxDay = DateTime.DaysInMonth(now.Year, now.Month);
-        // Every picker that never sets these properties reads the one default collection from
-        // registration. Clearing first keeps a second picker from appending another set of
-        // entries.
-        Years.Clear();
-        Months.Clear();
-        Days.Clear();
-        Hours.Clear();
-        Minutes.Clear();
-        Seconds.Clear();
+        // Each picker owns its lists. The defaults from registration are one collection shared by
+        // every picker, and refilling a shared list would clear the other pickers' selections.
+        Years = new ObservableCollection<string>();
+        Months = new ObservableCollection<string>();
+        Days = new ObservableCollection<string>();
+        Hours = new ObservableCollection<string>();
+        Minutes = new ObservableCollection<string>();
+        Seconds = new ObservableCollection<string>();
         // Thirty years, from 15 before the current year to 14 after. Year 2000 gives 1985 to 2014.
         for (var i = -15; i < 15; i++)
             Years.Add($"{year + i:D4}");
