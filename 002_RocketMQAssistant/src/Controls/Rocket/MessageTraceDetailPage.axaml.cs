@@ -81,7 +81,7 @@ public class MessageTraceDetailPage : UserControl
                 }
                 var producerCostTime = messageTraceGraphModel.ProducerNodeModel.CostTime;
                 // Waiting runs from the end of sending to the earliest consumer begin.
-                var waitCostTime = subBeginTimestamp - endTimestamp;
+                var waitCostTime = subBeginTimestamp == long.MaxValue ? 0 : subBeginTimestamp - endTimestamp;
 
                 // Star widths make each segment proportional to its time: 20ms, 30ms and 50ms give
                 // 20%, 30% and 50% of the bar.
