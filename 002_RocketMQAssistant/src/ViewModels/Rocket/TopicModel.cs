@@ -1572,9 +1572,9 @@ public class TopicModel : ViewModelBase
         {
             string key = FilterKey;
             string value = FilterValue;
-            // Both patterns are compiled on the first message of a run, whatever the filter type,
-            // and are reused until the run ends.
-            if (_regex1 == null || _regex2 == null)
+            // Both patterns are compiled on the first regex-mode message of a run and are reused
+            // until the run ends.
+            if (FilterTypeIndex == 3 && (_regex1 == null || _regex2 == null))
             {
                 _regex1 = new Regex(key);
                 _regex2 = new Regex(value);
