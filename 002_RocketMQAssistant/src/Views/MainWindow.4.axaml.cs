@@ -112,7 +112,7 @@ namespace RocketMQAssistant.Views
         {
             // The source element's DataContext is used instead of SelectedItem, so the item under
             // the pointer is connected even if the selection has not changed yet.
-            var identifier = e.Source?.DataContext;
+            var identifier = (e.Source as StyledElement)?.DataContext;
             if (identifier == null)
             {
                 return;
