@@ -439,6 +439,10 @@ namespace Apache.Tests
 			Assert.Equal("Normal_Msg", p.getMsgType());
 			Assert.Equal(32, p.getOffSetMsgId().Length);
 			Assert.Equal(0, graph.getSubscriptionNodeList().size());
+			// A consumer that has begun but not yet ended adds no node and fails nothing.
+			admin.sendMessage(Msg("RMQ_SYS_TRACE_TOPIC", "", sent.getMsgId(),
+				$"SubBefore\u00011000\u0001DefaultRegion\u0001demo-consumer-group\u0001req-1\u0001{sent.getMsgId()}\u00010\u0001traced-1\u0002"));
+			Assert.Equal(0, admin.queryMessageTrackByMessageId(sent.getMsgId(), "").getSubscriptionNodeList().size());
 			Assert.Equal("Failed to query message trace by msgId nope", Fails(() => admin.queryMessageTrackByMessageId("nope", null)).Message);
 		}
 	}

@@ -123,6 +123,20 @@ public class TopicAndGroupPagesTests
         Find<ComboBox>(page, c => c.Name == "StringComboBox").SelectedIndex = (int)StringViewerViewModel.Hex;
         Dispatcher.UIThread.RunJobs();
         Assert.Equal(string.Join(" ", first.MessageBody.Take(16).Select(b => b.ToString("X2"))), editor.Text.Split(Environment.NewLine)[0]);
+
+        // A plain filter reads a bracket as text: "body not containing (" lets every message through.
+        var count = vm.MessageModels.Count;
+        (topic.EnableFilter, topic.FilterTypeIndex, topic.FilterValue) = (true, 1, "(");
+        await Receive(page, topic);
+        Assert.Equal(count, vm.MessageModels.Count);
+
+        // The page's time picker keeps its own day list when the reset-offset dialog builds another.
+        var picker = page.FindControl<DateTimePicker>("DateTimePicker")!;
+        picker.Month = DateTime.Now.Month == 2 ? "01" : "02";
+        var chosen = (picker.Year, picker.Month, picker.Day, picker.Hour);
+        _ = new ResetOffsetByTimestampDialog(new HashSet<string>(), "DemoTopic");
+        Assert.Equal(chosen, (picker.Year, picker.Month, picker.Day, picker.Hour));
+        Assert.Equal(DateTime.DaysInMonth(int.Parse(picker.Year), int.Parse(picker.Month)), picker.Days.Count);
     }
 
     [Fact]
@@ -436,5 +450,10 @@ public class TopicAndGroupPagesTests
         var bar = page.FindControl<Grid>("CostTimeGrid")!;
         Assert.Equal(3, bar.Children.Count);
         Assert.Equal("producer cost time: 30ms", ToolTip.GetTip(bar.Children[0]));
+
+        // With no consumer yet, nothing is waited for.
+        page.DataContext = new MessageTraceGraphModel { ProducerNodeModel = { BeginTimestamp = 100, EndTimestamp = 110, CostTime = 10 } };
+        Dispatcher.UIThread.RunJobs();
+        Assert.Equal("wait cost time: 0ms", ToolTip.GetTip(bar.Children[1]));
     }
 }
