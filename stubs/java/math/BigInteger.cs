@@ -44,14 +44,13 @@ namespace java.math
 		public BigInteger(string val, int radix)
 		{
 			if (val == null) throw new java.lang.NullPointerException();
-			string s = val;
-			bool neg = s.Length > 0 && s[0] == '-';
-			int i = s.Length > 0 && (s[0] == '-' || s[0] == '+') ? 1 : 0;
-			if (i == s.Length) throw new java.lang.NumberFormatException("Zero length BigInteger");
+			bool neg = val.Length > 0 && val[0] == '-';
+			int i = val.Length > 0 && (val[0] == '-' || val[0] == '+') ? 1 : 0;
+			if (i == val.Length) throw new java.lang.NumberFormatException("Zero length BigInteger");
 			Num acc = Num.Zero;
-			for (; i < s.Length; i++)
+			for (; i < val.Length; i++)
 			{
-				int d = java.lang.Character.digit(s[i], radix);
+				int d = java.lang.Character.digit(val[i], radix);
 				if (d < 0) throw new java.lang.NumberFormatException("For input string: \"" + val + "\"");
 				acc = acc * radix + d;
 			}

@@ -200,8 +200,7 @@ namespace com.fasterxml.jackson.databind
 					}
 					else if (f.IsPublic && !f.IsInitOnly && seen.Add(f.Name))
 					{
-						var field = f;
-						result.Add(new Property { name = f.Name, get = o => field.GetValue(o) });
+						result.Add(new Property { name = f.Name, get = o => f.GetValue(o) });
 					}
 				}
 				foreach (var name in getterOrder)
