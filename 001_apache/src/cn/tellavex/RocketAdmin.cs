@@ -56,7 +56,7 @@ namespace cn.tellavex
 			java.util.Iterator iterator = nameServerConfig.entrySet().iterator();
 			if (iterator.hasNext())
 			{
-				java.util.Map.Entry entry = (java.util.Map.Entry)((java.util.Iterator)iterator).next();
+				java.util.Map.Entry entry = (java.util.Map.Entry)iterator.next();
 				java.util.Iterator iterator2 = ((java.util.Hashtable)(java.util.Properties)entry.getValue()).entrySet().iterator();
 				while (true)
 				{
@@ -64,7 +64,7 @@ namespace cn.tellavex
 					{
 						break;
 					}
-					java.util.Map.Entry entry2 = (java.util.Map.Entry)((java.util.Iterator)iterator2).next();
+					java.util.Map.Entry entry2 = (java.util.Map.Entry)iterator2.next();
 					((java.util.Map)hashMap).put(java.lang.Object.instancehelper_toString(entry2.getKey()), java.lang.Object.instancehelper_toString(entry2.getValue()));
 				}
 			}
@@ -150,11 +150,11 @@ namespace cn.tellavex
 			java.util.Iterator iterator = clusterInfo.getClusterAddrTable().keySet().iterator();
 			while (true)
 			{
-				if (!((java.util.Iterator)iterator).hasNext())
+				if (!iterator.hasNext())
 				{
 					break;
 				}
-				string clusterName = (string)((java.util.Iterator)iterator).next();
+				string clusterName = (string)iterator.next();
 				deleteTopic(topic, clusterName);
 			}
 		}
@@ -184,11 +184,11 @@ namespace cn.tellavex
 				java.util.Iterator iterator = clusterNameList.iterator();
 				while (true)
 				{
-					if (!((java.util.Iterator)iterator).hasNext())
+					if (!iterator.hasNext())
 					{
 						break;
 					}
-					string clusterName = (string)((java.util.Iterator)iterator).next();
+					string clusterName = (string)iterator.next();
 					((java.util.Set)hashSet).addAll((java.util.Collection)clusterAddrTable.get((object)clusterName));
 				}
 			}
@@ -223,11 +223,11 @@ namespace cn.tellavex
 			java.util.Iterator iterator = keySet.iterator();
 			while (true)
 			{
-				if (!((java.util.Iterator)iterator).hasNext())
+				if (!iterator.hasNext())
 				{
 					break;
 				}
-				MessageQueue messageQueue = (MessageQueue)((java.util.Iterator)iterator).next();
+				MessageQueue messageQueue = (MessageQueue)iterator.next();
 				JTopicConsumerModel jTopicConsumerModel = new JTopicConsumerModel();
 				jTopicConsumerModel.setConsumerGroupName(group);
 				jTopicConsumerModel.setTopic(messageQueue.getTopic());
@@ -267,22 +267,22 @@ namespace cn.tellavex
 			java.util.Iterator iterator = consumerConnection.getConnectionSet().iterator();
 			while (true)
 			{
-				if (!((java.util.Iterator)iterator).hasNext())
+				if (!iterator.hasNext())
 				{
 					break;
 				}
-				Connection connection = (Connection)((java.util.Iterator)iterator).next();
+				Connection connection = (Connection)iterator.next();
 				string clientId = connection.getClientId();
 				string clientAddr = connection.getClientAddr();
 				ConsumerRunningInfo consumerRunningInfo = mqAdminExt.getConsumerRunningInfo(consumerGroup, clientId, false);
 				java.util.Iterator iterator2 = consumerRunningInfo.getMqTable().keySet().iterator();
 				while (true)
 				{
-					if (!((java.util.Iterator)iterator2).hasNext())
+					if (!iterator2.hasNext())
 					{
 						break;
 					}
-					MessageQueue messageQueue = (MessageQueue)((java.util.Iterator)iterator2).next();
+					MessageQueue messageQueue = (MessageQueue)iterator2.next();
 					((java.util.Map)hashMap).put((object)messageQueue, (object)new org.apache.rocketmq.common.Pair(clientId, clientAddr));
 				}
 			}
@@ -304,11 +304,11 @@ namespace cn.tellavex
 				java.util.Iterator iterator = map.entrySet().iterator();
 				while (true)
 				{
-					if (!((java.util.Iterator)iterator).hasNext())
+					if (!iterator.hasNext())
 					{
 						break;
 					}
-					java.util.Map.Entry entry = (java.util.Map.Entry)((java.util.Iterator)iterator).next();
+					java.util.Map.Entry entry = (java.util.Map.Entry)iterator.next();
 					RollbackStats rollbackStats = new RollbackStats();
 					rollbackStats.setRollbackOffset(((java.lang.Long)entry.getValue()).longValue());
 					rollbackStats.setQueueId(((MessageQueue)entry.getKey()).getQueueId());
@@ -352,19 +352,19 @@ namespace cn.tellavex
 			java.util.Iterator iterator = clusterInfo.getBrokerAddrTable().values().iterator();
 			while (true)
 			{
-				if (!((java.util.Iterator)iterator).hasNext())
+				if (!iterator.hasNext())
 				{
 					break;
 				}
-				BrokerData brokerData = (BrokerData)((java.util.Iterator)iterator).next();
+				BrokerData brokerData = (BrokerData)iterator.next();
 				java.util.Iterator iterator2 = brokerData.getBrokerAddrs().entrySet().iterator();
 				while (true)
 				{
-					if (!((java.util.Iterator)iterator2).hasNext())
+					if (!iterator2.hasNext())
 					{
 						break;
 					}
-					java.util.Map.Entry entry = (java.util.Map.Entry)((java.util.Iterator)iterator2).next();
+					java.util.Map.Entry entry = (java.util.Map.Entry)iterator2.next();
 					JBrokerModel jBrokerModel = new JBrokerModel();
 					jBrokerModel.setBrokerName(brokerData.getBrokerName());
 					jBrokerModel.setBrokerId(((java.lang.Long)entry.getKey()).longValue());
@@ -463,11 +463,11 @@ namespace cn.tellavex
 				java.util.Iterator iterator = poll.iterator();
 				while (true)
 				{
-					if (!((java.util.Iterator)iterator).hasNext())
+					if (!iterator.hasNext())
 					{
 						break;
 					}
-					MessageExt msg = (MessageExt)((java.util.Iterator)iterator).next();
+					MessageExt msg = (MessageExt)iterator.next();
 					JMessageModel jMessageModel = JMessageModel.fromMessageExt(msg);
 					Pair pair = cs.accept(jMessageModel);
 					if (!pair.isGo())
@@ -511,11 +511,11 @@ namespace cn.tellavex
 				java.util.Iterator iterator = poll.iterator();
 				while (true)
 				{
-					if (!((java.util.Iterator)iterator).hasNext())
+					if (!iterator.hasNext())
 					{
 						break;
 					}
-					MessageExt msg = (MessageExt)((java.util.Iterator)iterator).next();
+					MessageExt msg = (MessageExt)iterator.next();
 					JMessageModel jMessageModel = JMessageModel.fromMessageExt(msg);
 					msgList.add((object)jMessageModel);
 					num++;
@@ -632,11 +632,11 @@ namespace cn.tellavex
 				java.util.Iterator iterator = messageList.iterator();
 				while (true)
 				{
-					if (!((java.util.Iterator)iterator).hasNext())
+					if (!iterator.hasNext())
 					{
 						break;
 					}
-					MessageExt messageExt = (MessageExt)((java.util.Iterator)iterator).next();
+					MessageExt messageExt = (MessageExt)iterator.next();
 					java.util.List list = MessageTraceView.decodeFromTraceTransData(msgId, messageExt);
 					((java.util.List)arrayList).addAll((java.util.Collection)list);
 				}
@@ -661,11 +661,11 @@ namespace cn.tellavex
 			java.util.Iterator iterator = messageTraceViewList.iterator();
 			while (true)
 			{
-				if (!((java.util.Iterator)iterator).hasNext())
+				if (!iterator.hasNext())
 				{
 					break;
 				}
-				MessageTraceView messageTraceView = (MessageTraceView)((java.util.Iterator)iterator).next();
+				MessageTraceView messageTraceView = (MessageTraceView)iterator.next();
 				TraceType traceType = TraceType.valueOf(messageTraceView.getTraceType());
 				if (traceType == TraceType.Pub)
 				{
@@ -713,11 +713,11 @@ namespace cn.tellavex
 			iterator = ((java.util.Map)hashMap).entrySet().iterator();
 			while (true)
 			{
-				if (!((java.util.Iterator)iterator).hasNext())
+				if (!iterator.hasNext())
 				{
 					break;
 				}
-				java.util.Map.Entry entry = (java.util.Map.Entry)((java.util.Iterator)iterator).next();
+				java.util.Map.Entry entry = (java.util.Map.Entry)iterator.next();
 				org.apache.rocketmq.common.Pair pair2 = (org.apache.rocketmq.common.Pair)entry.getValue();
 				MessageTraceView messageTraceView2 = (MessageTraceView)pair2.getObject1();
 				MessageTraceView messageTraceView3 = (MessageTraceView)pair2.getObject2();
@@ -777,11 +777,11 @@ namespace cn.tellavex
 			java.util.Iterator iterator = topicList2.iterator();
 			while (true)
 			{
-				if (!((java.util.Iterator)iterator).hasNext())
+				if (!iterator.hasNext())
 				{
 					break;
 				}
-				string text = (string)((java.util.Iterator)iterator).next();
+				string text = (string)iterator.next();
 				JTopicModel jTopicModel = new JTopicModel();
 				jTopicModel.setName(text);
 				if (topicList3.contains((object)text))
@@ -830,11 +830,11 @@ namespace cn.tellavex
 			java.util.Iterator iterator = set.iterator();
 			while (true)
 			{
-				if (!((java.util.Iterator)iterator).hasNext())
+				if (!iterator.hasNext())
 				{
 					break;
 				}
-				string brokerName = (string)((java.util.Iterator)iterator).next();
+				string brokerName = (string)iterator.next();
 				// Each broker name must appear in the broker address table. The config goes to the
 				// single address chosen by selectBrokerAddr.
 				mqAdminExt.createAndUpdateTopicConfig(((BrokerData)clusterInfo.getBrokerAddrTable().get((object)brokerName)).selectBrokerAddr(), topicConfig);
@@ -851,11 +851,11 @@ namespace cn.tellavex
 			java.util.Iterator iterator = topicRouteData.getBrokerDatas().iterator();
 			while (true)
 			{
-				if (!((java.util.Iterator)iterator).hasNext())
+				if (!iterator.hasNext())
 				{
 					break;
 				}
-				BrokerData brokerData = (BrokerData)((java.util.Iterator)iterator).next();
+				BrokerData brokerData = (BrokerData)iterator.next();
 				// If a broker has no id-0 address, get returns null and that null is passed as the
 				// address.
 				TopicConfig topicConfig = mqAdminExt.examineTopicConfig((string)brokerData.getBrokerAddrs().get((object)java.lang.Long.valueOf(0L)), topic);
@@ -880,11 +880,11 @@ namespace cn.tellavex
 			java.util.Iterator iterator = offsetTable.entrySet().iterator();
 			while (true)
 			{
-				if (!((java.util.Iterator)iterator).hasNext())
+				if (!iterator.hasNext())
 				{
 					break;
 				}
-				java.util.Map.Entry entry = (java.util.Map.Entry)((java.util.Iterator)iterator).next();
+				java.util.Map.Entry entry = (java.util.Map.Entry)iterator.next();
 				MessageQueue messageQueue = (MessageQueue)entry.getKey();
 				TopicOffset topicOffset = (TopicOffset)entry.getValue();
 				JTopicStats jTopicStats = new JTopicStats();
@@ -906,20 +906,20 @@ namespace cn.tellavex
 			java.util.Iterator iterator = topicRouteData.getBrokerDatas().iterator();
 			while (true)
 			{
-				if (!((java.util.Iterator)iterator).hasNext())
+				if (!iterator.hasNext())
 				{
 					break;
 				}
-				BrokerData brokerData = (BrokerData)((java.util.Iterator)iterator).next();
+				BrokerData brokerData = (BrokerData)iterator.next();
 				java.util.HashMap brokerAddrs = brokerData.getBrokerAddrs();
 				java.util.Iterator iterator2 = brokerAddrs.entrySet().iterator();
 				while (true)
 				{
-					if (!((java.util.Iterator)iterator2).hasNext())
+					if (!iterator2.hasNext())
 					{
 						break;
 					}
-					java.util.Map.Entry entry = (java.util.Map.Entry)((java.util.Iterator)iterator2).next();
+					java.util.Map.Entry entry = (java.util.Map.Entry)iterator2.next();
 					JTopicRouteData.BrokerData brokerData2 = new JTopicRouteData.BrokerData();
 					brokerData2.setBrokerName(brokerData.getBrokerName());
 					brokerData2.setBrokerId(((java.lang.Long)entry.getKey()).longValue());
@@ -930,11 +930,11 @@ namespace cn.tellavex
 			iterator = topicRouteData.getQueueDatas().iterator();
 			while (true)
 			{
-				if (!((java.util.Iterator)iterator).hasNext())
+				if (!iterator.hasNext())
 				{
 					break;
 				}
-				QueueData queueData = (QueueData)((java.util.Iterator)iterator).next();
+				QueueData queueData = (QueueData)iterator.next();
 				JTopicRouteData.QueueData queueData2 = new JTopicRouteData.QueueData();
 				queueData2.setBrokerName(queueData.getBrokerName());
 				queueData2.setWriteQueueNums(queueData.getWriteQueueNums());
@@ -961,11 +961,11 @@ namespace cn.tellavex
 			java.util.Iterator iterator = groupList.getGroupList().iterator();
 			while (true)
 			{
-				if (!((java.util.Iterator)iterator).hasNext())
+				if (!iterator.hasNext())
 				{
 					break;
 				}
-				string group = (string)((java.util.Iterator)iterator).next();
+				string group = (string)iterator.next();
 				java.util.List items = this.queryConsumeStatsList(topic, group);
 				((java.util.List)list).addAll((java.util.Collection)items);
 			}
@@ -993,11 +993,11 @@ namespace cn.tellavex
 			java.util.Iterator iterator = consumerGroups.iterator();
 			while (true)
 			{
-				if (!((java.util.Iterator)iterator).hasNext())
+				if (!iterator.hasNext())
 				{
 					break;
 				}
-				string consumerGroup = (string)((java.util.Iterator)iterator).next();
+				string consumerGroup = (string)iterator.next();
 				string value = this.resetOffsetByTimestamp(consumerGroup, topic, timestamp, isForce);
 				((java.util.Map)retMap).put((object)consumerGroup, (object)value);
 			}
@@ -1018,11 +1018,11 @@ namespace cn.tellavex
 			java.util.Iterator iterator = topics.iterator();
 			while (true)
 			{
-				if (!((java.util.Iterator)iterator).hasNext())
+				if (!iterator.hasNext())
 				{
 					break;
 				}
-				string topic = (string)((java.util.Iterator)iterator).next();
+				string topic = (string)iterator.next();
 				string value = this.resetOffsetByTimestamp(consumerGroup, topic, timestamp, isForce);
 				((java.util.Map)retMap).put((object)topic, (object)value);
 			}
@@ -1047,11 +1047,11 @@ namespace cn.tellavex
 				java.util.Iterator iterator = this.Brokers().iterator();
 				while (true)
 				{
-					if (!((java.util.Iterator)iterator).hasNext())
+					if (!iterator.hasNext())
 					{
 						break;
 					}
-					JBrokerModel jBrokerModel = (JBrokerModel)((java.util.Iterator)iterator).next();
+					JBrokerModel jBrokerModel = (JBrokerModel)iterator.next();
 					// Id 0 picks the master entry among the addresses registered for the broker
 					// name.
 					if (java.lang.String.instancehelper_equals(jBrokerModel.getBrokerName(), (object)brokerName) && jBrokerModel.getBrokerId() == 0L)
@@ -1078,11 +1078,11 @@ namespace cn.tellavex
 			java.util.Iterator iterator = clusterInfo.getBrokerAddrTable().values().iterator();
 			while (true)
 			{
-				if (!((java.util.Iterator)iterator).hasNext())
+				if (!iterator.hasNext())
 				{
 					break;
 				}
-				BrokerData brokerData = (BrokerData)((java.util.Iterator)iterator).next();
+				BrokerData brokerData = (BrokerData)iterator.next();
 				SubscriptionGroupWrapper allSubscriptionGroup = mqAdminExt.getAllSubscriptionGroup(brokerData.selectBrokerAddr(), 6000L);
 				((java.util.Set)hashSet).addAll((java.util.Collection)allSubscriptionGroup.getSubscriptionGroupTable().keySet());
 			}
@@ -1090,11 +1090,11 @@ namespace cn.tellavex
 			java.util.Iterator iterator2 = ((java.util.Set)hashSet).iterator();
 			while (true)
 			{
-				if (!((java.util.Iterator)iterator2).hasNext())
+				if (!iterator2.hasNext())
 				{
 					break;
 				}
-				string groupName = (string)((java.util.Iterator)iterator2).next();
+				string groupName = (string)iterator2.next();
 				((java.util.List)list).add((object)this.queryGroup(groupName));
 			}
 			return list;
@@ -1111,21 +1111,21 @@ namespace cn.tellavex
 			java.util.Iterator iterator = brokerAddrTable.entrySet().iterator();
 			while (true)
 			{
-				if (!((java.util.Iterator)iterator).hasNext())
+				if (!iterator.hasNext())
 				{
 					break;
 				}
-				java.util.Map.Entry entry = (java.util.Map.Entry)((java.util.Iterator)iterator).next();
+				java.util.Map.Entry entry = (java.util.Map.Entry)iterator.next();
 				((java.util.Set)hashSet).add((object)((BrokerData)entry.getValue()).selectBrokerAddr());
 			}
 			iterator = ((java.util.Set)hashSet).iterator();
 			while (true)
 			{
-				if (!((java.util.Iterator)iterator).hasNext())
+				if (!iterator.hasNext())
 				{
 					break;
 				}
-				string brokerAddr = (string)((java.util.Iterator)iterator).next();
+				string brokerAddr = (string)iterator.next();
 				mqAdminExt.deleteSubscriptionGroup(brokerAddr, group);
 			}
 		}
@@ -1142,11 +1142,11 @@ namespace cn.tellavex
 			java.util.Iterator iterator = ((java.util.Map)consumerConnection.getSubscriptionTable()).entrySet().iterator();
 			while (true)
 			{
-				if (!((java.util.Iterator)iterator).hasNext())
+				if (!iterator.hasNext())
 				{
 					break;
 				}
-				java.util.Map.Entry entry = (java.util.Map.Entry)((java.util.Iterator)iterator).next();
+				java.util.Map.Entry entry = (java.util.Map.Entry)iterator.next();
 				JConsumerModel.JSubscriptionModel jSubscriptionModel = new JConsumerModel.JSubscriptionModel();
 				jSubscriptionModel.setTopic((string)entry.getKey());
 				jSubscriptionModel.setSubString(((SubscriptionData)entry.getValue()).getSubString());
@@ -1164,11 +1164,11 @@ namespace cn.tellavex
 			java.util.Iterator iterator = connectionSet.iterator();
 			while (true)
 			{
-				if (!((java.util.Iterator)iterator).hasNext())
+				if (!iterator.hasNext())
 				{
 					break;
 				}
-				Connection connection = (Connection)((java.util.Iterator)iterator).next();
+				Connection connection = (Connection)iterator.next();
 				JConsumerModel.JConnectionModel item = JConsumerModel.JConnectionModel.buildConnectionInfo(connection);
 				((java.util.List)arrayList).add((object)item);
 			}
@@ -1200,11 +1200,11 @@ namespace cn.tellavex
 				java.util.Iterator iterator = collection.iterator();
 				while (true)
 				{
-					if (!((java.util.Iterator)iterator).hasNext())
+					if (!iterator.hasNext())
 					{
 						break;
 					}
-					MessageQueue messageQueue = (MessageQueue)((java.util.Iterator)iterator).next();
+					MessageQueue messageQueue = (MessageQueue)iterator.next();
 					long minOffset = mqAdminExt.minOffset(messageQueue);
 					defaultLitePullConsumer.seek(messageQueue, minOffset);
 				}
@@ -1240,11 +1240,11 @@ namespace cn.tellavex
 				java.util.Iterator iterator = ((java.util.Collection)arrayList).iterator();
 				while (true)
 				{
-					if (!((java.util.Iterator)iterator).hasNext())
+					if (!iterator.hasNext())
 					{
 						break;
 					}
-					MessageQueue messageQueue = (MessageQueue)((java.util.Iterator)iterator).next();
+					MessageQueue messageQueue = (MessageQueue)iterator.next();
 					long minOffset = mqAdminExt.minOffset(messageQueue);
 					defaultLitePullConsumer.seek(messageQueue, minOffset);
 				}
@@ -1279,11 +1279,11 @@ namespace cn.tellavex
 				java.util.Iterator iterator = collection.iterator();
 				while (true)
 				{
-					if (!((java.util.Iterator)iterator).hasNext())
+					if (!iterator.hasNext())
 					{
 						break;
 					}
-					MessageQueue messageQueue = (MessageQueue)((java.util.Iterator)iterator).next();
+					MessageQueue messageQueue = (MessageQueue)iterator.next();
 					// maxOffset is the next position to be written, so seeking there skips every
 					// message already stored.
 					long maxOffset = mqAdminExt.maxOffset(messageQueue);
@@ -1317,11 +1317,11 @@ namespace cn.tellavex
 				java.util.Iterator iterator = ((java.util.Collection)arrayList).iterator();
 				while (true)
 				{
-					if (!((java.util.Iterator)iterator).hasNext())
+					if (!iterator.hasNext())
 					{
 						break;
 					}
-					MessageQueue messageQueue = (MessageQueue)((java.util.Iterator)iterator).next();
+					MessageQueue messageQueue = (MessageQueue)iterator.next();
 					long maxOffset = mqAdminExt.maxOffset(messageQueue);
 					defaultLitePullConsumer.seek(messageQueue, maxOffset);
 				}
@@ -1356,11 +1356,11 @@ namespace cn.tellavex
 				java.util.Iterator iterator = collection.iterator();
 				while (true)
 				{
-					if (!((java.util.Iterator)iterator).hasNext())
+					if (!iterator.hasNext())
 					{
 						break;
 					}
-					MessageQueue messageQueue = (MessageQueue)((java.util.Iterator)iterator).next();
+					MessageQueue messageQueue = (MessageQueue)iterator.next();
 					java.lang.Long l = defaultLitePullConsumer.offsetForTimestamp(messageQueue, java.lang.Long.valueOf(startTime));
 					defaultLitePullConsumer.seek(messageQueue, l.longValue());
 				}
@@ -1392,11 +1392,11 @@ namespace cn.tellavex
 				java.util.Iterator iterator = ((java.util.Collection)arrayList).iterator();
 				while (true)
 				{
-					if (!((java.util.Iterator)iterator).hasNext())
+					if (!iterator.hasNext())
 					{
 						break;
 					}
-					MessageQueue messageQueue = (MessageQueue)((java.util.Iterator)iterator).next();
+					MessageQueue messageQueue = (MessageQueue)iterator.next();
 					java.lang.Long l = defaultLitePullConsumer.offsetForTimestamp(messageQueue, java.lang.Long.valueOf(startTime));
 					defaultLitePullConsumer.seek(messageQueue, l.longValue());
 				}
@@ -1431,11 +1431,11 @@ namespace cn.tellavex
 				java.util.Iterator iterator = collection.iterator();
 				while (true)
 				{
-					if (!((java.util.Iterator)iterator).hasNext())
+					if (!iterator.hasNext())
 					{
 						break;
 					}
-					MessageQueue messageQueue = (MessageQueue)((java.util.Iterator)iterator).next();
+					MessageQueue messageQueue = (MessageQueue)iterator.next();
 					long minOffset = mqAdminExt.minOffset(messageQueue);
 					long maxOffset = mqAdminExt.maxOffset(messageQueue);
 					defaultLitePullConsumer.seek(messageQueue, this.getOffset(startOffset, minOffset, maxOffset));
@@ -1468,11 +1468,11 @@ namespace cn.tellavex
 				java.util.Iterator iterator = ((java.util.Collection)arrayList).iterator();
 				while (true)
 				{
-					if (!((java.util.Iterator)iterator).hasNext())
+					if (!iterator.hasNext())
 					{
 						break;
 					}
-					MessageQueue messageQueue = (MessageQueue)((java.util.Iterator)iterator).next();
+					MessageQueue messageQueue = (MessageQueue)iterator.next();
 					long minOffset = mqAdminExt.minOffset(messageQueue);
 					long maxOffset = mqAdminExt.maxOffset(messageQueue);
 					defaultLitePullConsumer.seek(messageQueue, this.getOffset(startOffset, minOffset, maxOffset));
@@ -1507,11 +1507,11 @@ namespace cn.tellavex
 				java.util.Iterator iterator = messageList.iterator();
 				while (true)
 				{
-					if (!((java.util.Iterator)iterator).hasNext())
+					if (!iterator.hasNext())
 					{
 						break;
 					}
-					MessageExt messageExt = (MessageExt)((java.util.Iterator)iterator).next();
+					MessageExt messageExt = (MessageExt)iterator.next();
 					JMessageModel jMessageModel = JMessageModel.fromMessageExt(messageExt);
 					Pair pair = cs.accept(jMessageModel);
 					if (!pair.isGo())
@@ -1537,11 +1537,11 @@ namespace cn.tellavex
 			java.util.Iterator iterator = ((java.util.Collection)list2).iterator();
 			while (true)
 			{
-				if (!((java.util.Iterator)iterator).hasNext())
+				if (!iterator.hasNext())
 				{
 					break;
 				}
-				MessageQueue messageQueue = (MessageQueue)((java.util.Iterator)iterator).next();
+				MessageQueue messageQueue = (MessageQueue)iterator.next();
 				JMessageQueue jMessageQueue = new JMessageQueue();
 				jMessageQueue.setTopic(messageQueue.getTopic());
 				jMessageQueue.setBrokerName(messageQueue.getBrokerName());
@@ -1665,11 +1665,11 @@ namespace cn.tellavex
 			java.util.Iterator iterator = messageList.iterator();
 			while (true)
 			{
-				if (!((java.util.Iterator)iterator).hasNext())
+				if (!iterator.hasNext())
 				{
 					break;
 				}
-				MessageExt messageExt = (MessageExt)((java.util.Iterator)iterator).next();
+				MessageExt messageExt = (MessageExt)iterator.next();
 				JMessageModel item = JMessageModel.fromMessageExt(messageExt);
 				((java.util.List)list).add((object)item);
 			}
