@@ -50,14 +50,14 @@ namespace cn.tellavex
 		public virtual java.util.Map getNameServerConfig()
 		{
 			java.util.ArrayList arrayList = new java.util.ArrayList();
-			((java.util.List)arrayList).add(this.nameServer);
+			arrayList.add(this.nameServer);
 			java.util.HashMap hashMap = new java.util.HashMap();
-			java.util.Map nameServerConfig = mqAdminExt.getNameServerConfig((java.util.List)arrayList);
+			java.util.Map nameServerConfig = mqAdminExt.getNameServerConfig(arrayList);
 			java.util.Iterator iterator = nameServerConfig.entrySet().iterator();
 			if (iterator.hasNext())
 			{
 				java.util.Map.Entry entry = (java.util.Map.Entry)iterator.next();
-				java.util.Iterator iterator2 = ((java.util.Hashtable)(java.util.Properties)entry.getValue()).entrySet().iterator();
+				java.util.Iterator iterator2 = ((java.util.Properties)entry.getValue()).entrySet().iterator();
 				while (true)
 				{
 					if (!iterator2.hasNext())
@@ -65,7 +65,7 @@ namespace cn.tellavex
 						break;
 					}
 					java.util.Map.Entry entry2 = (java.util.Map.Entry)iterator2.next();
-					((java.util.Map)hashMap).put(java.lang.Object.instancehelper_toString(entry2.getKey()), java.lang.Object.instancehelper_toString(entry2.getValue()));
+					hashMap.put(java.lang.Object.instancehelper_toString(entry2.getKey()), java.lang.Object.instancehelper_toString(entry2.getValue()));
 				}
 			}
 			return hashMap;
@@ -189,14 +189,14 @@ namespace cn.tellavex
 						break;
 					}
 					string clusterName = (string)iterator.next();
-					((java.util.Set)hashSet).addAll((java.util.Collection)clusterAddrTable.get((object)clusterName));
+					hashSet.addAll((java.util.Collection)clusterAddrTable.get((object)clusterName));
 				}
 			}
 			if (CollectionUtils.isNotEmpty(brokerNameList))
 			{
-				((java.util.Set)hashSet).addAll((java.util.Collection)brokerNameList);
+				hashSet.addAll(brokerNameList);
 			}
-			return (java.util.Set)hashSet;
+			return hashSet;
 		}
 
 		/// <summary>
@@ -250,9 +250,9 @@ namespace cn.tellavex
 					jTopicConsumerModel.setPullOffset(offsetWrapper.getPullOffset());
 					jTopicConsumerModel.setLastTimeStamp(offsetWrapper.getLastTimestamp());
 				}
-				((java.util.List)arrayList).add((object)jTopicConsumerModel);
+				arrayList.add((object)jTopicConsumerModel);
 			}
-			return (java.util.List)arrayList;
+			return arrayList;
 		}
 
 		/// <summary>
@@ -283,10 +283,10 @@ namespace cn.tellavex
 						break;
 					}
 					MessageQueue messageQueue = (MessageQueue)iterator2.next();
-					((java.util.Map)hashMap).put((object)messageQueue, (object)new org.apache.rocketmq.common.Pair(clientId, clientAddr));
+					hashMap.put((object)messageQueue, (object)new org.apache.rocketmq.common.Pair(clientId, clientAddr));
 				}
 			}
-			return (java.util.Map)hashMap;
+			return hashMap;
 		}
 
 		/// <summary>
@@ -313,7 +313,7 @@ namespace cn.tellavex
 					rollbackStats.setRollbackOffset(((java.lang.Long)entry.getValue()).longValue());
 					rollbackStats.setQueueId(((MessageQueue)entry.getKey()).getQueueId());
 					rollbackStats.setBrokerName(((MessageQueue)entry.getKey()).getBrokerName());
-					((java.util.List)rollbackStatsList).add(rollbackStats);
+					rollbackStatsList.add(rollbackStats);
 				}
 				return objectMapper.writeValueAsString(rollbackStatsList);
 			}
@@ -369,10 +369,10 @@ namespace cn.tellavex
 					jBrokerModel.setBrokerName(brokerData.getBrokerName());
 					jBrokerModel.setBrokerId(((java.lang.Long)entry.getKey()).longValue());
 					jBrokerModel.setBrokerAddress((string)entry.getValue());
-					((java.util.List)arrayList).add(jBrokerModel);
+					arrayList.add(jBrokerModel);
 				}
 			}
-			return (java.util.List)arrayList;
+			return arrayList;
 		}
 
 		/// <summary>
@@ -456,7 +456,7 @@ namespace cn.tellavex
 				java.util.List poll = consumer.poll(10000L);
 				// An empty poll after the 10-second wait ends the browse. A queue that is quiet
 				// for that long is treated as fully read.
-				if (poll == null || ((java.util.Collection)poll).size() <= 0)
+				if (poll == null || poll.size() <= 0)
 				{
 					break;
 				}
@@ -504,7 +504,7 @@ namespace cn.tellavex
 					break;
 				}
 				java.util.List poll = consumer.poll(10000L);
-				if (poll == null || ((java.util.Collection)poll).size() <= 0)
+				if (poll == null || poll.size() <= 0)
 				{
 					break;
 				}
@@ -638,9 +638,9 @@ namespace cn.tellavex
 					}
 					MessageExt messageExt = (MessageExt)iterator.next();
 					java.util.List list = MessageTraceView.decodeFromTraceTransData(msgId, messageExt);
-					((java.util.List)arrayList).addAll((java.util.Collection)list);
+					arrayList.addAll(list);
 				}
-				return this.buildMessageTraceGraph((java.util.List)arrayList);
+				return this.buildMessageTraceGraph(arrayList);
 			}
 			catch (java.lang.Exception)
 			{
@@ -691,26 +691,26 @@ namespace cn.tellavex
 				{
 					// The first record seen for a request id creates an empty pair, so SubBefore
 					// and SubAfter can arrive in either order.
-					if (!((java.util.Map)hashMap).containsKey((object)messageTraceView.getRequestId()))
+					if (!hashMap.containsKey((object)messageTraceView.getRequestId()))
 					{
-						((java.util.Map)hashMap).put((object)messageTraceView.getRequestId(), (object)new org.apache.rocketmq.common.Pair(null, null));
+						hashMap.put((object)messageTraceView.getRequestId(), (object)new org.apache.rocketmq.common.Pair(null, null));
 					}
-					org.apache.rocketmq.common.Pair pair = (org.apache.rocketmq.common.Pair)((java.util.Map)hashMap).get((object)messageTraceView.getRequestId());
+					org.apache.rocketmq.common.Pair pair = (org.apache.rocketmq.common.Pair)hashMap.get((object)messageTraceView.getRequestId());
 					pair.setObject1(messageTraceView);
 				}
 				else if (traceType == TraceType.SubAfter)
 				{
-					if (!((java.util.Map)hashMap).containsKey((object)messageTraceView.getRequestId()))
+					if (!hashMap.containsKey((object)messageTraceView.getRequestId()))
 					{
-						((java.util.Map)hashMap).put((object)messageTraceView.getRequestId(), (object)new org.apache.rocketmq.common.Pair(null, null));
+						hashMap.put((object)messageTraceView.getRequestId(), (object)new org.apache.rocketmq.common.Pair(null, null));
 					}
-					org.apache.rocketmq.common.Pair pair = (org.apache.rocketmq.common.Pair)((java.util.Map)hashMap).get((object)messageTraceView.getRequestId());
+					org.apache.rocketmq.common.Pair pair = (org.apache.rocketmq.common.Pair)hashMap.get((object)messageTraceView.getRequestId());
 					pair.setObject2(messageTraceView);
 				}
 			}
 			// This loop reads both halves of each pair. A request id that lacks either the
 			// SubBefore or the SubAfter record is skipped.
-			iterator = ((java.util.Map)hashMap).entrySet().iterator();
+			iterator = hashMap.entrySet().iterator();
 			while (true)
 			{
 				if (!iterator.hasNext())
@@ -750,9 +750,9 @@ namespace cn.tellavex
 		{
 			KVTable kVTable = mqAdminExt.fetchBrokerRuntimeStats(brokerAddr);
 			java.util.HashMap table = kVTable.getTable();
-			if (!((java.util.Map)table).containsKey((object)"address"))
+			if (!table.containsKey((object)"address"))
 			{
-				((java.util.Map)table).put((object)"address", (object)brokerAddr);
+				table.put((object)"address", (object)brokerAddr);
 			}
 			return objectMapper.writeValueAsString((object)table);
 		}
@@ -797,9 +797,9 @@ namespace cn.tellavex
 				{
 					jTopicModel.setDLQGroupTopic(true);
 				}
-				((java.util.List)arrayList).add((object)jTopicModel);
+				arrayList.add((object)jTopicModel);
 			}
-			return (java.util.List)arrayList;
+			return arrayList;
 		}
 
 		/// <summary>
@@ -867,9 +867,9 @@ namespace cn.tellavex
 				jTopicConfig.setPerm(topicConfig.getPerm());
 				jTopicConfig.setOrder(topicConfig.isOrder());
 				jTopicConfig.setAttributes(topicConfig.getAttributes());
-				((java.util.List)arrayList).add((object)jTopicConfig);
+				arrayList.add((object)jTopicConfig);
 			}
-			return (java.util.List)arrayList;
+			return arrayList;
 		}
 
 		public virtual java.util.List GetTopicStats(string topic)
@@ -950,7 +950,7 @@ namespace cn.tellavex
 		{
 			java.util.List list = Lists.newArrayList();
 			GroupList groupList = mqAdminExt.queryTopicConsumeByWho(topic);
-			((java.util.List)list).addAll((java.util.Collection)groupList.getGroupList());
+			list.addAll(groupList.getGroupList());
 			return list;
 		}
 
@@ -967,7 +967,7 @@ namespace cn.tellavex
 				}
 				string group = (string)iterator.next();
 				java.util.List items = this.queryConsumeStatsList(topic, group);
-				((java.util.List)list).addAll((java.util.Collection)items);
+				list.addAll(items);
 			}
 			return list;
 		}
@@ -999,7 +999,7 @@ namespace cn.tellavex
 				}
 				string consumerGroup = (string)iterator.next();
 				string value = this.resetOffsetByTimestamp(consumerGroup, topic, timestamp, isForce);
-				((java.util.Map)retMap).put((object)consumerGroup, (object)value);
+				retMap.put((object)consumerGroup, (object)value);
 			}
 			return retMap;
 		}
@@ -1024,7 +1024,7 @@ namespace cn.tellavex
 				}
 				string topic = (string)iterator.next();
 				string value = this.resetOffsetByTimestamp(consumerGroup, topic, timestamp, isForce);
-				((java.util.Map)retMap).put((object)topic, (object)value);
+				retMap.put((object)topic, (object)value);
 			}
 			return retMap;
 		}
@@ -1084,10 +1084,10 @@ namespace cn.tellavex
 				}
 				BrokerData brokerData = (BrokerData)iterator.next();
 				SubscriptionGroupWrapper allSubscriptionGroup = mqAdminExt.getAllSubscriptionGroup(brokerData.selectBrokerAddr(), 6000L);
-				((java.util.Set)hashSet).addAll((java.util.Collection)allSubscriptionGroup.getSubscriptionGroupTable().keySet());
+				hashSet.addAll(allSubscriptionGroup.getSubscriptionGroupTable().keySet());
 			}
 			java.util.List list = Lists.newArrayList();
-			java.util.Iterator iterator2 = ((java.util.Set)hashSet).iterator();
+			java.util.Iterator iterator2 = hashSet.iterator();
 			while (true)
 			{
 				if (!iterator2.hasNext())
@@ -1095,7 +1095,7 @@ namespace cn.tellavex
 					break;
 				}
 				string groupName = (string)iterator2.next();
-				((java.util.List)list).add((object)this.queryGroup(groupName));
+				list.add((object)this.queryGroup(groupName));
 			}
 			return list;
 		}
@@ -1116,9 +1116,9 @@ namespace cn.tellavex
 					break;
 				}
 				java.util.Map.Entry entry = (java.util.Map.Entry)iterator.next();
-				((java.util.Set)hashSet).add((object)((BrokerData)entry.getValue()).selectBrokerAddr());
+				hashSet.add((object)((BrokerData)entry.getValue()).selectBrokerAddr());
 			}
-			iterator = ((java.util.Set)hashSet).iterator();
+			iterator = hashSet.iterator();
 			while (true)
 			{
 				if (!iterator.hasNext())
@@ -1139,7 +1139,7 @@ namespace cn.tellavex
 			jConsumerModel.setConsumeType(consumerConnection.getConsumeType().toString());
 			jConsumerModel.setMessageModel(consumerConnection.getMessageModel().toString());
 			jConsumerModel.setConsumeFromWhere(consumerConnection.getConsumeFromWhere().toString());
-			java.util.Iterator iterator = ((java.util.Map)consumerConnection.getSubscriptionTable()).entrySet().iterator();
+			java.util.Iterator iterator = consumerConnection.getSubscriptionTable().entrySet().iterator();
 			while (true)
 			{
 				if (!iterator.hasNext())
@@ -1170,9 +1170,9 @@ namespace cn.tellavex
 				}
 				Connection connection = (Connection)iterator.next();
 				JConsumerModel.JConnectionModel item = JConsumerModel.JConnectionModel.buildConnectionInfo(connection);
-				((java.util.List)arrayList).add((object)item);
+				arrayList.add((object)item);
 			}
-			return (java.util.List)arrayList;
+			return arrayList;
 		}
 
 		/// <summary>
@@ -1235,9 +1235,9 @@ namespace cn.tellavex
 				}
 				defaultLitePullConsumer.start();
 				java.util.ArrayList arrayList = new java.util.ArrayList();
-				((java.util.Collection)arrayList).add((object)new MessageQueue(topic, brokerName, queueId));
-				defaultLitePullConsumer.assign((java.util.Collection)arrayList);
-				java.util.Iterator iterator = ((java.util.Collection)arrayList).iterator();
+				arrayList.add((object)new MessageQueue(topic, brokerName, queueId));
+				defaultLitePullConsumer.assign(arrayList);
+				java.util.Iterator iterator = arrayList.iterator();
 				while (true)
 				{
 					if (!iterator.hasNext())
@@ -1312,9 +1312,9 @@ namespace cn.tellavex
 				}
 				defaultLitePullConsumer.start();
 				java.util.ArrayList arrayList = new java.util.ArrayList();
-				((java.util.Collection)arrayList).add((object)new MessageQueue(topic, brokerName, queueId));
-				defaultLitePullConsumer.assign((java.util.Collection)arrayList);
-				java.util.Iterator iterator = ((java.util.Collection)arrayList).iterator();
+				arrayList.add((object)new MessageQueue(topic, brokerName, queueId));
+				defaultLitePullConsumer.assign(arrayList);
+				java.util.Iterator iterator = arrayList.iterator();
 				while (true)
 				{
 					if (!iterator.hasNext())
@@ -1387,9 +1387,9 @@ namespace cn.tellavex
 				}
 				defaultLitePullConsumer.start();
 				java.util.ArrayList arrayList = new java.util.ArrayList();
-				((java.util.Collection)arrayList).add((object)new MessageQueue(topic, brokerName, queueId));
-				defaultLitePullConsumer.assign((java.util.Collection)arrayList);
-				java.util.Iterator iterator = ((java.util.Collection)arrayList).iterator();
+				arrayList.add((object)new MessageQueue(topic, brokerName, queueId));
+				defaultLitePullConsumer.assign(arrayList);
+				java.util.Iterator iterator = arrayList.iterator();
 				while (true)
 				{
 					if (!iterator.hasNext())
@@ -1463,9 +1463,9 @@ namespace cn.tellavex
 				}
 				defaultLitePullConsumer.start();
 				java.util.ArrayList arrayList = new java.util.ArrayList();
-				((java.util.Collection)arrayList).add((object)new MessageQueue(topic, brokerName, queueId));
-				defaultLitePullConsumer.assign((java.util.Collection)arrayList);
-				java.util.Iterator iterator = ((java.util.Collection)arrayList).iterator();
+				arrayList.add((object)new MessageQueue(topic, brokerName, queueId));
+				defaultLitePullConsumer.assign(arrayList);
+				java.util.Iterator iterator = arrayList.iterator();
 				while (true)
 				{
 					if (!iterator.hasNext())
@@ -1502,7 +1502,7 @@ namespace cn.tellavex
 			// maxSize is cast to int, so values above int range wrap.
 			QueryResult queryResult = mqAdminExt.queryMessage(topic, key, (int)maxSize, 0L, java.lang.System.currentTimeMillis());
 			java.util.List messageList = queryResult.getMessageList();
-			if (messageList != null && ((java.util.Collection)messageList).size() > 0)
+			if (messageList != null && messageList.size() > 0)
 			{
 				java.util.Iterator iterator = messageList.iterator();
 				while (true)
@@ -1534,7 +1534,7 @@ namespace cn.tellavex
 		{
 			java.util.List list = new java.util.ArrayList();
 			java.util.List list2 = this._getMessageQueueByTopic(topic);
-			java.util.Iterator iterator = ((java.util.Collection)list2).iterator();
+			java.util.Iterator iterator = list2.iterator();
 			while (true)
 			{
 				if (!iterator.hasNext())
@@ -1548,7 +1548,7 @@ namespace cn.tellavex
 				jMessageQueue.setQueueId(messageQueue.getQueueId());
 				list.add((object)jMessageQueue);
 			}
-			return (java.util.List)list;
+			return list;
 		}
 
 		/// <summary>
@@ -1671,9 +1671,9 @@ namespace cn.tellavex
 				}
 				MessageExt messageExt = (MessageExt)iterator.next();
 				JMessageModel item = JMessageModel.fromMessageExt(messageExt);
-				((java.util.List)list).add((object)item);
+				list.add((object)item);
 			}
-			return (java.util.List)list;
+			return list;
 		}
 
 		/// <summary>
@@ -1685,7 +1685,7 @@ namespace cn.tellavex
 			properties.put((object)key, (object)value);
 			java.util.ArrayList arrayList = new java.util.ArrayList();
 			arrayList.add((object)this.nameServer);
-			mqAdminExt.updateNameServerConfig(properties, (java.util.List)arrayList);
+			mqAdminExt.updateNameServerConfig(properties, arrayList);
 		}
 
 		public virtual void deleteKvConfig(string key)
