@@ -189,7 +189,7 @@ namespace cn.tellavex
 						break;
 					}
 					string clusterName = (string)iterator.next();
-					hashSet.addAll((java.util.Collection)clusterAddrTable.get((object)clusterName));
+					hashSet.addAll((java.util.Collection)clusterAddrTable.get(clusterName));
 				}
 			}
 			if (CollectionUtils.isNotEmpty(brokerNameList))
@@ -242,15 +242,15 @@ namespace cn.tellavex
 					jTopicConsumerModel.setConsumerClientId(consumerClientId);
 					jTopicConsumerModel.setConsumerClientAddress(consumerClientAddress);
 				}
-				if (offsetTable.containsKey((object)messageQueue))
+				if (offsetTable.containsKey(messageQueue))
 				{
-					OffsetWrapper offsetWrapper = (OffsetWrapper)offsetTable.get((object)messageQueue);
+					OffsetWrapper offsetWrapper = (OffsetWrapper)offsetTable.get(messageQueue);
 					jTopicConsumerModel.setBrokerOffset(offsetWrapper.getBrokerOffset());
 					jTopicConsumerModel.setConsumerOffset(offsetWrapper.getConsumerOffset());
 					jTopicConsumerModel.setPullOffset(offsetWrapper.getPullOffset());
 					jTopicConsumerModel.setLastTimeStamp(offsetWrapper.getLastTimestamp());
 				}
-				arrayList.add((object)jTopicConsumerModel);
+				arrayList.add(jTopicConsumerModel);
 			}
 			return arrayList;
 		}
@@ -283,7 +283,7 @@ namespace cn.tellavex
 						break;
 					}
 					MessageQueue messageQueue = (MessageQueue)iterator2.next();
-					hashMap.put((object)messageQueue, (object)new org.apache.rocketmq.common.Pair(clientId, clientAddr));
+					hashMap.put(messageQueue, new org.apache.rocketmq.common.Pair(clientId, clientAddr));
 				}
 			}
 			return hashMap;
@@ -517,7 +517,7 @@ namespace cn.tellavex
 					}
 					MessageExt msg = (MessageExt)iterator.next();
 					JMessageModel jMessageModel = JMessageModel.fromMessageExt(msg);
-					msgList.add((object)jMessageModel);
+					msgList.add(jMessageModel);
 					num++;
 					if (num >= maxSize)
 					{
@@ -691,20 +691,20 @@ namespace cn.tellavex
 				{
 					// The first record seen for a request id creates an empty pair, so SubBefore
 					// and SubAfter can arrive in either order.
-					if (!hashMap.containsKey((object)messageTraceView.getRequestId()))
+					if (!hashMap.containsKey(messageTraceView.getRequestId()))
 					{
-						hashMap.put((object)messageTraceView.getRequestId(), (object)new org.apache.rocketmq.common.Pair(null, null));
+						hashMap.put(messageTraceView.getRequestId(), new org.apache.rocketmq.common.Pair(null, null));
 					}
-					org.apache.rocketmq.common.Pair pair = (org.apache.rocketmq.common.Pair)hashMap.get((object)messageTraceView.getRequestId());
+					org.apache.rocketmq.common.Pair pair = (org.apache.rocketmq.common.Pair)hashMap.get(messageTraceView.getRequestId());
 					pair.setObject1(messageTraceView);
 				}
 				else if (traceType == TraceType.SubAfter)
 				{
-					if (!hashMap.containsKey((object)messageTraceView.getRequestId()))
+					if (!hashMap.containsKey(messageTraceView.getRequestId()))
 					{
-						hashMap.put((object)messageTraceView.getRequestId(), (object)new org.apache.rocketmq.common.Pair(null, null));
+						hashMap.put(messageTraceView.getRequestId(), new org.apache.rocketmq.common.Pair(null, null));
 					}
-					org.apache.rocketmq.common.Pair pair = (org.apache.rocketmq.common.Pair)hashMap.get((object)messageTraceView.getRequestId());
+					org.apache.rocketmq.common.Pair pair = (org.apache.rocketmq.common.Pair)hashMap.get(messageTraceView.getRequestId());
 					pair.setObject2(messageTraceView);
 				}
 			}
@@ -737,7 +737,7 @@ namespace cn.tellavex
 				subscriptionNode.setStoreHost(messageTraceView2.getStoreHost());
 				subscriptionNode.setRetryTimes(messageTraceView2.getRetryTimes());
 				subscriptionNode.setStatus(messageTraceView3.getStatus());
-				messageTraceGraph.getSubscriptionNodeList().add((object)subscriptionNode);
+				messageTraceGraph.getSubscriptionNodeList().add(subscriptionNode);
 			}
 			return messageTraceGraph;
 		}
@@ -750,11 +750,11 @@ namespace cn.tellavex
 		{
 			KVTable kVTable = mqAdminExt.fetchBrokerRuntimeStats(brokerAddr);
 			java.util.HashMap table = kVTable.getTable();
-			if (!table.containsKey((object)"address"))
+			if (!table.containsKey("address"))
 			{
-				table.put((object)"address", (object)brokerAddr);
+				table.put("address", brokerAddr);
 			}
-			return objectMapper.writeValueAsString((object)table);
+			return objectMapper.writeValueAsString(table);
 		}
 
 		public virtual string BrokerConfigs(string brokerAddr)
@@ -784,7 +784,7 @@ namespace cn.tellavex
 				string text = (string)iterator.next();
 				JTopicModel jTopicModel = new JTopicModel();
 				jTopicModel.setName(text);
-				if (topicList3.contains((object)text))
+				if (topicList3.contains(text))
 				{
 					jTopicModel.setSystemTopic(true);
 				}
@@ -797,7 +797,7 @@ namespace cn.tellavex
 				{
 					jTopicModel.setDLQGroupTopic(true);
 				}
-				arrayList.add((object)jTopicModel);
+				arrayList.add(jTopicModel);
 			}
 			return arrayList;
 		}
@@ -837,7 +837,7 @@ namespace cn.tellavex
 				string brokerName = (string)iterator.next();
 				// Each broker name must appear in the broker address table. The config goes to the
 				// single address chosen by selectBrokerAddr.
-				mqAdminExt.createAndUpdateTopicConfig(((BrokerData)clusterInfo.getBrokerAddrTable().get((object)brokerName)).selectBrokerAddr(), topicConfig);
+				mqAdminExt.createAndUpdateTopicConfig(((BrokerData)clusterInfo.getBrokerAddrTable().get(brokerName)).selectBrokerAddr(), topicConfig);
 			}
 		}
 
@@ -858,7 +858,7 @@ namespace cn.tellavex
 				BrokerData brokerData = (BrokerData)iterator.next();
 				// If a broker has no id-0 address, get returns null and that null is passed as the
 				// address.
-				TopicConfig topicConfig = mqAdminExt.examineTopicConfig((string)brokerData.getBrokerAddrs().get((object)java.lang.Long.valueOf(0L)), topic);
+				TopicConfig topicConfig = mqAdminExt.examineTopicConfig((string)brokerData.getBrokerAddrs().get(java.lang.Long.valueOf(0L)), topic);
 				JTopicConfig jTopicConfig = new JTopicConfig();
 				jTopicConfig.setBrokerName(brokerData.getBrokerName());
 				jTopicConfig.setTopicName(topicConfig.getTopicName());
@@ -867,7 +867,7 @@ namespace cn.tellavex
 				jTopicConfig.setPerm(topicConfig.getPerm());
 				jTopicConfig.setOrder(topicConfig.isOrder());
 				jTopicConfig.setAttributes(topicConfig.getAttributes());
-				arrayList.add((object)jTopicConfig);
+				arrayList.add(jTopicConfig);
 			}
 			return arrayList;
 		}
@@ -894,7 +894,7 @@ namespace cn.tellavex
 				jTopicStats.setMinOffset(topicOffset.getMinOffset());
 				jTopicStats.setMaxOffset(topicOffset.getMaxOffset());
 				jTopicStats.setLastUpdateTimestamp(topicOffset.getLastUpdateTimestamp());
-				list.add((object)jTopicStats);
+				list.add(jTopicStats);
 			}
 			return list;
 		}
@@ -924,7 +924,7 @@ namespace cn.tellavex
 					brokerData2.setBrokerName(brokerData.getBrokerName());
 					brokerData2.setBrokerId(((java.lang.Long)entry.getKey()).longValue());
 					brokerData2.setBrokerAddress((string)entry.getValue());
-					jTopicRouteData.brokerDataList.add((object)brokerData2);
+					jTopicRouteData.brokerDataList.add(brokerData2);
 				}
 			}
 			iterator = topicRouteData.getQueueDatas().iterator();
@@ -941,7 +941,7 @@ namespace cn.tellavex
 				queueData2.setReadQueueNums(queueData.getReadQueueNums());
 				queueData2.setPerm(queueData.getPerm());
 				queueData2.setTopicSysFlag(queueData.getTopicSysFlag());
-				jTopicRouteData.queueDataList.add((object)queueData2);
+				jTopicRouteData.queueDataList.add(queueData2);
 			}
 			return jTopicRouteData;
 		}
@@ -999,7 +999,7 @@ namespace cn.tellavex
 				}
 				string consumerGroup = (string)iterator.next();
 				string value = this.resetOffsetByTimestamp(consumerGroup, topic, timestamp, isForce);
-				retMap.put((object)consumerGroup, (object)value);
+				retMap.put(consumerGroup, value);
 			}
 			return retMap;
 		}
@@ -1024,7 +1024,7 @@ namespace cn.tellavex
 				}
 				string topic = (string)iterator.next();
 				string value = this.resetOffsetByTimestamp(consumerGroup, topic, timestamp, isForce);
-				retMap.put((object)topic, (object)value);
+				retMap.put(topic, value);
 			}
 			return retMap;
 		}
@@ -1054,7 +1054,7 @@ namespace cn.tellavex
 					JBrokerModel jBrokerModel = (JBrokerModel)iterator.next();
 					// Id 0 picks the master entry among the addresses registered for the broker
 					// name.
-					if (java.lang.String.instancehelper_equals(jBrokerModel.getBrokerName(), (object)brokerName) && jBrokerModel.getBrokerId() == 0L)
+					if (java.lang.String.instancehelper_equals(jBrokerModel.getBrokerName(), brokerName) && jBrokerModel.getBrokerId() == 0L)
 					{
 						brokerAddress = jBrokerModel.getBrokerAddress();
 					}
@@ -1095,7 +1095,7 @@ namespace cn.tellavex
 					break;
 				}
 				string groupName = (string)iterator2.next();
-				list.add((object)this.queryGroup(groupName));
+				list.add(this.queryGroup(groupName));
 			}
 			return list;
 		}
@@ -1116,7 +1116,7 @@ namespace cn.tellavex
 					break;
 				}
 				java.util.Map.Entry entry = (java.util.Map.Entry)iterator.next();
-				hashSet.add((object)((BrokerData)entry.getValue()).selectBrokerAddr());
+				hashSet.add(((BrokerData)entry.getValue()).selectBrokerAddr());
 			}
 			iterator = hashSet.iterator();
 			while (true)
@@ -1151,7 +1151,7 @@ namespace cn.tellavex
 				jSubscriptionModel.setTopic((string)entry.getKey());
 				jSubscriptionModel.setSubString(((SubscriptionData)entry.getValue()).getSubString());
 				jSubscriptionModel.setExpressionType(((SubscriptionData)entry.getValue()).getExpressionType());
-				jConsumerModel.getSubscriptions().add((object)jSubscriptionModel);
+				jConsumerModel.getSubscriptions().add(jSubscriptionModel);
 			}
 			return jConsumerModel;
 		}
@@ -1170,7 +1170,7 @@ namespace cn.tellavex
 				}
 				Connection connection = (Connection)iterator.next();
 				JConsumerModel.JConnectionModel item = JConsumerModel.JConnectionModel.buildConnectionInfo(connection);
-				arrayList.add((object)item);
+				arrayList.add(item);
 			}
 			return arrayList;
 		}
@@ -1235,7 +1235,7 @@ namespace cn.tellavex
 				}
 				defaultLitePullConsumer.start();
 				java.util.ArrayList arrayList = new java.util.ArrayList();
-				arrayList.add((object)new MessageQueue(topic, brokerName, queueId));
+				arrayList.add(new MessageQueue(topic, brokerName, queueId));
 				defaultLitePullConsumer.assign(arrayList);
 				java.util.Iterator iterator = arrayList.iterator();
 				while (true)
@@ -1312,7 +1312,7 @@ namespace cn.tellavex
 				}
 				defaultLitePullConsumer.start();
 				java.util.ArrayList arrayList = new java.util.ArrayList();
-				arrayList.add((object)new MessageQueue(topic, brokerName, queueId));
+				arrayList.add(new MessageQueue(topic, brokerName, queueId));
 				defaultLitePullConsumer.assign(arrayList);
 				java.util.Iterator iterator = arrayList.iterator();
 				while (true)
@@ -1387,7 +1387,7 @@ namespace cn.tellavex
 				}
 				defaultLitePullConsumer.start();
 				java.util.ArrayList arrayList = new java.util.ArrayList();
-				arrayList.add((object)new MessageQueue(topic, brokerName, queueId));
+				arrayList.add(new MessageQueue(topic, brokerName, queueId));
 				defaultLitePullConsumer.assign(arrayList);
 				java.util.Iterator iterator = arrayList.iterator();
 				while (true)
@@ -1463,7 +1463,7 @@ namespace cn.tellavex
 				}
 				defaultLitePullConsumer.start();
 				java.util.ArrayList arrayList = new java.util.ArrayList();
-				arrayList.add((object)new MessageQueue(topic, brokerName, queueId));
+				arrayList.add(new MessageQueue(topic, brokerName, queueId));
 				defaultLitePullConsumer.assign(arrayList);
 				java.util.Iterator iterator = arrayList.iterator();
 				while (true)
@@ -1546,7 +1546,7 @@ namespace cn.tellavex
 				jMessageQueue.setTopic(messageQueue.getTopic());
 				jMessageQueue.setBrokerName(messageQueue.getBrokerName());
 				jMessageQueue.setQueueId(messageQueue.getQueueId());
-				list.add((object)jMessageQueue);
+				list.add(jMessageQueue);
 			}
 			return list;
 		}
@@ -1671,7 +1671,7 @@ namespace cn.tellavex
 				}
 				MessageExt messageExt = (MessageExt)iterator.next();
 				JMessageModel item = JMessageModel.fromMessageExt(messageExt);
-				list.add((object)item);
+				list.add(item);
 			}
 			return list;
 		}
@@ -1682,9 +1682,9 @@ namespace cn.tellavex
 		public virtual void updateNamesrvConfig(string key, string value)
 		{
 			java.util.Properties properties = new java.util.Properties();
-			properties.put((object)key, (object)value);
+			properties.put(key, value);
 			java.util.ArrayList arrayList = new java.util.ArrayList();
-			arrayList.add((object)this.nameServer);
+			arrayList.add(this.nameServer);
 			mqAdminExt.updateNameServerConfig(properties, arrayList);
 		}
 
