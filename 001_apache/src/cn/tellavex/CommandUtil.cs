@@ -43,7 +43,7 @@ namespace cn.tellavex
 						var masterAddr = (string)brokerData.getBrokerAddrs().get(Long.valueOf(0L));
 						if (masterAddr != null)
 						{
-							hashSet.add((object)masterAddr);
+							hashSet.add(masterAddr);
 						}
 					}
 				}

@@ -162,7 +162,7 @@ namespace cn.tellavex.Model
 				while (iterator.hasNext())
 				{
 					var connection = (Connection)iterator.next();
-					hashSet.add((object)buildConnectionInfo(connection));
+					hashSet.add(buildConnectionInfo(connection));
 				}
 				return hashSet;
 			}

@@ -101,7 +101,7 @@ namespace cn.tellavex.Model
 		[LineNumberTable(3)]
 		public static MessageTraceStatusEnum valueOf(string name)
 		{
-			return (MessageTraceStatusEnum)java.lang.Enum.valueOf((java.lang.Class)(object)IKVM.Runtime.ClassLiteral<cn.tellavex.Model.MessageTraceStatusEnum>.Value, name);
+			return (MessageTraceStatusEnum)java.lang.Enum.valueOf((java.lang.Class)IKVM.Runtime.ClassLiteral<cn.tellavex.Model.MessageTraceStatusEnum>.Value, name);
 		}
 
 		public string getStatus()

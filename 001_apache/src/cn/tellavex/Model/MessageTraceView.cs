@@ -202,7 +202,7 @@ namespace cn.tellavex.Model
 				messageTraceView.setTopic(traceBean.getTopic());
 				// Enum values are stored via name() and stay null when the bean has none, so a
 				// missing value does not throw.
-				messageTraceView.setMsgType((object)traceBean.getMsgType() != null ? traceBean.getMsgType().name() : null);
+				messageTraceView.setMsgType(traceBean.getMsgType() != null ? traceBean.getMsgType().name() : null);
 				messageTraceView.setOffSetMsgId(traceBean.getOffsetMsgId());
 				messageTraceView.setTimeStamp(traceContext.getTimeStamp());
 				messageTraceView.setStoreHost(traceBean.getStoreHost());
@@ -211,12 +211,12 @@ namespace cn.tellavex.Model
 				messageTraceView.setClientHost(messageExt.getBornHostString());
 				messageTraceView.setRequestId(traceContext.getRequestId());
 				messageTraceView.setRetryTimes(traceBean.getRetryTimes());
-				messageTraceView.setTransactionState((object)traceBean.getTransactionState() != null ? traceBean.getTransactionState().name() : null);
+				messageTraceView.setTransactionState(traceBean.getTransactionState() != null ? traceBean.getTransactionState().name() : null);
 				messageTraceView.setTransactionId(traceBean.getTransactionId());
 				messageTraceView.setFromTransactionCheck(traceBean.isFromTransactionCheck());
-				messageTraceView.setTraceType((object)traceContext.getTraceType() != null ? traceContext.getTraceType().name() : null);
+				messageTraceView.setTraceType(traceContext.getTraceType() != null ? traceContext.getTraceType().name() : null);
 				// Matching views are added in the order the decoder returns them.
-				arrayList.add((object)messageTraceView);
+				arrayList.add(messageTraceView);
 			}
 			return arrayList;
 		}
