@@ -157,9 +157,9 @@ namespace cn.tellavex.Model
 		jmessageModel.setBornTimestamp(messageExt.getBornTimestamp());
 		// The born and store host addresses are kept as their toString text, so the record holds
 		// no address object.
-		jmessageModel.setBornHost(Object.instancehelper_toString((Object)messageExt.getBornHost()));
+		jmessageModel.setBornHost(Object.instancehelper_toString(messageExt.getBornHost()));
 		jmessageModel.setStoreTimestamp(messageExt.getStoreTimestamp());
-		jmessageModel.setStoreHost(Object.instancehelper_toString((Object)messageExt.getStoreHost()));
+		jmessageModel.setStoreHost(Object.instancehelper_toString(messageExt.getStoreHost()));
 		jmessageModel.setMsgId(messageExt.getMsgId());
 		jmessageModel.setCommitLogOffset(messageExt.getCommitLogOffset());
 		jmessageModel.setBodyCRC(messageExt.getBodyCRC());
