@@ -645,8 +645,7 @@ namespace cn.tellavex
 			catch (java.lang.Exception)
 			{
 			}
-			string message = java.lang.String.format("Failed to query message trace by msgId %s", new object[] { msgId });
-			throw new java.lang.Exception(message);
+			throw new java.lang.Exception(java.lang.String.format("Failed to query message trace by msgId %s", new object[] { msgId }));
 		}
 
 		/// <summary>
@@ -810,8 +809,7 @@ namespace cn.tellavex
 		{
 			if (CollectionUtils.isEmpty(clusterNameList) && CollectionUtils.isEmpty(brokerNameList))
 			{
-				string message = "clusterName or brokerName can not be all blank";
-				throw new java.lang.Exception(message);
+				throw new java.lang.Exception("clusterName or brokerName can not be all blank");
 			}
 			TopicConfig topicConfig = new TopicConfig();
 			topicConfig.setTopicName(jTopicConfig.getTopicName());
@@ -974,8 +972,7 @@ namespace cn.tellavex
 
 		public virtual java.util.List queryConsumeStatsListByGroupName(string groupName)
 		{
-			java.util.List result = this.queryConsumeStatsList(null, groupName);
-			return result;
+			return this.queryConsumeStatsList(null, groupName);
 		}
 
 		/// <summary>
@@ -986,8 +983,7 @@ namespace cn.tellavex
 		{
 			if (CollectionUtils.isEmpty(consumerGroups))
 			{
-				string message = "consumerGroups can not be blank";
-				throw new java.lang.Exception(message);
+				throw new java.lang.Exception("consumerGroups can not be blank");
 			}
 			java.util.Map retMap = Maps.newHashMap();
 			java.util.Iterator iterator = consumerGroups.iterator();
@@ -1011,8 +1007,7 @@ namespace cn.tellavex
 		{
 			if (CollectionUtils.isEmpty(topics))
 			{
-				string message = "topics can not be blank";
-				throw new java.lang.Exception(message);
+				throw new java.lang.Exception("topics can not be blank");
 			}
 			java.util.Map retMap = Maps.newHashMap();
 			java.util.Iterator iterator = topics.iterator();
@@ -1038,8 +1033,7 @@ namespace cn.tellavex
 		{
 			if (StringUtils.isBlank(java.lang.CharSequence.Cast(brokerName)) || StringUtils.isBlank(java.lang.CharSequence.Cast(topic)) || StringUtils.isBlank(java.lang.CharSequence.Cast(group)))
 			{
-				string message = "brokerName, topic and group can not be blank";
-				throw new java.lang.Exception(message);
+				throw new java.lang.Exception("brokerName, topic and group can not be blank");
 			}
 			string brokerAddress = null;
 			if (StringUtils.isNoneBlank(new object[] { brokerName }))
@@ -1580,8 +1574,7 @@ namespace cn.tellavex
 				this.producer.send(message2);
 				return;
 			}
-			string message3 = "The producer is not initialized.";
-			throw new java.lang.RuntimeException(message3);
+			throw new java.lang.RuntimeException("The producer is not initialized.");
 		}
 
 		public virtual void sendMessage(JSendMessage message, string brokerName, int queueId)
@@ -1592,8 +1585,7 @@ namespace cn.tellavex
 				this.producer.send(message2, new MessageQueue(message.getTopic(), brokerName, queueId));
 				return;
 			}
-			string message3 = "The producer is not initialized.";
-			throw new java.lang.RuntimeException(message3);
+			throw new java.lang.RuntimeException("The producer is not initialized.");
 		}
 
 		/// <summary>
@@ -1608,8 +1600,7 @@ namespace cn.tellavex
 				this.producer.send(message2);
 				return;
 			}
-			string message3 = "The producer is not initialized.";
-			throw new java.lang.RuntimeException(message3);
+			throw new java.lang.RuntimeException("The producer is not initialized.");
 		}
 
 		public virtual void sendDelayMessage(JSendMessage message, int delayLevel)
@@ -1621,8 +1612,7 @@ namespace cn.tellavex
 				this.producer.send(message2);
 				return;
 			}
-			string message3 = "The producer is not initialized.";
-			throw new java.lang.RuntimeException(message3);
+			throw new java.lang.RuntimeException("The producer is not initialized.");
 		}
 
 		/// <summary>
@@ -1638,8 +1628,7 @@ namespace cn.tellavex
 				this.producer.send(message2, mq);
 				return;
 			}
-			string message3 = "The producer is not initialized.";
-			throw new java.lang.RuntimeException(message3);
+			throw new java.lang.RuntimeException("The producer is not initialized.");
 		}
 
 		/// <summary>
