@@ -94,8 +94,7 @@ namespace cn.tellavex.Model
 
 		public virtual void setOrder(bool order)
 		{
-			int num = (order ? 1 : 0);
-			this.order = num != 0;
+			this.order = order;
 		}
 
 		[Signature("()Ljava/util/Map<Ljava/lang/String;Ljava/lang/String;>;")]

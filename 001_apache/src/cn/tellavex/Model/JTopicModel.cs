@@ -38,8 +38,7 @@ namespace cn.tellavex.Model
 
 		public virtual void setSystemTopic(bool systemTopic)
 		{
-			int num = (systemTopic ? 1 : 0);
-			this.systemTopic = num != 0;
+			this.systemTopic = systemTopic;
 		}
 
 		public virtual bool isRetryGroupTopic()
@@ -49,8 +48,7 @@ namespace cn.tellavex.Model
 
 		public virtual void setRetryGroupTopic(bool retryGroupTopic)
 		{
-			int num = (retryGroupTopic ? 1 : 0);
-			this.retryGroupTopic = num != 0;
+			this.retryGroupTopic = retryGroupTopic;
 		}
 
 		public virtual bool isDLQGroupTopic()
@@ -60,8 +58,7 @@ namespace cn.tellavex.Model
 
 		public virtual void setDLQGroupTopic(bool DLQGroupTopic)
 		{
-			int num = (DLQGroupTopic ? 1 : 0);
-			dlqGroupTopic = num != 0;
+			dlqGroupTopic = DLQGroupTopic;
 		}
 
 		public virtual string getName()

@@ -118,13 +118,12 @@ namespace cn.tellavex.Model
 			failed = new MessageTraceStatusEnum("FAILED", 1, "failed");
 			unknown = new MessageTraceStatusEnum("UNKNOWN", 2, "unknown");
 			// This array order is the order values() returns.
-			MessageTraceStatusEnum[] array = new MessageTraceStatusEnum[3]
+			valuesArray = new MessageTraceStatusEnum[3]
 			{
 				success,
 				failed,
 				unknown
 			};
-			valuesArray = array;
 		}
 	}
 }

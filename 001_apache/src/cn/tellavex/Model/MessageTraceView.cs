@@ -138,8 +138,7 @@ namespace cn.tellavex.Model
 
 		public virtual void setFromTransactionCheck(bool fromTransactionCheck)
 		{
-			int num = (fromTransactionCheck ? 1 : 0);
-			this.fromTransactionCheck = num != 0;
+			this.fromTransactionCheck = fromTransactionCheck;
 		}
 
 		public virtual void setTraceType(string traceType)
