@@ -446,7 +446,7 @@ namespace cn.tellavex
 		/// </summary>
 		private void poll(DefaultLitePullConsumer consumer, long maxSize, Consumer cs)
 		{
-			int num = 0;
+			int counter = 0;
 			while (true)
 			{
 				if (!consumer.isRunning())
@@ -478,11 +478,11 @@ namespace cn.tellavex
 					// callback skips, for example by a search filter, do not shorten the result.
 					if (pair.isIncreaseMessageCounter())
 					{
-						num++;
+						counter++;
 					}
 					// This check runs after every message, so maxSize can stop the browse in the
 					// middle of a polled batch.
-					if (num >= maxSize)
+					if (counter >= maxSize)
 					{
 						return;
 					}
@@ -496,7 +496,7 @@ namespace cn.tellavex
 		/// </summary>
 		private void poll(DefaultLitePullConsumer consumer, long maxSize, java.util.List msgList)
 		{
-			int num = 0;
+			int counter = 0;
 			while (true)
 			{
 				if (!consumer.isRunning())
@@ -518,8 +518,8 @@ namespace cn.tellavex
 					MessageExt msg = (MessageExt)iterator.next();
 					JMessageModel jMessageModel = JMessageModel.fromMessageExt(msg);
 					msgList.add(jMessageModel);
-					num++;
-					if (num >= maxSize)
+					counter++;
+					if (counter >= maxSize)
 					{
 						return;
 					}
@@ -552,12 +552,12 @@ namespace cn.tellavex
 				// When the count-back passes zero it is floored at 0, so the recursive call always
 				// gets a non-negative value and ends after one step. With min=100, max=500 and
 				// offset=-600: 500-600 = -100, floored to 0, then clamped up to 100.
-				long num = maxOffset + offset;
-				if (num < 0L)
+				long countedBack = maxOffset + offset;
+				if (countedBack < 0L)
 				{
-					num = 0L;
+					countedBack = 0L;
 				}
-				return this.getOffset(num, minOffset, maxOffset);
+				return this.getOffset(countedBack, minOffset, maxOffset);
 			}
 		}
 
@@ -718,24 +718,24 @@ namespace cn.tellavex
 				}
 				java.util.Map.Entry entry = (java.util.Map.Entry)iterator.next();
 				org.apache.rocketmq.common.Pair pair2 = (org.apache.rocketmq.common.Pair)entry.getValue();
-				MessageTraceView messageTraceView2 = (MessageTraceView)pair2.getObject1();
-				MessageTraceView messageTraceView3 = (MessageTraceView)pair2.getObject2();
-				if (messageTraceView2 == null || messageTraceView3 == null)
+				MessageTraceView subBeforeView = (MessageTraceView)pair2.getObject1();
+				MessageTraceView subAfterView = (MessageTraceView)pair2.getObject2();
+				if (subBeforeView == null || subAfterView == null)
 				{
 					continue;
 				}
 				SubscriptionNode subscriptionNode = new SubscriptionNode();
-				subscriptionNode.setRequestId(messageTraceView2.getRequestId());
-				subscriptionNode.setConsumerGroup(messageTraceView2.getGroupName());
+				subscriptionNode.setRequestId(subBeforeView.getRequestId());
+				subscriptionNode.setConsumerGroup(subBeforeView.getGroupName());
 				// Begin time, host, group and retry count come from the SubBefore record. End
 				// time, cost and status come from the SubAfter record.
-				subscriptionNode.setBeginTimestamp(messageTraceView2.getTimeStamp());
-				subscriptionNode.setEndTimestamp(messageTraceView3.getTimeStamp());
-				subscriptionNode.setCostTime(messageTraceView3.getCostTime());
-				subscriptionNode.setClientHost(messageTraceView2.getClientHost());
-				subscriptionNode.setStoreHost(messageTraceView2.getStoreHost());
-				subscriptionNode.setRetryTimes(messageTraceView2.getRetryTimes());
-				subscriptionNode.setStatus(messageTraceView3.getStatus());
+				subscriptionNode.setBeginTimestamp(subBeforeView.getTimeStamp());
+				subscriptionNode.setEndTimestamp(subAfterView.getTimeStamp());
+				subscriptionNode.setCostTime(subAfterView.getCostTime());
+				subscriptionNode.setClientHost(subBeforeView.getClientHost());
+				subscriptionNode.setStoreHost(subBeforeView.getStoreHost());
+				subscriptionNode.setRetryTimes(subBeforeView.getRetryTimes());
+				subscriptionNode.setStatus(subAfterView.getStatus());
 				messageTraceGraph.getSubscriptionNodeList().add(subscriptionNode);
 			}
 			return messageTraceGraph;
@@ -771,28 +771,28 @@ namespace cn.tellavex
 			java.util.ArrayList arrayList = new java.util.ArrayList();
 			TopicList topicList = mqAdminExt.fetchAllTopicList();
 			TopicList systemTopicList = getSystemTopicList();
-			java.util.Set topicList2 = topicList.getTopicList();
-			java.util.Set topicList3 = systemTopicList.getTopicList();
-			java.util.Iterator iterator = topicList2.iterator();
+			java.util.Set topicNames = topicList.getTopicList();
+			java.util.Set systemTopicNames = systemTopicList.getTopicList();
+			java.util.Iterator iterator = topicNames.iterator();
 			while (true)
 			{
 				if (!iterator.hasNext())
 				{
 					break;
 				}
-				string text = (string)iterator.next();
+				string topicName = (string)iterator.next();
 				JTopicModel jTopicModel = new JTopicModel();
-				jTopicModel.setName(text);
-				if (topicList3.contains(text))
+				jTopicModel.setName(topicName);
+				if (systemTopicNames.contains(topicName))
 				{
 					jTopicModel.setSystemTopic(true);
 				}
 				// Retry and DLQ topics are recognised only by these name prefixes.
-				if (text.StartsWith("%RETRY%"))
+				if (topicName.StartsWith("%RETRY%"))
 				{
 					jTopicModel.setRetryGroupTopic(true);
 				}
-				if (text.StartsWith("%DLQ%"))
+				if (topicName.StartsWith("%DLQ%"))
 				{
 					jTopicModel.setDLQGroupTopic(true);
 				}
@@ -1355,8 +1355,8 @@ namespace cn.tellavex
 						break;
 					}
 					MessageQueue messageQueue = (MessageQueue)iterator.next();
-					java.lang.Long l = defaultLitePullConsumer.offsetForTimestamp(messageQueue, java.lang.Long.valueOf(startTime));
-					defaultLitePullConsumer.seek(messageQueue, l.longValue());
+					java.lang.Long offset = defaultLitePullConsumer.offsetForTimestamp(messageQueue, java.lang.Long.valueOf(startTime));
+					defaultLitePullConsumer.seek(messageQueue, offset.longValue());
 				}
 				this.poll(defaultLitePullConsumer, maxSize, cs);
 			}
@@ -1391,8 +1391,8 @@ namespace cn.tellavex
 						break;
 					}
 					MessageQueue messageQueue = (MessageQueue)iterator.next();
-					java.lang.Long l = defaultLitePullConsumer.offsetForTimestamp(messageQueue, java.lang.Long.valueOf(startTime));
-					defaultLitePullConsumer.seek(messageQueue, l.longValue());
+					java.lang.Long offset = defaultLitePullConsumer.offsetForTimestamp(messageQueue, java.lang.Long.valueOf(startTime));
+					defaultLitePullConsumer.seek(messageQueue, offset.longValue());
 				}
 				this.poll(defaultLitePullConsumer, maxSize, cs);
 			}
@@ -1492,7 +1492,7 @@ namespace cn.tellavex
 		/// </summary>
 		public virtual void queryMessageByTopicAndKey(string topic, string key, long maxSize, Consumer cs)
 		{
-			int num = 0;
+			int counter = 0;
 			// maxSize is cast to int, so values above int range wrap.
 			QueryResult queryResult = mqAdminExt.queryMessage(topic, key, (int)maxSize, 0L, java.lang.System.currentTimeMillis());
 			java.util.List messageList = queryResult.getMessageList();
@@ -1514,9 +1514,9 @@ namespace cn.tellavex
 					}
 					if (pair.isIncreaseMessageCounter())
 					{
-						num++;
+						counter++;
 					}
-					if (num >= maxSize)
+					if (counter >= maxSize)
 					{
 						break;
 					}
@@ -1527,8 +1527,8 @@ namespace cn.tellavex
 		public virtual java.util.List getMessageQueueByTopic(string topic)
 		{
 			java.util.List list = new java.util.ArrayList();
-			java.util.List list2 = this._getMessageQueueByTopic(topic);
-			java.util.Iterator iterator = list2.iterator();
+			java.util.List messageQueues = this._getMessageQueueByTopic(topic);
+			java.util.Iterator iterator = messageQueues.iterator();
 			while (true)
 			{
 				if (!iterator.hasNext())
