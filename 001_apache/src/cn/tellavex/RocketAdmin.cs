@@ -918,11 +918,11 @@ namespace cn.tellavex
 						break;
 					}
 					java.util.Map.Entry entry = (java.util.Map.Entry)iterator2.next();
-					JTopicRouteData.BrokerData brokerData2 = new JTopicRouteData.BrokerData();
-					brokerData2.setBrokerName(brokerData.getBrokerName());
-					brokerData2.setBrokerId(((java.lang.Long)entry.getKey()).longValue());
-					brokerData2.setBrokerAddress((string)entry.getValue());
-					jTopicRouteData.brokerDataList.add(brokerData2);
+					JTopicRouteData.BrokerData jBrokerData = new JTopicRouteData.BrokerData();
+					jBrokerData.setBrokerName(brokerData.getBrokerName());
+					jBrokerData.setBrokerId(((java.lang.Long)entry.getKey()).longValue());
+					jBrokerData.setBrokerAddress((string)entry.getValue());
+					jTopicRouteData.brokerDataList.add(jBrokerData);
 				}
 			}
 			iterator = topicRouteData.getQueueDatas().iterator();
@@ -933,13 +933,13 @@ namespace cn.tellavex
 					break;
 				}
 				QueueData queueData = (QueueData)iterator.next();
-				JTopicRouteData.QueueData queueData2 = new JTopicRouteData.QueueData();
-				queueData2.setBrokerName(queueData.getBrokerName());
-				queueData2.setWriteQueueNums(queueData.getWriteQueueNums());
-				queueData2.setReadQueueNums(queueData.getReadQueueNums());
-				queueData2.setPerm(queueData.getPerm());
-				queueData2.setTopicSysFlag(queueData.getTopicSysFlag());
-				jTopicRouteData.queueDataList.add(queueData2);
+				JTopicRouteData.QueueData jQueueData = new JTopicRouteData.QueueData();
+				jQueueData.setBrokerName(queueData.getBrokerName());
+				jQueueData.setWriteQueueNums(queueData.getWriteQueueNums());
+				jQueueData.setReadQueueNums(queueData.getReadQueueNums());
+				jQueueData.setPerm(queueData.getPerm());
+				jQueueData.setTopicSysFlag(queueData.getTopicSysFlag());
+				jTopicRouteData.queueDataList.add(jQueueData);
 			}
 			return jTopicRouteData;
 		}
