@@ -50,22 +50,22 @@ namespace cn.tellavex
 		public virtual java.util.Map getNameServerConfig()
 		{
 			java.util.ArrayList arrayList = new java.util.ArrayList();
-			((java.util.List)arrayList).add(this.nameServer);
+			arrayList.add(this.nameServer);
 			java.util.HashMap hashMap = new java.util.HashMap();
-			java.util.Map nameServerConfig = mqAdminExt.getNameServerConfig((java.util.List)arrayList);
+			java.util.Map nameServerConfig = mqAdminExt.getNameServerConfig(arrayList);
 			java.util.Iterator iterator = nameServerConfig.entrySet().iterator();
 			if (iterator.hasNext())
 			{
-				java.util.Map.Entry entry = (java.util.Map.Entry)((java.util.Iterator)iterator).next();
-				java.util.Iterator iterator2 = ((java.util.Hashtable)(java.util.Properties)entry.getValue()).entrySet().iterator();
+				java.util.Map.Entry entry = (java.util.Map.Entry)iterator.next();
+				java.util.Iterator iterator2 = ((java.util.Properties)entry.getValue()).entrySet().iterator();
 				while (true)
 				{
 					if (!iterator2.hasNext())
 					{
 						break;
 					}
-					java.util.Map.Entry entry2 = (java.util.Map.Entry)((java.util.Iterator)iterator2).next();
-					((java.util.Map)hashMap).put(java.lang.Object.instancehelper_toString(entry2.getKey()), java.lang.Object.instancehelper_toString(entry2.getValue()));
+					java.util.Map.Entry entry2 = (java.util.Map.Entry)iterator2.next();
+					hashMap.put(java.lang.Object.instancehelper_toString(entry2.getKey()), java.lang.Object.instancehelper_toString(entry2.getValue()));
 				}
 			}
 			return hashMap;
@@ -150,11 +150,11 @@ namespace cn.tellavex
 			java.util.Iterator iterator = clusterInfo.getClusterAddrTable().keySet().iterator();
 			while (true)
 			{
-				if (!((java.util.Iterator)iterator).hasNext())
+				if (!iterator.hasNext())
 				{
 					break;
 				}
-				string clusterName = (string)((java.util.Iterator)iterator).next();
+				string clusterName = (string)iterator.next();
 				deleteTopic(topic, clusterName);
 			}
 		}
@@ -184,19 +184,19 @@ namespace cn.tellavex
 				java.util.Iterator iterator = clusterNameList.iterator();
 				while (true)
 				{
-					if (!((java.util.Iterator)iterator).hasNext())
+					if (!iterator.hasNext())
 					{
 						break;
 					}
-					string clusterName = (string)((java.util.Iterator)iterator).next();
-					((java.util.Set)hashSet).addAll((java.util.Collection)clusterAddrTable.get((object)clusterName));
+					string clusterName = (string)iterator.next();
+					hashSet.addAll((java.util.Collection)clusterAddrTable.get(clusterName));
 				}
 			}
 			if (CollectionUtils.isNotEmpty(brokerNameList))
 			{
-				((java.util.Set)hashSet).addAll((java.util.Collection)brokerNameList);
+				hashSet.addAll(brokerNameList);
 			}
-			return (java.util.Set)hashSet;
+			return hashSet;
 		}
 
 		/// <summary>
@@ -223,11 +223,11 @@ namespace cn.tellavex
 			java.util.Iterator iterator = keySet.iterator();
 			while (true)
 			{
-				if (!((java.util.Iterator)iterator).hasNext())
+				if (!iterator.hasNext())
 				{
 					break;
 				}
-				MessageQueue messageQueue = (MessageQueue)((java.util.Iterator)iterator).next();
+				MessageQueue messageQueue = (MessageQueue)iterator.next();
 				JTopicConsumerModel jTopicConsumerModel = new JTopicConsumerModel();
 				jTopicConsumerModel.setConsumerGroupName(group);
 				jTopicConsumerModel.setTopic(messageQueue.getTopic());
@@ -242,17 +242,17 @@ namespace cn.tellavex
 					jTopicConsumerModel.setConsumerClientId(consumerClientId);
 					jTopicConsumerModel.setConsumerClientAddress(consumerClientAddress);
 				}
-				if (offsetTable.containsKey((object)messageQueue))
+				if (offsetTable.containsKey(messageQueue))
 				{
-					OffsetWrapper offsetWrapper = (OffsetWrapper)offsetTable.get((object)messageQueue);
+					OffsetWrapper offsetWrapper = (OffsetWrapper)offsetTable.get(messageQueue);
 					jTopicConsumerModel.setBrokerOffset(offsetWrapper.getBrokerOffset());
 					jTopicConsumerModel.setConsumerOffset(offsetWrapper.getConsumerOffset());
 					jTopicConsumerModel.setPullOffset(offsetWrapper.getPullOffset());
 					jTopicConsumerModel.setLastTimeStamp(offsetWrapper.getLastTimestamp());
 				}
-				((java.util.List)arrayList).add((object)jTopicConsumerModel);
+				arrayList.add(jTopicConsumerModel);
 			}
-			return (java.util.List)arrayList;
+			return arrayList;
 		}
 
 		/// <summary>
@@ -267,26 +267,26 @@ namespace cn.tellavex
 			java.util.Iterator iterator = consumerConnection.getConnectionSet().iterator();
 			while (true)
 			{
-				if (!((java.util.Iterator)iterator).hasNext())
+				if (!iterator.hasNext())
 				{
 					break;
 				}
-				Connection connection = (Connection)((java.util.Iterator)iterator).next();
+				Connection connection = (Connection)iterator.next();
 				string clientId = connection.getClientId();
 				string clientAddr = connection.getClientAddr();
 				ConsumerRunningInfo consumerRunningInfo = mqAdminExt.getConsumerRunningInfo(consumerGroup, clientId, false);
 				java.util.Iterator iterator2 = consumerRunningInfo.getMqTable().keySet().iterator();
 				while (true)
 				{
-					if (!((java.util.Iterator)iterator2).hasNext())
+					if (!iterator2.hasNext())
 					{
 						break;
 					}
-					MessageQueue messageQueue = (MessageQueue)((java.util.Iterator)iterator2).next();
-					((java.util.Map)hashMap).put((object)messageQueue, (object)new org.apache.rocketmq.common.Pair(clientId, clientAddr));
+					MessageQueue messageQueue = (MessageQueue)iterator2.next();
+					hashMap.put(messageQueue, new org.apache.rocketmq.common.Pair(clientId, clientAddr));
 				}
 			}
-			return (java.util.Map)hashMap;
+			return hashMap;
 		}
 
 		/// <summary>
@@ -304,16 +304,16 @@ namespace cn.tellavex
 				java.util.Iterator iterator = map.entrySet().iterator();
 				while (true)
 				{
-					if (!((java.util.Iterator)iterator).hasNext())
+					if (!iterator.hasNext())
 					{
 						break;
 					}
-					java.util.Map.Entry entry = (java.util.Map.Entry)((java.util.Iterator)iterator).next();
+					java.util.Map.Entry entry = (java.util.Map.Entry)iterator.next();
 					RollbackStats rollbackStats = new RollbackStats();
 					rollbackStats.setRollbackOffset(((java.lang.Long)entry.getValue()).longValue());
 					rollbackStats.setQueueId(((MessageQueue)entry.getKey()).getQueueId());
 					rollbackStats.setBrokerName(((MessageQueue)entry.getKey()).getBrokerName());
-					((java.util.List)rollbackStatsList).add(rollbackStats);
+					rollbackStatsList.add(rollbackStats);
 				}
 				return objectMapper.writeValueAsString(rollbackStatsList);
 			}
@@ -352,27 +352,27 @@ namespace cn.tellavex
 			java.util.Iterator iterator = clusterInfo.getBrokerAddrTable().values().iterator();
 			while (true)
 			{
-				if (!((java.util.Iterator)iterator).hasNext())
+				if (!iterator.hasNext())
 				{
 					break;
 				}
-				BrokerData brokerData = (BrokerData)((java.util.Iterator)iterator).next();
+				BrokerData brokerData = (BrokerData)iterator.next();
 				java.util.Iterator iterator2 = brokerData.getBrokerAddrs().entrySet().iterator();
 				while (true)
 				{
-					if (!((java.util.Iterator)iterator2).hasNext())
+					if (!iterator2.hasNext())
 					{
 						break;
 					}
-					java.util.Map.Entry entry = (java.util.Map.Entry)((java.util.Iterator)iterator2).next();
+					java.util.Map.Entry entry = (java.util.Map.Entry)iterator2.next();
 					JBrokerModel jBrokerModel = new JBrokerModel();
 					jBrokerModel.setBrokerName(brokerData.getBrokerName());
 					jBrokerModel.setBrokerId(((java.lang.Long)entry.getKey()).longValue());
 					jBrokerModel.setBrokerAddress((string)entry.getValue());
-					((java.util.List)arrayList).add(jBrokerModel);
+					arrayList.add(jBrokerModel);
 				}
 			}
-			return (java.util.List)arrayList;
+			return arrayList;
 		}
 
 		/// <summary>
@@ -446,7 +446,7 @@ namespace cn.tellavex
 		/// </summary>
 		private void poll(DefaultLitePullConsumer consumer, long maxSize, Consumer cs)
 		{
-			int num = 0;
+			int counter = 0;
 			while (true)
 			{
 				if (!consumer.isRunning())
@@ -456,18 +456,18 @@ namespace cn.tellavex
 				java.util.List poll = consumer.poll(10000L);
 				// An empty poll after the 10-second wait ends the browse. A queue that is quiet
 				// for that long is treated as fully read.
-				if (poll == null || ((java.util.Collection)poll).size() <= 0)
+				if (poll == null || poll.size() <= 0)
 				{
 					break;
 				}
 				java.util.Iterator iterator = poll.iterator();
 				while (true)
 				{
-					if (!((java.util.Iterator)iterator).hasNext())
+					if (!iterator.hasNext())
 					{
 						break;
 					}
-					MessageExt msg = (MessageExt)((java.util.Iterator)iterator).next();
+					MessageExt msg = (MessageExt)iterator.next();
 					JMessageModel jMessageModel = JMessageModel.fromMessageExt(msg);
 					Pair pair = cs.accept(jMessageModel);
 					if (!pair.isGo())
@@ -478,11 +478,11 @@ namespace cn.tellavex
 					// callback skips, for example by a search filter, do not shorten the result.
 					if (pair.isIncreaseMessageCounter())
 					{
-						num++;
+						counter++;
 					}
 					// This check runs after every message, so maxSize can stop the browse in the
 					// middle of a polled batch.
-					if (num >= maxSize)
+					if (counter >= maxSize)
 					{
 						return;
 					}
@@ -496,7 +496,7 @@ namespace cn.tellavex
 		/// </summary>
 		private void poll(DefaultLitePullConsumer consumer, long maxSize, java.util.List msgList)
 		{
-			int num = 0;
+			int counter = 0;
 			while (true)
 			{
 				if (!consumer.isRunning())
@@ -504,22 +504,22 @@ namespace cn.tellavex
 					break;
 				}
 				java.util.List poll = consumer.poll(10000L);
-				if (poll == null || ((java.util.Collection)poll).size() <= 0)
+				if (poll == null || poll.size() <= 0)
 				{
 					break;
 				}
 				java.util.Iterator iterator = poll.iterator();
 				while (true)
 				{
-					if (!((java.util.Iterator)iterator).hasNext())
+					if (!iterator.hasNext())
 					{
 						break;
 					}
-					MessageExt msg = (MessageExt)((java.util.Iterator)iterator).next();
+					MessageExt msg = (MessageExt)iterator.next();
 					JMessageModel jMessageModel = JMessageModel.fromMessageExt(msg);
-					msgList.add((object)jMessageModel);
-					num++;
-					if (num >= maxSize)
+					msgList.add(jMessageModel);
+					counter++;
+					if (counter >= maxSize)
 					{
 						return;
 					}
@@ -552,12 +552,12 @@ namespace cn.tellavex
 				// When the count-back passes zero it is floored at 0, so the recursive call always
 				// gets a non-negative value and ends after one step. With min=100, max=500 and
 				// offset=-600: 500-600 = -100, floored to 0, then clamped up to 100.
-				long num = maxOffset + offset;
-				if (num < 0L)
+				long countedBack = maxOffset + offset;
+				if (countedBack < 0L)
 				{
-					num = 0L;
+					countedBack = 0L;
 				}
-				return this.getOffset(num, minOffset, maxOffset);
+				return this.getOffset(countedBack, minOffset, maxOffset);
 			}
 		}
 
@@ -632,21 +632,20 @@ namespace cn.tellavex
 				java.util.Iterator iterator = messageList.iterator();
 				while (true)
 				{
-					if (!((java.util.Iterator)iterator).hasNext())
+					if (!iterator.hasNext())
 					{
 						break;
 					}
-					MessageExt messageExt = (MessageExt)((java.util.Iterator)iterator).next();
+					MessageExt messageExt = (MessageExt)iterator.next();
 					java.util.List list = MessageTraceView.decodeFromTraceTransData(msgId, messageExt);
-					((java.util.List)arrayList).addAll((java.util.Collection)list);
+					arrayList.addAll(list);
 				}
-				return this.buildMessageTraceGraph((java.util.List)arrayList);
+				return this.buildMessageTraceGraph(arrayList);
 			}
 			catch (java.lang.Exception)
 			{
 			}
-			string message = java.lang.String.format("Failed to query message trace by msgId %s", new object[] { msgId });
-			throw new java.lang.Exception(message);
+			throw new java.lang.Exception(java.lang.String.format("Failed to query message trace by msgId %s", new object[] { msgId }));
 		}
 
 		/// <summary>
@@ -661,11 +660,11 @@ namespace cn.tellavex
 			java.util.Iterator iterator = messageTraceViewList.iterator();
 			while (true)
 			{
-				if (!((java.util.Iterator)iterator).hasNext())
+				if (!iterator.hasNext())
 				{
 					break;
 				}
-				MessageTraceView messageTraceView = (MessageTraceView)((java.util.Iterator)iterator).next();
+				MessageTraceView messageTraceView = (MessageTraceView)iterator.next();
 				TraceType traceType = TraceType.valueOf(messageTraceView.getTraceType());
 				if (traceType == TraceType.Pub)
 				{
@@ -691,53 +690,53 @@ namespace cn.tellavex
 				{
 					// The first record seen for a request id creates an empty pair, so SubBefore
 					// and SubAfter can arrive in either order.
-					if (!((java.util.Map)hashMap).containsKey((object)messageTraceView.getRequestId()))
+					if (!hashMap.containsKey(messageTraceView.getRequestId()))
 					{
-						((java.util.Map)hashMap).put((object)messageTraceView.getRequestId(), (object)new org.apache.rocketmq.common.Pair(null, null));
+						hashMap.put(messageTraceView.getRequestId(), new org.apache.rocketmq.common.Pair(null, null));
 					}
-					org.apache.rocketmq.common.Pair pair = (org.apache.rocketmq.common.Pair)((java.util.Map)hashMap).get((object)messageTraceView.getRequestId());
+					org.apache.rocketmq.common.Pair pair = (org.apache.rocketmq.common.Pair)hashMap.get(messageTraceView.getRequestId());
 					pair.setObject1(messageTraceView);
 				}
 				else if (traceType == TraceType.SubAfter)
 				{
-					if (!((java.util.Map)hashMap).containsKey((object)messageTraceView.getRequestId()))
+					if (!hashMap.containsKey(messageTraceView.getRequestId()))
 					{
-						((java.util.Map)hashMap).put((object)messageTraceView.getRequestId(), (object)new org.apache.rocketmq.common.Pair(null, null));
+						hashMap.put(messageTraceView.getRequestId(), new org.apache.rocketmq.common.Pair(null, null));
 					}
-					org.apache.rocketmq.common.Pair pair = (org.apache.rocketmq.common.Pair)((java.util.Map)hashMap).get((object)messageTraceView.getRequestId());
+					org.apache.rocketmq.common.Pair pair = (org.apache.rocketmq.common.Pair)hashMap.get(messageTraceView.getRequestId());
 					pair.setObject2(messageTraceView);
 				}
 			}
 			// This loop reads both halves of each pair. A request id that lacks either the
 			// SubBefore or the SubAfter record is skipped.
-			iterator = ((java.util.Map)hashMap).entrySet().iterator();
+			iterator = hashMap.entrySet().iterator();
 			while (true)
 			{
-				if (!((java.util.Iterator)iterator).hasNext())
+				if (!iterator.hasNext())
 				{
 					break;
 				}
-				java.util.Map.Entry entry = (java.util.Map.Entry)((java.util.Iterator)iterator).next();
+				java.util.Map.Entry entry = (java.util.Map.Entry)iterator.next();
 				org.apache.rocketmq.common.Pair pair2 = (org.apache.rocketmq.common.Pair)entry.getValue();
-				MessageTraceView messageTraceView2 = (MessageTraceView)pair2.getObject1();
-				MessageTraceView messageTraceView3 = (MessageTraceView)pair2.getObject2();
-				if (messageTraceView2 == null || messageTraceView3 == null)
+				MessageTraceView subBeforeView = (MessageTraceView)pair2.getObject1();
+				MessageTraceView subAfterView = (MessageTraceView)pair2.getObject2();
+				if (subBeforeView == null || subAfterView == null)
 				{
 					continue;
 				}
 				SubscriptionNode subscriptionNode = new SubscriptionNode();
-				subscriptionNode.setRequestId(messageTraceView2.getRequestId());
-				subscriptionNode.setConsumerGroup(messageTraceView2.getGroupName());
+				subscriptionNode.setRequestId(subBeforeView.getRequestId());
+				subscriptionNode.setConsumerGroup(subBeforeView.getGroupName());
 				// Begin time, host, group and retry count come from the SubBefore record. End
 				// time, cost and status come from the SubAfter record.
-				subscriptionNode.setBeginTimestamp(messageTraceView2.getTimeStamp());
-				subscriptionNode.setEndTimestamp(messageTraceView3.getTimeStamp());
-				subscriptionNode.setCostTime(messageTraceView3.getCostTime());
-				subscriptionNode.setClientHost(messageTraceView2.getClientHost());
-				subscriptionNode.setStoreHost(messageTraceView2.getStoreHost());
-				subscriptionNode.setRetryTimes(messageTraceView2.getRetryTimes());
-				subscriptionNode.setStatus(messageTraceView3.getStatus());
-				messageTraceGraph.getSubscriptionNodeList().add((object)subscriptionNode);
+				subscriptionNode.setBeginTimestamp(subBeforeView.getTimeStamp());
+				subscriptionNode.setEndTimestamp(subAfterView.getTimeStamp());
+				subscriptionNode.setCostTime(subAfterView.getCostTime());
+				subscriptionNode.setClientHost(subBeforeView.getClientHost());
+				subscriptionNode.setStoreHost(subBeforeView.getStoreHost());
+				subscriptionNode.setRetryTimes(subBeforeView.getRetryTimes());
+				subscriptionNode.setStatus(subAfterView.getStatus());
+				messageTraceGraph.getSubscriptionNodeList().add(subscriptionNode);
 			}
 			return messageTraceGraph;
 		}
@@ -750,11 +749,11 @@ namespace cn.tellavex
 		{
 			KVTable kVTable = mqAdminExt.fetchBrokerRuntimeStats(brokerAddr);
 			java.util.HashMap table = kVTable.getTable();
-			if (!((java.util.Map)table).containsKey((object)"address"))
+			if (!table.containsKey("address"))
 			{
-				((java.util.Map)table).put((object)"address", (object)brokerAddr);
+				table.put("address", brokerAddr);
 			}
-			return objectMapper.writeValueAsString((object)table);
+			return objectMapper.writeValueAsString(table);
 		}
 
 		public virtual string BrokerConfigs(string brokerAddr)
@@ -772,34 +771,34 @@ namespace cn.tellavex
 			java.util.ArrayList arrayList = new java.util.ArrayList();
 			TopicList topicList = mqAdminExt.fetchAllTopicList();
 			TopicList systemTopicList = getSystemTopicList();
-			java.util.Set topicList2 = topicList.getTopicList();
-			java.util.Set topicList3 = systemTopicList.getTopicList();
-			java.util.Iterator iterator = topicList2.iterator();
+			java.util.Set topicNames = topicList.getTopicList();
+			java.util.Set systemTopicNames = systemTopicList.getTopicList();
+			java.util.Iterator iterator = topicNames.iterator();
 			while (true)
 			{
-				if (!((java.util.Iterator)iterator).hasNext())
+				if (!iterator.hasNext())
 				{
 					break;
 				}
-				string text = (string)((java.util.Iterator)iterator).next();
+				string topicName = (string)iterator.next();
 				JTopicModel jTopicModel = new JTopicModel();
-				jTopicModel.setName(text);
-				if (topicList3.contains((object)text))
+				jTopicModel.setName(topicName);
+				if (systemTopicNames.contains(topicName))
 				{
 					jTopicModel.setSystemTopic(true);
 				}
 				// Retry and DLQ topics are recognised only by these name prefixes.
-				if (text.StartsWith("%RETRY%"))
+				if (topicName.StartsWith("%RETRY%"))
 				{
 					jTopicModel.setRetryGroupTopic(true);
 				}
-				if (text.StartsWith("%DLQ%"))
+				if (topicName.StartsWith("%DLQ%"))
 				{
 					jTopicModel.setDLQGroupTopic(true);
 				}
-				((java.util.List)arrayList).add((object)jTopicModel);
+				arrayList.add(jTopicModel);
 			}
-			return (java.util.List)arrayList;
+			return arrayList;
 		}
 
 		/// <summary>
@@ -810,8 +809,7 @@ namespace cn.tellavex
 		{
 			if (CollectionUtils.isEmpty(clusterNameList) && CollectionUtils.isEmpty(brokerNameList))
 			{
-				string message = "clusterName or brokerName can not be all blank";
-				throw new java.lang.Exception(message);
+				throw new java.lang.Exception("clusterName or brokerName can not be all blank");
 			}
 			TopicConfig topicConfig = new TopicConfig();
 			topicConfig.setTopicName(jTopicConfig.getTopicName());
@@ -830,14 +828,14 @@ namespace cn.tellavex
 			java.util.Iterator iterator = set.iterator();
 			while (true)
 			{
-				if (!((java.util.Iterator)iterator).hasNext())
+				if (!iterator.hasNext())
 				{
 					break;
 				}
-				string brokerName = (string)((java.util.Iterator)iterator).next();
+				string brokerName = (string)iterator.next();
 				// Each broker name must appear in the broker address table. The config goes to the
 				// single address chosen by selectBrokerAddr.
-				mqAdminExt.createAndUpdateTopicConfig(((BrokerData)clusterInfo.getBrokerAddrTable().get((object)brokerName)).selectBrokerAddr(), topicConfig);
+				mqAdminExt.createAndUpdateTopicConfig(((BrokerData)clusterInfo.getBrokerAddrTable().get(brokerName)).selectBrokerAddr(), topicConfig);
 			}
 		}
 
@@ -851,14 +849,14 @@ namespace cn.tellavex
 			java.util.Iterator iterator = topicRouteData.getBrokerDatas().iterator();
 			while (true)
 			{
-				if (!((java.util.Iterator)iterator).hasNext())
+				if (!iterator.hasNext())
 				{
 					break;
 				}
-				BrokerData brokerData = (BrokerData)((java.util.Iterator)iterator).next();
+				BrokerData brokerData = (BrokerData)iterator.next();
 				// If a broker has no id-0 address, get returns null and that null is passed as the
 				// address.
-				TopicConfig topicConfig = mqAdminExt.examineTopicConfig((string)brokerData.getBrokerAddrs().get((object)java.lang.Long.valueOf(0L)), topic);
+				TopicConfig topicConfig = mqAdminExt.examineTopicConfig((string)brokerData.getBrokerAddrs().get(java.lang.Long.valueOf(0L)), topic);
 				JTopicConfig jTopicConfig = new JTopicConfig();
 				jTopicConfig.setBrokerName(brokerData.getBrokerName());
 				jTopicConfig.setTopicName(topicConfig.getTopicName());
@@ -867,9 +865,9 @@ namespace cn.tellavex
 				jTopicConfig.setPerm(topicConfig.getPerm());
 				jTopicConfig.setOrder(topicConfig.isOrder());
 				jTopicConfig.setAttributes(topicConfig.getAttributes());
-				((java.util.List)arrayList).add((object)jTopicConfig);
+				arrayList.add(jTopicConfig);
 			}
-			return (java.util.List)arrayList;
+			return arrayList;
 		}
 
 		public virtual java.util.List GetTopicStats(string topic)
@@ -880,11 +878,11 @@ namespace cn.tellavex
 			java.util.Iterator iterator = offsetTable.entrySet().iterator();
 			while (true)
 			{
-				if (!((java.util.Iterator)iterator).hasNext())
+				if (!iterator.hasNext())
 				{
 					break;
 				}
-				java.util.Map.Entry entry = (java.util.Map.Entry)((java.util.Iterator)iterator).next();
+				java.util.Map.Entry entry = (java.util.Map.Entry)iterator.next();
 				MessageQueue messageQueue = (MessageQueue)entry.getKey();
 				TopicOffset topicOffset = (TopicOffset)entry.getValue();
 				JTopicStats jTopicStats = new JTopicStats();
@@ -894,7 +892,7 @@ namespace cn.tellavex
 				jTopicStats.setMinOffset(topicOffset.getMinOffset());
 				jTopicStats.setMaxOffset(topicOffset.getMaxOffset());
 				jTopicStats.setLastUpdateTimestamp(topicOffset.getLastUpdateTimestamp());
-				list.add((object)jTopicStats);
+				list.add(jTopicStats);
 			}
 			return list;
 		}
@@ -906,42 +904,42 @@ namespace cn.tellavex
 			java.util.Iterator iterator = topicRouteData.getBrokerDatas().iterator();
 			while (true)
 			{
-				if (!((java.util.Iterator)iterator).hasNext())
+				if (!iterator.hasNext())
 				{
 					break;
 				}
-				BrokerData brokerData = (BrokerData)((java.util.Iterator)iterator).next();
+				BrokerData brokerData = (BrokerData)iterator.next();
 				java.util.HashMap brokerAddrs = brokerData.getBrokerAddrs();
 				java.util.Iterator iterator2 = brokerAddrs.entrySet().iterator();
 				while (true)
 				{
-					if (!((java.util.Iterator)iterator2).hasNext())
+					if (!iterator2.hasNext())
 					{
 						break;
 					}
-					java.util.Map.Entry entry = (java.util.Map.Entry)((java.util.Iterator)iterator2).next();
-					JTopicRouteData.BrokerData brokerData2 = new JTopicRouteData.BrokerData();
-					brokerData2.setBrokerName(brokerData.getBrokerName());
-					brokerData2.setBrokerId(((java.lang.Long)entry.getKey()).longValue());
-					brokerData2.setBrokerAddress((string)entry.getValue());
-					jTopicRouteData.brokerDataList.add((object)brokerData2);
+					java.util.Map.Entry entry = (java.util.Map.Entry)iterator2.next();
+					JTopicRouteData.BrokerData jBrokerData = new JTopicRouteData.BrokerData();
+					jBrokerData.setBrokerName(brokerData.getBrokerName());
+					jBrokerData.setBrokerId(((java.lang.Long)entry.getKey()).longValue());
+					jBrokerData.setBrokerAddress((string)entry.getValue());
+					jTopicRouteData.brokerDataList.add(jBrokerData);
 				}
 			}
 			iterator = topicRouteData.getQueueDatas().iterator();
 			while (true)
 			{
-				if (!((java.util.Iterator)iterator).hasNext())
+				if (!iterator.hasNext())
 				{
 					break;
 				}
-				QueueData queueData = (QueueData)((java.util.Iterator)iterator).next();
-				JTopicRouteData.QueueData queueData2 = new JTopicRouteData.QueueData();
-				queueData2.setBrokerName(queueData.getBrokerName());
-				queueData2.setWriteQueueNums(queueData.getWriteQueueNums());
-				queueData2.setReadQueueNums(queueData.getReadQueueNums());
-				queueData2.setPerm(queueData.getPerm());
-				queueData2.setTopicSysFlag(queueData.getTopicSysFlag());
-				jTopicRouteData.queueDataList.add((object)queueData2);
+				QueueData queueData = (QueueData)iterator.next();
+				JTopicRouteData.QueueData jQueueData = new JTopicRouteData.QueueData();
+				jQueueData.setBrokerName(queueData.getBrokerName());
+				jQueueData.setWriteQueueNums(queueData.getWriteQueueNums());
+				jQueueData.setReadQueueNums(queueData.getReadQueueNums());
+				jQueueData.setPerm(queueData.getPerm());
+				jQueueData.setTopicSysFlag(queueData.getTopicSysFlag());
+				jTopicRouteData.queueDataList.add(jQueueData);
 			}
 			return jTopicRouteData;
 		}
@@ -950,7 +948,7 @@ namespace cn.tellavex
 		{
 			java.util.List list = Lists.newArrayList();
 			GroupList groupList = mqAdminExt.queryTopicConsumeByWho(topic);
-			((java.util.List)list).addAll((java.util.Collection)groupList.getGroupList());
+			list.addAll(groupList.getGroupList());
 			return list;
 		}
 
@@ -961,21 +959,20 @@ namespace cn.tellavex
 			java.util.Iterator iterator = groupList.getGroupList().iterator();
 			while (true)
 			{
-				if (!((java.util.Iterator)iterator).hasNext())
+				if (!iterator.hasNext())
 				{
 					break;
 				}
-				string group = (string)((java.util.Iterator)iterator).next();
+				string group = (string)iterator.next();
 				java.util.List items = this.queryConsumeStatsList(topic, group);
-				((java.util.List)list).addAll((java.util.Collection)items);
+				list.addAll(items);
 			}
 			return list;
 		}
 
 		public virtual java.util.List queryConsumeStatsListByGroupName(string groupName)
 		{
-			java.util.List result = this.queryConsumeStatsList(null, groupName);
-			return result;
+			return this.queryConsumeStatsList(null, groupName);
 		}
 
 		/// <summary>
@@ -986,20 +983,19 @@ namespace cn.tellavex
 		{
 			if (CollectionUtils.isEmpty(consumerGroups))
 			{
-				string message = "consumerGroups can not be blank";
-				throw new java.lang.Exception(message);
+				throw new java.lang.Exception("consumerGroups can not be blank");
 			}
 			java.util.Map retMap = Maps.newHashMap();
 			java.util.Iterator iterator = consumerGroups.iterator();
 			while (true)
 			{
-				if (!((java.util.Iterator)iterator).hasNext())
+				if (!iterator.hasNext())
 				{
 					break;
 				}
-				string consumerGroup = (string)((java.util.Iterator)iterator).next();
+				string consumerGroup = (string)iterator.next();
 				string value = this.resetOffsetByTimestamp(consumerGroup, topic, timestamp, isForce);
-				((java.util.Map)retMap).put((object)consumerGroup, (object)value);
+				retMap.put(consumerGroup, value);
 			}
 			return retMap;
 		}
@@ -1011,20 +1007,19 @@ namespace cn.tellavex
 		{
 			if (CollectionUtils.isEmpty(topics))
 			{
-				string message = "topics can not be blank";
-				throw new java.lang.Exception(message);
+				throw new java.lang.Exception("topics can not be blank");
 			}
 			java.util.Map retMap = Maps.newHashMap();
 			java.util.Iterator iterator = topics.iterator();
 			while (true)
 			{
-				if (!((java.util.Iterator)iterator).hasNext())
+				if (!iterator.hasNext())
 				{
 					break;
 				}
-				string topic = (string)((java.util.Iterator)iterator).next();
+				string topic = (string)iterator.next();
 				string value = this.resetOffsetByTimestamp(consumerGroup, topic, timestamp, isForce);
-				((java.util.Map)retMap).put((object)topic, (object)value);
+				retMap.put(topic, value);
 			}
 			return retMap;
 		}
@@ -1038,8 +1033,7 @@ namespace cn.tellavex
 		{
 			if (StringUtils.isBlank(java.lang.CharSequence.Cast(brokerName)) || StringUtils.isBlank(java.lang.CharSequence.Cast(topic)) || StringUtils.isBlank(java.lang.CharSequence.Cast(group)))
 			{
-				string message = "brokerName, topic and group can not be blank";
-				throw new java.lang.Exception(message);
+				throw new java.lang.Exception("brokerName, topic and group can not be blank");
 			}
 			string brokerAddress = null;
 			if (StringUtils.isNoneBlank(new object[] { brokerName }))
@@ -1047,14 +1041,14 @@ namespace cn.tellavex
 				java.util.Iterator iterator = this.Brokers().iterator();
 				while (true)
 				{
-					if (!((java.util.Iterator)iterator).hasNext())
+					if (!iterator.hasNext())
 					{
 						break;
 					}
-					JBrokerModel jBrokerModel = (JBrokerModel)((java.util.Iterator)iterator).next();
+					JBrokerModel jBrokerModel = (JBrokerModel)iterator.next();
 					// Id 0 picks the master entry among the addresses registered for the broker
 					// name.
-					if (java.lang.String.instancehelper_equals(jBrokerModel.getBrokerName(), (object)brokerName) && jBrokerModel.getBrokerId() == 0L)
+					if (java.lang.String.instancehelper_equals(jBrokerModel.getBrokerName(), brokerName) && jBrokerModel.getBrokerId() == 0L)
 					{
 						brokerAddress = jBrokerModel.getBrokerAddress();
 					}
@@ -1078,24 +1072,24 @@ namespace cn.tellavex
 			java.util.Iterator iterator = clusterInfo.getBrokerAddrTable().values().iterator();
 			while (true)
 			{
-				if (!((java.util.Iterator)iterator).hasNext())
+				if (!iterator.hasNext())
 				{
 					break;
 				}
-				BrokerData brokerData = (BrokerData)((java.util.Iterator)iterator).next();
+				BrokerData brokerData = (BrokerData)iterator.next();
 				SubscriptionGroupWrapper allSubscriptionGroup = mqAdminExt.getAllSubscriptionGroup(brokerData.selectBrokerAddr(), 6000L);
-				((java.util.Set)hashSet).addAll((java.util.Collection)allSubscriptionGroup.getSubscriptionGroupTable().keySet());
+				hashSet.addAll(allSubscriptionGroup.getSubscriptionGroupTable().keySet());
 			}
 			java.util.List list = Lists.newArrayList();
-			java.util.Iterator iterator2 = ((java.util.Set)hashSet).iterator();
+			java.util.Iterator iterator2 = hashSet.iterator();
 			while (true)
 			{
-				if (!((java.util.Iterator)iterator2).hasNext())
+				if (!iterator2.hasNext())
 				{
 					break;
 				}
-				string groupName = (string)((java.util.Iterator)iterator2).next();
-				((java.util.List)list).add((object)this.queryGroup(groupName));
+				string groupName = (string)iterator2.next();
+				list.add(this.queryGroup(groupName));
 			}
 			return list;
 		}
@@ -1111,21 +1105,21 @@ namespace cn.tellavex
 			java.util.Iterator iterator = brokerAddrTable.entrySet().iterator();
 			while (true)
 			{
-				if (!((java.util.Iterator)iterator).hasNext())
+				if (!iterator.hasNext())
 				{
 					break;
 				}
-				java.util.Map.Entry entry = (java.util.Map.Entry)((java.util.Iterator)iterator).next();
-				((java.util.Set)hashSet).add((object)((BrokerData)entry.getValue()).selectBrokerAddr());
+				java.util.Map.Entry entry = (java.util.Map.Entry)iterator.next();
+				hashSet.add(((BrokerData)entry.getValue()).selectBrokerAddr());
 			}
-			iterator = ((java.util.Set)hashSet).iterator();
+			iterator = hashSet.iterator();
 			while (true)
 			{
-				if (!((java.util.Iterator)iterator).hasNext())
+				if (!iterator.hasNext())
 				{
 					break;
 				}
-				string brokerAddr = (string)((java.util.Iterator)iterator).next();
+				string brokerAddr = (string)iterator.next();
 				mqAdminExt.deleteSubscriptionGroup(brokerAddr, group);
 			}
 		}
@@ -1139,19 +1133,19 @@ namespace cn.tellavex
 			jConsumerModel.setConsumeType(consumerConnection.getConsumeType().toString());
 			jConsumerModel.setMessageModel(consumerConnection.getMessageModel().toString());
 			jConsumerModel.setConsumeFromWhere(consumerConnection.getConsumeFromWhere().toString());
-			java.util.Iterator iterator = ((java.util.Map)consumerConnection.getSubscriptionTable()).entrySet().iterator();
+			java.util.Iterator iterator = consumerConnection.getSubscriptionTable().entrySet().iterator();
 			while (true)
 			{
-				if (!((java.util.Iterator)iterator).hasNext())
+				if (!iterator.hasNext())
 				{
 					break;
 				}
-				java.util.Map.Entry entry = (java.util.Map.Entry)((java.util.Iterator)iterator).next();
+				java.util.Map.Entry entry = (java.util.Map.Entry)iterator.next();
 				JConsumerModel.JSubscriptionModel jSubscriptionModel = new JConsumerModel.JSubscriptionModel();
 				jSubscriptionModel.setTopic((string)entry.getKey());
 				jSubscriptionModel.setSubString(((SubscriptionData)entry.getValue()).getSubString());
 				jSubscriptionModel.setExpressionType(((SubscriptionData)entry.getValue()).getExpressionType());
-				jConsumerModel.getSubscriptions().add((object)jSubscriptionModel);
+				jConsumerModel.getSubscriptions().add(jSubscriptionModel);
 			}
 			return jConsumerModel;
 		}
@@ -1164,15 +1158,15 @@ namespace cn.tellavex
 			java.util.Iterator iterator = connectionSet.iterator();
 			while (true)
 			{
-				if (!((java.util.Iterator)iterator).hasNext())
+				if (!iterator.hasNext())
 				{
 					break;
 				}
-				Connection connection = (Connection)((java.util.Iterator)iterator).next();
+				Connection connection = (Connection)iterator.next();
 				JConsumerModel.JConnectionModel item = JConsumerModel.JConnectionModel.buildConnectionInfo(connection);
-				((java.util.List)arrayList).add((object)item);
+				arrayList.add(item);
 			}
-			return (java.util.List)arrayList;
+			return arrayList;
 		}
 
 		/// <summary>
@@ -1200,11 +1194,11 @@ namespace cn.tellavex
 				java.util.Iterator iterator = collection.iterator();
 				while (true)
 				{
-					if (!((java.util.Iterator)iterator).hasNext())
+					if (!iterator.hasNext())
 					{
 						break;
 					}
-					MessageQueue messageQueue = (MessageQueue)((java.util.Iterator)iterator).next();
+					MessageQueue messageQueue = (MessageQueue)iterator.next();
 					long minOffset = mqAdminExt.minOffset(messageQueue);
 					defaultLitePullConsumer.seek(messageQueue, minOffset);
 				}
@@ -1235,16 +1229,16 @@ namespace cn.tellavex
 				}
 				defaultLitePullConsumer.start();
 				java.util.ArrayList arrayList = new java.util.ArrayList();
-				((java.util.Collection)arrayList).add((object)new MessageQueue(topic, brokerName, queueId));
-				defaultLitePullConsumer.assign((java.util.Collection)arrayList);
-				java.util.Iterator iterator = ((java.util.Collection)arrayList).iterator();
+				arrayList.add(new MessageQueue(topic, brokerName, queueId));
+				defaultLitePullConsumer.assign(arrayList);
+				java.util.Iterator iterator = arrayList.iterator();
 				while (true)
 				{
-					if (!((java.util.Iterator)iterator).hasNext())
+					if (!iterator.hasNext())
 					{
 						break;
 					}
-					MessageQueue messageQueue = (MessageQueue)((java.util.Iterator)iterator).next();
+					MessageQueue messageQueue = (MessageQueue)iterator.next();
 					long minOffset = mqAdminExt.minOffset(messageQueue);
 					defaultLitePullConsumer.seek(messageQueue, minOffset);
 				}
@@ -1279,11 +1273,11 @@ namespace cn.tellavex
 				java.util.Iterator iterator = collection.iterator();
 				while (true)
 				{
-					if (!((java.util.Iterator)iterator).hasNext())
+					if (!iterator.hasNext())
 					{
 						break;
 					}
-					MessageQueue messageQueue = (MessageQueue)((java.util.Iterator)iterator).next();
+					MessageQueue messageQueue = (MessageQueue)iterator.next();
 					// maxOffset is the next position to be written, so seeking there skips every
 					// message already stored.
 					long maxOffset = mqAdminExt.maxOffset(messageQueue);
@@ -1312,16 +1306,16 @@ namespace cn.tellavex
 				}
 				defaultLitePullConsumer.start();
 				java.util.ArrayList arrayList = new java.util.ArrayList();
-				((java.util.Collection)arrayList).add((object)new MessageQueue(topic, brokerName, queueId));
-				defaultLitePullConsumer.assign((java.util.Collection)arrayList);
-				java.util.Iterator iterator = ((java.util.Collection)arrayList).iterator();
+				arrayList.add(new MessageQueue(topic, brokerName, queueId));
+				defaultLitePullConsumer.assign(arrayList);
+				java.util.Iterator iterator = arrayList.iterator();
 				while (true)
 				{
-					if (!((java.util.Iterator)iterator).hasNext())
+					if (!iterator.hasNext())
 					{
 						break;
 					}
-					MessageQueue messageQueue = (MessageQueue)((java.util.Iterator)iterator).next();
+					MessageQueue messageQueue = (MessageQueue)iterator.next();
 					long maxOffset = mqAdminExt.maxOffset(messageQueue);
 					defaultLitePullConsumer.seek(messageQueue, maxOffset);
 				}
@@ -1356,13 +1350,13 @@ namespace cn.tellavex
 				java.util.Iterator iterator = collection.iterator();
 				while (true)
 				{
-					if (!((java.util.Iterator)iterator).hasNext())
+					if (!iterator.hasNext())
 					{
 						break;
 					}
-					MessageQueue messageQueue = (MessageQueue)((java.util.Iterator)iterator).next();
-					java.lang.Long l = defaultLitePullConsumer.offsetForTimestamp(messageQueue, java.lang.Long.valueOf(startTime));
-					defaultLitePullConsumer.seek(messageQueue, l.longValue());
+					MessageQueue messageQueue = (MessageQueue)iterator.next();
+					java.lang.Long offset = defaultLitePullConsumer.offsetForTimestamp(messageQueue, java.lang.Long.valueOf(startTime));
+					defaultLitePullConsumer.seek(messageQueue, offset.longValue());
 				}
 				this.poll(defaultLitePullConsumer, maxSize, cs);
 			}
@@ -1387,18 +1381,18 @@ namespace cn.tellavex
 				}
 				defaultLitePullConsumer.start();
 				java.util.ArrayList arrayList = new java.util.ArrayList();
-				((java.util.Collection)arrayList).add((object)new MessageQueue(topic, brokerName, queueId));
-				defaultLitePullConsumer.assign((java.util.Collection)arrayList);
-				java.util.Iterator iterator = ((java.util.Collection)arrayList).iterator();
+				arrayList.add(new MessageQueue(topic, brokerName, queueId));
+				defaultLitePullConsumer.assign(arrayList);
+				java.util.Iterator iterator = arrayList.iterator();
 				while (true)
 				{
-					if (!((java.util.Iterator)iterator).hasNext())
+					if (!iterator.hasNext())
 					{
 						break;
 					}
-					MessageQueue messageQueue = (MessageQueue)((java.util.Iterator)iterator).next();
-					java.lang.Long l = defaultLitePullConsumer.offsetForTimestamp(messageQueue, java.lang.Long.valueOf(startTime));
-					defaultLitePullConsumer.seek(messageQueue, l.longValue());
+					MessageQueue messageQueue = (MessageQueue)iterator.next();
+					java.lang.Long offset = defaultLitePullConsumer.offsetForTimestamp(messageQueue, java.lang.Long.valueOf(startTime));
+					defaultLitePullConsumer.seek(messageQueue, offset.longValue());
 				}
 				this.poll(defaultLitePullConsumer, maxSize, cs);
 			}
@@ -1431,11 +1425,11 @@ namespace cn.tellavex
 				java.util.Iterator iterator = collection.iterator();
 				while (true)
 				{
-					if (!((java.util.Iterator)iterator).hasNext())
+					if (!iterator.hasNext())
 					{
 						break;
 					}
-					MessageQueue messageQueue = (MessageQueue)((java.util.Iterator)iterator).next();
+					MessageQueue messageQueue = (MessageQueue)iterator.next();
 					long minOffset = mqAdminExt.minOffset(messageQueue);
 					long maxOffset = mqAdminExt.maxOffset(messageQueue);
 					defaultLitePullConsumer.seek(messageQueue, this.getOffset(startOffset, minOffset, maxOffset));
@@ -1463,16 +1457,16 @@ namespace cn.tellavex
 				}
 				defaultLitePullConsumer.start();
 				java.util.ArrayList arrayList = new java.util.ArrayList();
-				((java.util.Collection)arrayList).add((object)new MessageQueue(topic, brokerName, queueId));
-				defaultLitePullConsumer.assign((java.util.Collection)arrayList);
-				java.util.Iterator iterator = ((java.util.Collection)arrayList).iterator();
+				arrayList.add(new MessageQueue(topic, brokerName, queueId));
+				defaultLitePullConsumer.assign(arrayList);
+				java.util.Iterator iterator = arrayList.iterator();
 				while (true)
 				{
-					if (!((java.util.Iterator)iterator).hasNext())
+					if (!iterator.hasNext())
 					{
 						break;
 					}
-					MessageQueue messageQueue = (MessageQueue)((java.util.Iterator)iterator).next();
+					MessageQueue messageQueue = (MessageQueue)iterator.next();
 					long minOffset = mqAdminExt.minOffset(messageQueue);
 					long maxOffset = mqAdminExt.maxOffset(messageQueue);
 					defaultLitePullConsumer.seek(messageQueue, this.getOffset(startOffset, minOffset, maxOffset));
@@ -1498,20 +1492,20 @@ namespace cn.tellavex
 		/// </summary>
 		public virtual void queryMessageByTopicAndKey(string topic, string key, long maxSize, Consumer cs)
 		{
-			int num = 0;
+			int counter = 0;
 			// maxSize is cast to int, so values above int range wrap.
 			QueryResult queryResult = mqAdminExt.queryMessage(topic, key, (int)maxSize, 0L, java.lang.System.currentTimeMillis());
 			java.util.List messageList = queryResult.getMessageList();
-			if (messageList != null && ((java.util.Collection)messageList).size() > 0)
+			if (messageList != null && messageList.size() > 0)
 			{
 				java.util.Iterator iterator = messageList.iterator();
 				while (true)
 				{
-					if (!((java.util.Iterator)iterator).hasNext())
+					if (!iterator.hasNext())
 					{
 						break;
 					}
-					MessageExt messageExt = (MessageExt)((java.util.Iterator)iterator).next();
+					MessageExt messageExt = (MessageExt)iterator.next();
 					JMessageModel jMessageModel = JMessageModel.fromMessageExt(messageExt);
 					Pair pair = cs.accept(jMessageModel);
 					if (!pair.isGo())
@@ -1520,9 +1514,9 @@ namespace cn.tellavex
 					}
 					if (pair.isIncreaseMessageCounter())
 					{
-						num++;
+						counter++;
 					}
-					if (num >= maxSize)
+					if (counter >= maxSize)
 					{
 						break;
 					}
@@ -1533,22 +1527,22 @@ namespace cn.tellavex
 		public virtual java.util.List getMessageQueueByTopic(string topic)
 		{
 			java.util.List list = new java.util.ArrayList();
-			java.util.List list2 = this._getMessageQueueByTopic(topic);
-			java.util.Iterator iterator = ((java.util.Collection)list2).iterator();
+			java.util.List messageQueues = this._getMessageQueueByTopic(topic);
+			java.util.Iterator iterator = messageQueues.iterator();
 			while (true)
 			{
-				if (!((java.util.Iterator)iterator).hasNext())
+				if (!iterator.hasNext())
 				{
 					break;
 				}
-				MessageQueue messageQueue = (MessageQueue)((java.util.Iterator)iterator).next();
+				MessageQueue messageQueue = (MessageQueue)iterator.next();
 				JMessageQueue jMessageQueue = new JMessageQueue();
 				jMessageQueue.setTopic(messageQueue.getTopic());
 				jMessageQueue.setBrokerName(messageQueue.getBrokerName());
 				jMessageQueue.setQueueId(messageQueue.getQueueId());
-				list.add((object)jMessageQueue);
+				list.add(jMessageQueue);
 			}
-			return (java.util.List)list;
+			return list;
 		}
 
 		/// <summary>
@@ -1580,8 +1574,7 @@ namespace cn.tellavex
 				this.producer.send(message2);
 				return;
 			}
-			string message3 = "The producer is not initialized.";
-			throw new java.lang.RuntimeException(message3);
+			throw new java.lang.RuntimeException("The producer is not initialized.");
 		}
 
 		public virtual void sendMessage(JSendMessage message, string brokerName, int queueId)
@@ -1592,8 +1585,7 @@ namespace cn.tellavex
 				this.producer.send(message2, new MessageQueue(message.getTopic(), brokerName, queueId));
 				return;
 			}
-			string message3 = "The producer is not initialized.";
-			throw new java.lang.RuntimeException(message3);
+			throw new java.lang.RuntimeException("The producer is not initialized.");
 		}
 
 		/// <summary>
@@ -1608,8 +1600,7 @@ namespace cn.tellavex
 				this.producer.send(message2);
 				return;
 			}
-			string message3 = "The producer is not initialized.";
-			throw new java.lang.RuntimeException(message3);
+			throw new java.lang.RuntimeException("The producer is not initialized.");
 		}
 
 		public virtual void sendDelayMessage(JSendMessage message, int delayLevel)
@@ -1621,8 +1612,7 @@ namespace cn.tellavex
 				this.producer.send(message2);
 				return;
 			}
-			string message3 = "The producer is not initialized.";
-			throw new java.lang.RuntimeException(message3);
+			throw new java.lang.RuntimeException("The producer is not initialized.");
 		}
 
 		/// <summary>
@@ -1638,8 +1628,7 @@ namespace cn.tellavex
 				this.producer.send(message2, mq);
 				return;
 			}
-			string message3 = "The producer is not initialized.";
-			throw new java.lang.RuntimeException(message3);
+			throw new java.lang.RuntimeException("The producer is not initialized.");
 		}
 
 		/// <summary>
@@ -1665,15 +1654,15 @@ namespace cn.tellavex
 			java.util.Iterator iterator = messageList.iterator();
 			while (true)
 			{
-				if (!((java.util.Iterator)iterator).hasNext())
+				if (!iterator.hasNext())
 				{
 					break;
 				}
-				MessageExt messageExt = (MessageExt)((java.util.Iterator)iterator).next();
+				MessageExt messageExt = (MessageExt)iterator.next();
 				JMessageModel item = JMessageModel.fromMessageExt(messageExt);
-				((java.util.List)list).add((object)item);
+				list.add(item);
 			}
-			return (java.util.List)list;
+			return list;
 		}
 
 		/// <summary>
@@ -1682,10 +1671,10 @@ namespace cn.tellavex
 		public virtual void updateNamesrvConfig(string key, string value)
 		{
 			java.util.Properties properties = new java.util.Properties();
-			properties.put((object)key, (object)value);
+			properties.put(key, value);
 			java.util.ArrayList arrayList = new java.util.ArrayList();
-			arrayList.add((object)this.nameServer);
-			mqAdminExt.updateNameServerConfig(properties, (java.util.List)arrayList);
+			arrayList.add(this.nameServer);
+			mqAdminExt.updateNameServerConfig(properties, arrayList);
 		}
 
 		public virtual void deleteKvConfig(string key)

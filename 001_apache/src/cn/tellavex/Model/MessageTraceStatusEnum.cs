@@ -101,7 +101,7 @@ namespace cn.tellavex.Model
 		[LineNumberTable(3)]
 		public static MessageTraceStatusEnum valueOf(string name)
 		{
-			return (MessageTraceStatusEnum)java.lang.Enum.valueOf((java.lang.Class)(object)IKVM.Runtime.ClassLiteral<cn.tellavex.Model.MessageTraceStatusEnum>.Value, name);
+			return (MessageTraceStatusEnum)java.lang.Enum.valueOf((java.lang.Class)IKVM.Runtime.ClassLiteral<cn.tellavex.Model.MessageTraceStatusEnum>.Value, name);
 		}
 
 		public string getStatus()
@@ -118,13 +118,12 @@ namespace cn.tellavex.Model
 			failed = new MessageTraceStatusEnum("FAILED", 1, "failed");
 			unknown = new MessageTraceStatusEnum("UNKNOWN", 2, "unknown");
 			// This array order is the order values() returns.
-			MessageTraceStatusEnum[] array = new MessageTraceStatusEnum[3]
+			valuesArray = new MessageTraceStatusEnum[3]
 			{
 				success,
 				failed,
 				unknown
 			};
-			valuesArray = array;
 		}
 	}
 }

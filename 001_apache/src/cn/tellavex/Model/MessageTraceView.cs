@@ -138,8 +138,7 @@ namespace cn.tellavex.Model
 
 		public virtual void setFromTransactionCheck(bool fromTransactionCheck)
 		{
-			int num = (fromTransactionCheck ? 1 : 0);
-			this.fromTransactionCheck = num != 0;
+			this.fromTransactionCheck = fromTransactionCheck;
 		}
 
 		public virtual void setTraceType(string traceType)
@@ -202,7 +201,7 @@ namespace cn.tellavex.Model
 				messageTraceView.setTopic(traceBean.getTopic());
 				// Enum values are stored via name() and stay null when the bean has none, so a
 				// missing value does not throw.
-				messageTraceView.setMsgType((object)traceBean.getMsgType() != null ? traceBean.getMsgType().name() : null);
+				messageTraceView.setMsgType(traceBean.getMsgType() != null ? traceBean.getMsgType().name() : null);
 				messageTraceView.setOffSetMsgId(traceBean.getOffsetMsgId());
 				messageTraceView.setTimeStamp(traceContext.getTimeStamp());
 				messageTraceView.setStoreHost(traceBean.getStoreHost());
@@ -211,12 +210,12 @@ namespace cn.tellavex.Model
 				messageTraceView.setClientHost(messageExt.getBornHostString());
 				messageTraceView.setRequestId(traceContext.getRequestId());
 				messageTraceView.setRetryTimes(traceBean.getRetryTimes());
-				messageTraceView.setTransactionState((object)traceBean.getTransactionState() != null ? traceBean.getTransactionState().name() : null);
+				messageTraceView.setTransactionState(traceBean.getTransactionState() != null ? traceBean.getTransactionState().name() : null);
 				messageTraceView.setTransactionId(traceBean.getTransactionId());
 				messageTraceView.setFromTransactionCheck(traceBean.isFromTransactionCheck());
-				messageTraceView.setTraceType((object)traceContext.getTraceType() != null ? traceContext.getTraceType().name() : null);
+				messageTraceView.setTraceType(traceContext.getTraceType() != null ? traceContext.getTraceType().name() : null);
 				// Matching views are added in the order the decoder returns them.
-				arrayList.add((object)messageTraceView);
+				arrayList.add(messageTraceView);
 			}
 			return arrayList;
 		}
