@@ -266,7 +266,7 @@ namespace apache.rocketmq.v2 {
       return global::apache.rocketmq.v2.DeadLetterQueue.DEFAULT_INSTANCE;
     }
 
-    protected internal override object newInstance(global::com.google.protobuf.GeneratedMessageV3.UnusedPrivateParameter gmvups)
+    protected internal override object newInstance(global::com.google.protobuf.GeneratedMessageV3.UnusedPrivateParameter unused)
     {
       return new global::apache.rocketmq.v2.DeadLetterQueue();
     }

@@ -5,9 +5,9 @@ namespace apache.rocketmq.v2 {
     /// Marks the stubs' internal constructors, which the factories call with null. It has no
     /// instances.
     /// </summary>
-    internal sealed class emo
+    internal sealed class StubConstructorMarker
     {
-      private emo()
+      private StubConstructorMarker()
       {
       }
     }

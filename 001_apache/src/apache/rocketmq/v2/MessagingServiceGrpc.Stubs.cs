@@ -148,7 +148,7 @@ namespace apache.rocketmq.v2
 			/// </summary>
 			[global::IKVM.Attributes.LineNumberTableAttribute(684)]
 			[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Synthetic)]
-			internal MessagingServiceStub(global::io.grpc.Channel channel, global::io.grpc.CallOptions callOptions, global::apache.rocketmq.v2.MessagingServiceGrpc.emo unused)
+			internal MessagingServiceStub(global::io.grpc.Channel channel, global::io.grpc.CallOptions callOptions, global::apache.rocketmq.v2.MessagingServiceGrpc.StubConstructorMarker unused)
 				: this(channel, callOptions)
 			{
 			}
@@ -266,7 +266,7 @@ namespace apache.rocketmq.v2
 			/// </summary>
 			[global::IKVM.Attributes.LineNumberTableAttribute(880)]
 			[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Synthetic)]
-			internal MessagingServiceBlockingStub(global::io.grpc.Channel channel, global::io.grpc.CallOptions callOptions, global::apache.rocketmq.v2.MessagingServiceGrpc.emo unused)
+			internal MessagingServiceBlockingStub(global::io.grpc.Channel channel, global::io.grpc.CallOptions callOptions, global::apache.rocketmq.v2.MessagingServiceGrpc.StubConstructorMarker unused)
 				: this(channel, callOptions)
 			{
 			}
@@ -297,7 +297,7 @@ namespace apache.rocketmq.v2
 			/// </summary>
 			[global::IKVM.Attributes.LineNumberTableAttribute(1052)]
 			[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Synthetic)]
-			internal MessagingServiceFutureStub(global::io.grpc.Channel channel, global::io.grpc.CallOptions callOptions, global::apache.rocketmq.v2.MessagingServiceGrpc.emo unused)
+			internal MessagingServiceFutureStub(global::io.grpc.Channel channel, global::io.grpc.CallOptions callOptions, global::apache.rocketmq.v2.MessagingServiceGrpc.StubConstructorMarker unused)
 				: this(channel, callOptions)
 			{
 			}

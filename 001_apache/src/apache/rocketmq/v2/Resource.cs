@@ -84,7 +84,7 @@ namespace apache.rocketmq.v2
 		{
 			// The default instance holds only empty strings, so a fresh builder already matches it
 			// and the merge is skipped.
-			return (System.Object) this == (System.Object) DEFAULT_INSTANCE?new global::apache.rocketmq.v2.Resource.Builder((global::apache.rocketmq.v2.Resource.eni) null):new global::apache.rocketmq.v2.Resource.Builder((global::apache.rocketmq.v2.Resource.eni) null).mergeFrom(this);
+			return (System.Object) this == (System.Object) DEFAULT_INSTANCE?new global::apache.rocketmq.v2.Resource.Builder((global::apache.rocketmq.v2.Resource.ResourceParser) null):new global::apache.rocketmq.v2.Resource.Builder((global::apache.rocketmq.v2.Resource.ResourceParser) null).mergeFrom(this);
 		}
 		
 		[global::IKVM.Attributes.SignatureAttribute("()Lcom/google/protobuf/Parser<Lapache/rocketmq/v2/Resource;>;")]
@@ -158,7 +158,7 @@ namespace apache.rocketmq.v2
 		
 		[global::IKVM.Attributes.LineNumberTableAttribute((ushort) 9)]
 		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Synthetic)]
-		internal Resource(global::com.google.protobuf.GeneratedMessageV3.Builder builder, global::apache.rocketmq.v2.Resource.eni _param2) : this(builder)
+		internal Resource(global::com.google.protobuf.GeneratedMessageV3.Builder builder, global::apache.rocketmq.v2.Resource.ResourceParser _param2) : this(builder)
 		{
 		}
 		
@@ -342,7 +342,7 @@ namespace apache.rocketmq.v2
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {160, 232, 104})]
 		protected internal global::apache.rocketmq.v2.Resource.Builder newBuilderForType(com.google.protobuf.GeneratedMessageV3.BuilderParent parent)
 		{
-			global::apache.rocketmq.v2.Resource.Builder builder = new global::apache.rocketmq.v2.Resource.Builder(parent, (global::apache.rocketmq.v2.Resource.eni) null);
+			global::apache.rocketmq.v2.Resource.Builder builder = new global::apache.rocketmq.v2.Resource.Builder(parent, (global::apache.rocketmq.v2.Resource.ResourceParser) null);
 			return builder;
 		}
 		
@@ -572,7 +572,7 @@ namespace apache.rocketmq.v2
 			"com.google.protobuf.InvalidProtocolBufferException"})]
 		[global::IKVM.Attributes.LineNumberTableAttribute((ushort) 9)]
 		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Synthetic)]
-		internal Resource(com.google.protobuf.CodedInputStream input, com.google.protobuf.ExtensionRegistryLite extensionRegistry, global::apache.rocketmq.v2.Resource.eni _param3) : this(input, extensionRegistry)
+		internal Resource(com.google.protobuf.CodedInputStream input, com.google.protobuf.ExtensionRegistryLite extensionRegistry, global::apache.rocketmq.v2.Resource.ResourceParser _param3) : this(input, extensionRegistry)
 		{
 		}
 		
@@ -582,7 +582,7 @@ namespace apache.rocketmq.v2
 			// The shared empty instance that getDefaultInstance, toBuilder, newBuilder and the
 			// clear methods all read from.
 			DEFAULT_INSTANCE = new global::apache.rocketmq.v2.Resource();
-			PARSER = new global::apache.rocketmq.v2.Resource.eni();
+			PARSER = new global::apache.rocketmq.v2.Resource.ResourceParser();
 		}
 		
 		com.google.protobuf.Message com.google.protobuf.MessageOrBuilder.getDefaultInstanceForType()
@@ -642,7 +642,7 @@ namespace apache.rocketmq.v2
 			public global::apache.rocketmq.v2.Resource buildPartial()
 			{
 				// This constructor does not set the string fields; only the two calls below do.
-				global::apache.rocketmq.v2.Resource result = new global::apache.rocketmq.v2.Resource((global::com.google.protobuf.GeneratedMessageV3.Builder) this, (global::apache.rocketmq.v2.Resource.eni) null);
+				global::apache.rocketmq.v2.Resource result = new global::apache.rocketmq.v2.Resource((global::com.google.protobuf.GeneratedMessageV3.Builder) this, (global::apache.rocketmq.v2.Resource.ResourceParser) null);
 				// The raw String or ByteString is shared with the new message, not converted.
 				global::apache.rocketmq.v2.Resource.setResourceNamespaceValue(result, resourceNamespace_);
 				global::apache.rocketmq.v2.Resource.setNameValue(result, name_);
@@ -951,13 +951,13 @@ namespace apache.rocketmq.v2
 			
 			[global::IKVM.Attributes.LineNumberTableAttribute((ushort) 352)]
 			[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Synthetic)]
-			internal Builder(apache.rocketmq.v2.Resource.eni _param1) : this()
+			internal Builder(apache.rocketmq.v2.Resource.ResourceParser _param1) : this()
 			{
 			}
 			
 			[global::IKVM.Attributes.LineNumberTableAttribute((ushort) 352)]
 			[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Synthetic)]
-			internal Builder(com.google.protobuf.GeneratedMessageV3.BuilderParent parent, global::apache.rocketmq.v2.Resource.eni _param2) : this(parent)
+			internal Builder(com.google.protobuf.GeneratedMessageV3.BuilderParent parent, global::apache.rocketmq.v2.Resource.ResourceParser _param2) : this(parent)
 			{
 			}
 			
@@ -975,10 +975,10 @@ namespace apache.rocketmq.v2
 		[global::System.Runtime.CompilerServices.SpecialName]
 		[global::IKVM.Attributes.SignatureAttribute("Lcom/google/protobuf/AbstractParser<Lapache/rocketmq/v2/Resource;>;")]
 		[global::IKVM.Attributes.EnclosingMethodAttribute(null, null, null)]
-		internal class eni : com.google.protobuf.AbstractParser
+		internal class ResourceParser : com.google.protobuf.AbstractParser
 		{
 			[global::IKVM.Attributes.LineNumberTableAttribute((ushort) 707)]
-			internal eni()
+			internal ResourceParser()
 			{
 			}
 			
@@ -987,9 +987,9 @@ namespace apache.rocketmq.v2
 			[global::IKVM.Attributes.LineNumberTableAttribute((ushort) 713)]
 			public override object parsePartialFrom(com.google.protobuf.CodedInputStream input, com.google.protobuf.ExtensionRegistryLite extensionRegistry)
 			{
-				// eni is the parser behind PARSER, and every parseFrom variant ends in this
+				// ResourceParser is the parser behind PARSER, and every parseFrom variant ends in this
 				// constructor. It returns whatever was read without an initialization check.
-				return new global::apache.rocketmq.v2.Resource(input, extensionRegistry, (global::apache.rocketmq.v2.Resource.eni) null);
+				return new global::apache.rocketmq.v2.Resource(input, extensionRegistry, (global::apache.rocketmq.v2.Resource.ResourceParser) null);
 			}
 		}
 	}
