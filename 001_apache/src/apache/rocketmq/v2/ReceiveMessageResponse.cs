@@ -740,10 +740,10 @@ namespace apache.rocketmq.v2
 				if ((object)other == getDefaultInstance()) {
 					return this;
 				}
-				// SwitchMap.axlq turns an enum ordinal into 1 to 3 for the three members.
+				// SwitchMap.contentCaseMap turns an enum ordinal into 1 to 3 for the three members.
 				// CONTENT_NOT_SET maps to 4, which matches no case, so an unset other leaves this
 				// builder's content untouched while its unknown fields are still merged.
-				switch (SwitchMap.axlq[other.getContentCase().ordinal()]) {
+				switch (SwitchMap.contentCaseMap[other.getContentCase().ordinal()]) {
 					case 1:
 						mergeStatus(other.getStatus());
 						break;
@@ -1457,7 +1457,7 @@ namespace apache.rocketmq.v2
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Synthetic)]
 		internal partial class SwitchMap : java.lang.Object
 		{
-			internal static int[] axlq;
+			internal static int[] contentCaseMap;
 			/// <summary>
 			/// Built once and indexed by ContentCase ordinal. Each slot holds the number 1 to 4
 			/// switched on in mergeFrom. If a constant cannot be found, its NoSuchFieldError is
@@ -1466,9 +1466,9 @@ namespace apache.rocketmq.v2
 			[global::IKVM.Attributes.LineNumberTable(609)]
 			static SwitchMap()
 			{
-				axlq = new int[ReceiveMessageResponse.ContentCase.values().Length];
+				contentCaseMap = new int[ReceiveMessageResponse.ContentCase.values().Length];
 				try {
-					axlq[ReceiveMessageResponse.ContentCase.STATUS.ordinal()] = 1;
+					contentCaseMap[ReceiveMessageResponse.ContentCase.STATUS.ordinal()] = 1;
 				}
 				catch (global::System.Exception ex) {
 					// Only NoSuchFieldError is swallowed; any other exception is rethrown.
@@ -1477,7 +1477,7 @@ namespace apache.rocketmq.v2
 					}
 				}
 				try {
-					axlq[ReceiveMessageResponse.ContentCase.MESSAGE.ordinal()] = 2;
+					contentCaseMap[ReceiveMessageResponse.ContentCase.MESSAGE.ordinal()] = 2;
 				}
 				catch (global::System.Exception ex) {
 					if (global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.NoSuchFieldError>(ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.Unused) == null) {
@@ -1485,7 +1485,7 @@ namespace apache.rocketmq.v2
 					}
 				}
 				try {
-					axlq[ReceiveMessageResponse.ContentCase.DELIVERY_TIMESTAMP.ordinal()] = 3;
+					contentCaseMap[ReceiveMessageResponse.ContentCase.DELIVERY_TIMESTAMP.ordinal()] = 3;
 				}
 				catch (global::System.Exception ex) {
 					if (global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.NoSuchFieldError>(ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.Unused) == null) {
@@ -1493,7 +1493,7 @@ namespace apache.rocketmq.v2
 					}
 				}
 				try {
-					axlq[ReceiveMessageResponse.ContentCase.CONTENT_NOT_SET.ordinal()] = 4;
+					contentCaseMap[ReceiveMessageResponse.ContentCase.CONTENT_NOT_SET.ordinal()] = 4;
 				}
 				catch (global::System.Exception ex) {
 					if (global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.NoSuchFieldError>(ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.Unused) == null) {
@@ -1535,11 +1535,11 @@ namespace apache.rocketmq.v2
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Enum)]
 		public sealed partial class ContentCase : java.lang.Enum, com.google.protobuf.Internal.EnumLite, com.google.protobuf.AbstractMessageLite.InternalOneOfEnum
 		{
-			internal static global::apache.rocketmq.v2.ReceiveMessageResponse.ContentCase aybx;
-			internal static global::apache.rocketmq.v2.ReceiveMessageResponse.ContentCase ayby;
-			internal static global::apache.rocketmq.v2.ReceiveMessageResponse.ContentCase aybz;
-			internal static global::apache.rocketmq.v2.ReceiveMessageResponse.ContentCase ayca;
-			internal static global::apache.rocketmq.v2.ReceiveMessageResponse.ContentCase[] aycb;
+			internal static global::apache.rocketmq.v2.ReceiveMessageResponse.ContentCase statusCase;
+			internal static global::apache.rocketmq.v2.ReceiveMessageResponse.ContentCase messageCase;
+			internal static global::apache.rocketmq.v2.ReceiveMessageResponse.ContentCase deliveryTimestampCase;
+			internal static global::apache.rocketmq.v2.ReceiveMessageResponse.ContentCase contentNotSetCase;
+			internal static global::apache.rocketmq.v2.ReceiveMessageResponse.ContentCase[] allValues;
 			internal int value;
 			/// <summary>
 			/// <code>.apache.rocketmq.v2.Status status = 1;</code>
@@ -1548,7 +1548,7 @@ namespace apache.rocketmq.v2
 			public static ContentCase STATUS
 			{
 				[global::IKVM.Attributes.HideFromJava]
-				get { return aybx; }
+				get { return statusCase; }
 			}
 
 			/// <summary>
@@ -1558,7 +1558,7 @@ namespace apache.rocketmq.v2
 			public static ContentCase MESSAGE
 			{
 				[global::IKVM.Attributes.HideFromJava]
-				get { return ayby; }
+				get { return messageCase; }
 			}
 
 			/// <summary>
@@ -1568,14 +1568,14 @@ namespace apache.rocketmq.v2
 			public static ContentCase DELIVERY_TIMESTAMP
 			{
 				[global::IKVM.Attributes.HideFromJava]
-				get { return aybz; }
+				get { return deliveryTimestampCase; }
 			}
 
 			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Enum)]
 			public static ContentCase CONTENT_NOT_SET
 			{
 				[global::IKVM.Attributes.HideFromJava]
-				get { return ayca; }
+				get { return contentNotSetCase; }
 			}
 
 			// Numbers 1 to 3 select the three members, 0 gives CONTENT_NOT_SET, and any other
@@ -1584,13 +1584,13 @@ namespace apache.rocketmq.v2
 			{
 				switch (value) {
 					case 1:
-						return aybx;
+						return statusCase;
 					case 2:
-						return ayby;
+						return messageCase;
 					case 3:
-						return aybz;
+						return deliveryTimestampCase;
 					case 0:
-						return ayca;
+						return contentNotSetCase;
 					default:
 						return null;
 				}
@@ -1600,7 +1600,7 @@ namespace apache.rocketmq.v2
 			[global::IKVM.Attributes.LineNumberTable(129)]
 			public static ContentCase[] values()
 			{
-				return (ContentCase[])aycb.Clone();
+				return (ContentCase[])allValues.Clone();
 			}
 
 			// ordinal is the declaration position and number is the protobuf field number, and
@@ -1642,11 +1642,11 @@ namespace apache.rocketmq.v2
 			[global::IKVM.Attributes.LineNumberTable(new byte[] { 82, 113, 113, 113, 241, 58 })]
 			static ContentCase()
 			{
-				aybx = new ContentCase("STATUS", 0, 1);
-				ayby = new ContentCase("MESSAGE", 1, 2);
-				aybz = new ContentCase("DELIVERY_TIMESTAMP", 2, 3);
-				ayca = new ContentCase("CONTENT_NOT_SET", 3, 0);
-				aycb = new ContentCase[4] { aybx, ayby, aybz, ayca };
+				statusCase = new ContentCase("STATUS", 0, 1);
+				messageCase = new ContentCase("MESSAGE", 1, 2);
+				deliveryTimestampCase = new ContentCase("DELIVERY_TIMESTAMP", 2, 3);
+				contentNotSetCase = new ContentCase("CONTENT_NOT_SET", 3, 0);
+				allValues = new ContentCase[4] { statusCase, messageCase, deliveryTimestampCase, contentNotSetCase };
 			}
 		}
 	}
