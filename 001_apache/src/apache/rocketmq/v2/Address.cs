@@ -12,7 +12,7 @@ namespace apache.rocketmq.v2
         internal int port_;
         
         [global::System.Runtime.CompilerServices.SpecialName]
-        public static void axxh() {
+        public static void ensureInitialized() {
         }
 
         public static Address getDefaultInstance() {
@@ -703,7 +703,7 @@ namespace apache.rocketmq.v2
         internal class AddressParser : com.google.protobuf.AbstractParser {
             
             [global::System.Runtime.CompilerServices.SpecialName]
-            public static void aybr() {
+            public static void ensureInitialized() {
             }
 
             internal AddressParser() {

@@ -6,7 +6,7 @@ namespace apache.rocketmq.v2 {
   {
     public sealed partial class AdminBlockingStub : global::io.grpc.stub.AbstractBlockingStub {
       [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-      public static void axrd() {
+      public static void ensureInitialized() {
       }
       
       /// <summary>
@@ -34,7 +34,7 @@ namespace apache.rocketmq.v2 {
 
     public sealed partial class AdminFutureStub : global::io.grpc.stub.AbstractFutureStub {
       [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-      public static void axhc() {
+      public static void ensureInitialized() {
       }
       
       internal AdminFutureStub(global::io.grpc.Channel channel, global::io.grpc.CallOptions options) : base(channel, options) {
@@ -53,7 +53,7 @@ namespace apache.rocketmq.v2 {
 
     public sealed partial class AdminStub : global::io.grpc.stub.AbstractAsyncStub {
       [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-      public static void axhu() {
+      public static void ensureInitialized() {
       }
       
       internal AdminStub(global::io.grpc.Channel channel, global::io.grpc.CallOptions options) : base(channel, options) {

@@ -18,7 +18,7 @@ namespace apache.rocketmq.v2
 		internal object receiptHandle_ = "";
 		internal global::apache.rocketmq.v2.Status status_;
 		[global::System.Runtime.CompilerServices.SpecialName]
-		public static void axie() { }
+		public static void ensureInitialized() { }
 		// The single shared empty message. toBuilder and Builder.mergeFrom compare against it by
 		// reference.
 		public static new apache.rocketmq.v2.ChangeInvisibleDurationResponse getDefaultInstance()
@@ -1172,7 +1172,7 @@ namespace apache.rocketmq.v2
 		internal class ResponseParser : com.google.protobuf.AbstractParser
 		{
 			[global::System.Runtime.CompilerServices.SpecialName]
-			public static void axpd() { }
+			public static void ensureInitialized() { }
 			[global::IKVM.Attributes.LineNumberTable(750)]
 			internal ResponseParser()
 			{

@@ -13,7 +13,7 @@ public sealed partial class ChangeLogLevelRequest : global::com.google.protobuf.
 		internal byte memoizedIsInitialized = unchecked((byte)(-1));
 		
 		[global::System.Runtime.CompilerServices.SpecialName]
-		public static void axmk()
+		public static void ensureInitialized()
 		{
 		}
 		
@@ -445,7 +445,7 @@ public sealed partial class ChangeLogLevelRequest : global::com.google.protobuf.
 			private static readonly global::apache.rocketmq.v2.ChangeLogLevelRequest.Level[] allLevels;
 			
 			[global::System.Runtime.CompilerServices.SpecialName]
-			public static void axsa()
+			public static void ensureInitialized()
 			{
 			}
 			
@@ -681,7 +681,7 @@ public sealed partial class ChangeLogLevelRequest : global::com.google.protobuf.
 		internal class RequestParser : global::com.google.protobuf.AbstractParser
 		{
 			[global::System.Runtime.CompilerServices.SpecialName]
-			public static void ayak()
+			public static void ensureInitialized()
 			{
 			}
 			

@@ -9,7 +9,7 @@ namespace apache.rocketmq.v2
         internal byte memoizedIsInitialized = unchecked((byte)(-1));
         internal object remark_ = "";
         [global::System.Runtime.CompilerServices.SpecialName]
-        public static void awzv()
+        public static void ensureInitialized()
         {
         }
 
@@ -592,7 +592,7 @@ namespace apache.rocketmq.v2
         internal class ResponseParser : global::com.google.protobuf.AbstractParser
         {
             [global::System.Runtime.CompilerServices.SpecialName]
-            public static void axac()
+            public static void ensureInitialized()
             {
             }
 

@@ -19,7 +19,7 @@ namespace apache.rocketmq.v2
 		public sealed class MessagingServiceStub : global::io.grpc.stub.AbstractAsyncStub
 		{
 			[global::System.Runtime.CompilerServices.SpecialName]
-			public static void axbu()
+			public static void ensureInitialized()
 			{}
 			/// <summary>
 			/// Private, so instances come only from build or the internal constructor. Every stub
@@ -169,7 +169,7 @@ namespace apache.rocketmq.v2
 		public sealed class MessagingServiceBlockingStub : global::io.grpc.stub.AbstractBlockingStub
 		{
 			[global::System.Runtime.CompilerServices.SpecialName]
-			public static void axef()
+			public static void ensureInitialized()
 			{}
 			[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 163, 1, 106 })]
 			private MessagingServiceBlockingStub(global::io.grpc.Channel channel, global::io.grpc.CallOptions callOptions)
@@ -288,7 +288,7 @@ namespace apache.rocketmq.v2
 		public sealed class MessagingServiceFutureStub : global::io.grpc.stub.AbstractFutureStub
 		{
 			[global::System.Runtime.CompilerServices.SpecialName]
-			public static void aybq()
+			public static void ensureInitialized()
 			{}
 			
 			/// <summary>

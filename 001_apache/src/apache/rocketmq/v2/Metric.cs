@@ -12,7 +12,7 @@ namespace apache.rocketmq.v2 {
     internal byte memoizedIsInitialized = unchecked((byte)(-1));
     internal bool on_;
     [global::System.Runtime.CompilerServices.SpecialName]
-    public static void axud() {
+    public static void ensureInitialized() {
     }
 
     // The default instance has nothing to copy, so it gets a fresh builder without a merge.
@@ -380,7 +380,7 @@ namespace apache.rocketmq.v2 {
     [global::IKVM.Attributes.SignatureAttribute("Lcom/google/protobuf/AbstractParser<Lapache/rocketmq/v2/Metric;>;")]
     internal class MetricParser : pb::AbstractParser {
       [global::System.Runtime.CompilerServices.SpecialName]
-      public static void axuk() {
+      public static void ensureInitialized() {
       }
 
       [global::IKVM.Attributes.ThrowsAttribute(new string[] { "com.google.protobuf.InvalidProtocolBufferException" })]

@@ -24,7 +24,7 @@ public sealed partial class QueryRouteRequest : GeneratedMessageV3, QueryRouteRe
     internal byte memoizedIsInitialized = unchecked((byte)(-1));
     internal global::apache.rocketmq.v2.Resource topic_;
     [SpecialName]
-    public static void axyk()
+    public static void ensureInitialized()
     {
     }
 
@@ -1184,7 +1184,7 @@ public sealed partial class QueryRouteRequest : GeneratedMessageV3, QueryRouteRe
     internal class QueryRouteRequestParser : AbstractParser
     {
         [SpecialName]
-        public static void axyq()
+        public static void ensureInitialized()
         {
         }
 

@@ -22,7 +22,7 @@ namespace apache.rocketmq.v2
         internal byte memoizedIsInitialized = unchecked((byte)(-1));
         internal global::apache.rocketmq.v2.MessageQueue messageQueue_;
         [System.Runtime.CompilerServices.SpecialName]
-        public static void axld()
+        public static void ensureInitialized()
         {
         }
         
@@ -964,7 +964,7 @@ namespace apache.rocketmq.v2
         internal class ReceiveMessageRequestParser : com.google.protobuf.AbstractParser
         {
             [System.Runtime.CompilerServices.SpecialName]
-            public static void axlp()
+            public static void ensureInitialized()
             {
             }
             

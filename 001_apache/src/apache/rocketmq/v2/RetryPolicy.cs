@@ -16,7 +16,7 @@ namespace apache
             })]
             public sealed class RetryPolicy : com.google.protobuf.GeneratedMessageV3, RetryPolicyOrBuilder, com.google.protobuf.MessageOrBuilder, com.google.protobuf.MessageLiteOrBuilder {
                 [global::System.Runtime.CompilerServices.SpecialName]
-                public static void axsq() { }
+                public static void ensureInitialized() { }
 
                 // The unused parser parameter only tells this internal overload apart, so that the
                 // nested parser can reach the private parsing constructor.
@@ -513,7 +513,7 @@ namespace apache
                 [global::IKVM.Attributes.InnerClass(null, (global::IKVM.Attributes.Modifiers)0)]
                 internal class RetryPolicyParser : com.google.protobuf.AbstractParser {
                     [global::System.Runtime.CompilerServices.SpecialName]
-                    public static void axsx() { }
+                    public static void ensureInitialized() { }
 
                     [global::IKVM.Attributes.Throws("com.google.protobuf.InvalidProtocolBufferException")]
                     public override object parsePartialFrom(com.google.protobuf.CodedInputStream input, com.google.protobuf.ExtensionRegistryLite extensionRegistry) => new RetryPolicy(input, extensionRegistry, null);
@@ -1032,7 +1032,7 @@ namespace apache
                     private int value;
 
                     [global::System.Runtime.CompilerServices.SpecialName]
-                    public static void ayci()
+                    public static void ensureInitialized()
                     {
                     }
 
@@ -1126,7 +1126,7 @@ namespace apache
                     internal static readonly int[] strategyCaseMap;
 
                     [global::System.Runtime.CompilerServices.SpecialName]
-                    public static void aycn() { }
+                    public static void ensureInitialized() { }
 
                     static StrategyCaseSwitchMap() {
                         strategyCaseMap = new int[global::apache.rocketmq.v2.RetryPolicy.StrategyCase.values().Length];

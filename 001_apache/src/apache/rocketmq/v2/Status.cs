@@ -23,7 +23,7 @@ namespace apache.rocketmq.v2
 		internal byte memoizedIsInitialized = unchecked((byte)(-1));
 		internal object message_ = "";
 		[SpecialName]
-		public static void axot()
+		public static void ensureInitialized()
 		{
 		}
 
@@ -971,7 +971,7 @@ namespace apache.rocketmq.v2
 		internal class StatusParser : AbstractParser
 		{
 			[SpecialName]
-			public static void ayco()
+			public static void ensureInitialized()
 			{
 			}
 

@@ -171,7 +171,7 @@ namespace apache.rocketmq.v2
 		}
 
 		[SpecialName]
-		public static void axsb()
+		public static void ensureInitialized()
 		{
 		}
 
@@ -934,7 +934,7 @@ namespace apache.rocketmq.v2
 			}
 
 			[SpecialName]
-			public static void axxf()
+			public static void ensureInitialized()
 			{
 			}
 		}
