@@ -49,25 +49,17 @@ namespace apache.rocketmq.v2
 
         [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Synthetic)]
         internal static object setHostField(apache.rocketmq.v2.Address @this, object value) {
-            apache.rocketmq.v2.Address obj = @this;
-            object value_00020 = value;
-            apache.rocketmq.v2.Address expr_0D = obj;
-            object result = value_00020;
-            expr_0D.host_ = value_00020;
+            @this.host_ = value;
             // The barriers around every host_ access keep reads and writes of this field ordered
             // across threads, because getters may replace its value after the message is built.
             global::System.Threading.Thread.MemoryBarrier();
-            return result;
+            return value;
         }
 
         [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Synthetic)]
         internal static int setPortField(apache.rocketmq.v2.Address @this, int value) {
-            apache.rocketmq.v2.Address obj = @this;
-            int value_00020 = value;
-            apache.rocketmq.v2.Address expr_0D = obj;
-            int result = value_00020;
-            expr_0D.port_ = value_00020;
-            return result;
+            @this.port_ = value;
+            return value;
         }
 
         /// <summary>
@@ -77,13 +69,12 @@ namespace apache.rocketmq.v2
         /// time, but both forms carry the same text, so either read gives the same answer.
         /// </summary>
         public string getHost() {
-            apache.rocketmq.v2.Address this_001 = this;
             global::System.Threading.Thread.MemoryBarrier();
-            object host_R = this_001.host_;
-            if (host_R is string) {
-                return (string)host_R;
+            object host = host_;
+            if (host is string) {
+                return (string)host;
             }
-            com.google.protobuf.ByteString byteString = (com.google.protobuf.ByteString)host_R;
+            com.google.protobuf.ByteString byteString = (com.google.protobuf.ByteString)host;
             string text = byteString.toStringUtf8();
             host_ = text;
             global::System.Threading.Thread.MemoryBarrier();
@@ -92,9 +83,8 @@ namespace apache.rocketmq.v2
 
         [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Synthetic)]
         internal static object getHostField(apache.rocketmq.v2.Address @this) {
-            apache.rocketmq.v2.Address obj = @this;
             global::System.Threading.Thread.MemoryBarrier();
-            object result = obj.host_;
+            object result = @this.host_;
             return result;
         }
 
@@ -105,8 +95,7 @@ namespace apache.rocketmq.v2
 
         [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Synthetic)]
         internal static com.google.protobuf.UnknownFieldSet getUnknownFieldsOf(apache.rocketmq.v2.Address @this) {
-            apache.rocketmq.v2.Address obj = @this;
-            com.google.protobuf.UnknownFieldSet result = obj.unknownFields;
+            com.google.protobuf.UnknownFieldSet result = @this.unknownFields;
             return result;
         }
 
@@ -237,30 +226,26 @@ namespace apache.rocketmq.v2
         /// so repeated serialization reuses the same bytes.
         /// </summary>
         public com.google.protobuf.ByteString getHostBytes() {
-            apache.rocketmq.v2.Address this_001 = this;
             global::System.Threading.Thread.MemoryBarrier();
-            object host_R = this_001.host_;
-            if (host_R is string) {
-                com.google.protobuf.ByteString byteString = com.google.protobuf.ByteString.copyFromUtf8((string)host_R);
+            object host = host_;
+            if (host is string) {
+                com.google.protobuf.ByteString byteString = com.google.protobuf.ByteString.copyFromUtf8((string)host);
                 host_ = byteString;
                 global::System.Threading.Thread.MemoryBarrier();
                 return byteString;
             }
-            return (com.google.protobuf.ByteString)host_R;
+            return (com.google.protobuf.ByteString)host;
         }
 
         [global::IKVM.Attributes.ThrowsAttribute("java.io.IOException")]
         public override void writeTo(com.google.protobuf.CodedOutputStream output) {
-            apache.rocketmq.v2.Address this_001 = this;
             global::System.Threading.Thread.MemoryBarrier();
             // This follows proto3 rules: an empty host and a zero port are not written at all.
             // Because of this, such a message serializes to nothing but its unknown fields.
-            if (!isStringEmpty(this_001.host_)) {
-                com.google.protobuf.CodedOutputStream output_00201 = output;
+            if (!isStringEmpty(host_)) {
                 int fieldNumber = 1;
-                apache.rocketmq.v2.Address expr_17 = this;
                 global::System.Threading.Thread.MemoryBarrier();
-                writeString(output_00201, fieldNumber, expr_17.host_);
+                writeString(output, fieldNumber, host_);
             }
             if (port_ != 0) {
                 // port is written as int32, so a negative value takes ten bytes on the wire. For
@@ -278,16 +263,13 @@ namespace apache.rocketmq.v2
                 return size;
             }
             size = 0;
-            apache.rocketmq.v2.Address this_001 = this;
             global::System.Threading.Thread.MemoryBarrier();
             // For example, host "localhost" with port 8080 gives 1 tag byte + 1 length byte + 9 =
             // 11, plus 3 for the port, for 14 in all.
-            if (!isStringEmpty(this_001.host_)) {
-                int expr_15 = size;
+            if (!isStringEmpty(host_)) {
                 int fieldNumber = 1;
-                apache.rocketmq.v2.Address expr_1B = this;
                 global::System.Threading.Thread.MemoryBarrier();
-                size = expr_15 + computeStringSize(fieldNumber, expr_1B.host_);
+                size += computeStringSize(fieldNumber, host_);
             }
             if (port_ != 0) {
                 size += com.google.protobuf.CodedOutputStream.computeInt32Size(2, port_);
@@ -617,26 +599,24 @@ namespace apache.rocketmq.v2
             }
 
             public string getHost() {
-                apache.rocketmq.v2.Address.Builder this_001 = this;
-                object host_R = this_001.host_;
-                if (host_R is string) {
-                    return (string)host_R;
+                object host = host_;
+                if (host is string) {
+                    return (string)host;
                 }
-                com.google.protobuf.ByteString byteString = (com.google.protobuf.ByteString)host_R;
+                com.google.protobuf.ByteString byteString = (com.google.protobuf.ByteString)host;
                 string text = byteString.toStringUtf8();
                 host_ = text;
                 return text;
             }
 
             public com.google.protobuf.ByteString getHostBytes() {
-                apache.rocketmq.v2.Address.Builder this_001 = this;
-                object host_R = this_001.host_;
-                if (host_R is string) {
-                    com.google.protobuf.ByteString byteString = com.google.protobuf.ByteString.copyFromUtf8((string)host_R);
+                object host = host_;
+                if (host is string) {
+                    com.google.protobuf.ByteString byteString = com.google.protobuf.ByteString.copyFromUtf8((string)host);
                     host_ = byteString;
                     return byteString;
                 }
-                return (com.google.protobuf.ByteString)host_R;
+                return (com.google.protobuf.ByteString)host;
             }
 
             public Address.Builder setHost(string value) {
