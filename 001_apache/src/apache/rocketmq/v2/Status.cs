@@ -145,27 +145,19 @@ namespace apache.rocketmq.v2
 		[LineNumberTable(9)]
 		internal static int assignCode(Status obj, int value)
 		{
-			Status status = obj;
-			int num = value;
-			Status status2 = status;
-			int num2 = num;
-			status2.code_ = num;
-			return num2;
+			obj.code_ = value;
+			return value;
 		}
 
 		[Modifiers(Modifiers.Static | Modifiers.Synthetic)]
 		[LineNumberTable(9)]
 		internal static object assignMessage(Status obj, object value)
 		{
-			Status status = obj;
-			object obj2 = value;
-			Status status2 = status;
-			object obj3 = obj2;
-			status2.message_ = obj2;
+			obj.message_ = value;
 			// This barrier publishes the message reference before the message is handed to other
 			// threads.
 			Thread.MemoryBarrier();
-			return obj3;
+			return value;
 		}
 
 		[Modifiers(Modifiers.Static | Modifiers.Synthetic)]

@@ -162,13 +162,9 @@ namespace apache.rocketmq.v2
 			object object1
 		)
 		{
-			ThreadStackTrace threadStackTrace2 = threadStackTrace;
-			object result = object1;
-			ThreadStackTrace threadStackTrace3 = threadStackTrace2;
-			object result2 = result;
-			threadStackTrace3.nonce_ = result;
+			threadStackTrace.nonce_ = object1;
 			Thread.MemoryBarrier();
-			return result2;
+			return object1;
 		}
 
 		[Modifiers(Modifiers.Static | Modifiers.Synthetic)]
@@ -178,13 +174,9 @@ namespace apache.rocketmq.v2
 			object object1
 		)
 		{
-			ThreadStackTrace threadStackTrace2 = threadStackTrace;
-			object result = object1;
-			ThreadStackTrace threadStackTrace3 = threadStackTrace2;
-			object result2 = result;
-			threadStackTrace3.threadStackTrace_ = result;
+			threadStackTrace.threadStackTrace_ = object1;
 			Thread.MemoryBarrier();
-			return result2;
+			return object1;
 		}
 
 		// Replaces the whole presence word instead of OR-ing into it.
@@ -192,12 +184,8 @@ namespace apache.rocketmq.v2
 		[LineNumberTable((ushort)9)]
 		internal static int setBitField(ThreadStackTrace threadStackTrace, int n)
 		{
-			ThreadStackTrace threadStackTrace2 = threadStackTrace;
-			int result = n;
-			ThreadStackTrace threadStackTrace3 = threadStackTrace2;
-			int result2 = result;
-			threadStackTrace3.bitField0_ = result;
-			return result2;
+			threadStackTrace.bitField0_ = n;
+			return n;
 		}
 
 		// The field holds either a String or a UTF-8 ByteString. The first read decodes the bytes
@@ -228,9 +216,8 @@ namespace apache.rocketmq.v2
 		[LineNumberTable((ushort)9)]
 		internal static object getNonceField(ThreadStackTrace threadStackTrace)
 		{
-			ThreadStackTrace threadStackTrace2 = threadStackTrace;
 			Thread.MemoryBarrier();
-			return threadStackTrace2.nonce_;
+			return threadStackTrace.nonce_;
 		}
 
 		// Bit 0 of bitField0_ tracks presence of field 2 only. The nonce has no presence bit, and
@@ -244,9 +231,8 @@ namespace apache.rocketmq.v2
 		[LineNumberTable((ushort)9)]
 		internal static object getThreadStackTraceField(ThreadStackTrace threadStackTrace)
 		{
-			ThreadStackTrace threadStackTrace2 = threadStackTrace;
 			Thread.MemoryBarrier();
-			return threadStackTrace2.threadStackTrace_;
+			return threadStackTrace.threadStackTrace_;
 		}
 
 		[Modifiers(Modifiers.Static | Modifiers.Synthetic)]

@@ -248,9 +248,8 @@ namespace apache.rocketmq.v2
 		[Modifiers(Modifiers.Synthetic | Modifiers.Static)]
 		internal static object accessGetVersion(UA uA)
 		{
-			UA uA2 = uA;
 			Thread.MemoryBarrier();
-			return uA2.version_;
+			return uA.version_;
 		}
 
 		[LineNumberTable(new byte[]
@@ -301,9 +300,8 @@ namespace apache.rocketmq.v2
 		[Modifiers(Modifiers.Synthetic | Modifiers.Static)]
 		internal static object accessGetPlatform(UA uA)
 		{
-			UA uA2 = uA;
 			Thread.MemoryBarrier();
-			return uA2.platform_;
+			return uA.platform_;
 		}
 
 		[LineNumberTable(new byte[]
@@ -354,9 +352,8 @@ namespace apache.rocketmq.v2
 		[Modifiers(Modifiers.Synthetic | Modifiers.Static)]
 		internal static object accessGetHostname(UA uA)
 		{
-			UA uA2 = uA;
 			Thread.MemoryBarrier();
-			return uA2.hostname_;
+			return uA.hostname_;
 		}
 
 		[LineNumberTable(13)]
@@ -415,39 +412,27 @@ namespace apache.rocketmq.v2
 		[LineNumberTable(13)]
 		internal static object accessSetVersion(UA uA, object obj)
 		{
-			UA uA2 = uA;
-			object obj2 = obj;
-			UA uA3 = uA2;
-			object result = obj2;
-			uA3.version_ = obj2;
+			uA.version_ = obj;
 			Thread.MemoryBarrier();
-			return result;
+			return obj;
 		}
 
 		[Modifiers(Modifiers.Synthetic | Modifiers.Static)]
 		[LineNumberTable(13)]
 		internal static object accessSetPlatform(UA uA, object obj)
 		{
-			UA uA2 = uA;
-			object obj2 = obj;
-			UA uA3 = uA2;
-			object result = obj2;
-			uA3.platform_ = obj2;
+			uA.platform_ = obj;
 			Thread.MemoryBarrier();
-			return result;
+			return obj;
 		}
 
 		[Modifiers(Modifiers.Synthetic | Modifiers.Static)]
 		[LineNumberTable(13)]
 		internal static object accessSetHostname(UA uA, object obj)
 		{
-			UA uA2 = uA;
-			object obj2 = obj;
-			UA uA3 = uA2;
-			object result = obj2;
-			uA3.hostname_ = obj2;
+			uA.hostname_ = obj;
 			Thread.MemoryBarrier();
-			return result;
+			return obj;
 		}
 
 		public static UA getDefaultInstance()
