@@ -874,15 +874,15 @@ namespace apache.rocketmq.v2
 
 			[LineNumberTable(535)]
 			[Modifiers(Modifiers.Synthetic)]
-			internal Builder(ChangeInvisibleDurationRequest.RequestParser A_1)
+			internal Builder(ChangeInvisibleDurationRequest.RequestParser unused)
 				: this()
 			{
 			}
 
 			[LineNumberTable(535)]
 			[Modifiers(Modifiers.Synthetic)]
-			internal Builder(GeneratedMessageV3.BuilderParent A_1, ChangeInvisibleDurationRequest.RequestParser A_2)
-				: this(A_1)
+			internal Builder(GeneratedMessageV3.BuilderParent parent, ChangeInvisibleDurationRequest.RequestParser unused)
+				: this(parent)
 			{
 			}
 
@@ -919,9 +919,9 @@ namespace apache.rocketmq.v2
 
 			[Throws(new string[] { "com.google.protobuf.InvalidProtocolBufferException" })]
 			[LineNumberTable(1346)]
-			public override object parsePartialFrom(CodedInputStream A_1, ExtensionRegistryLite A_2)
+			public override object parsePartialFrom(CodedInputStream input, ExtensionRegistryLite extensionRegistry)
 			{
-				return new ChangeInvisibleDurationRequest(A_1, A_2, (ChangeInvisibleDurationRequest.RequestParser)null);
+				return new ChangeInvisibleDurationRequest(input, extensionRegistry, (ChangeInvisibleDurationRequest.RequestParser)null);
 			}
 
 		}
@@ -1148,8 +1148,8 @@ namespace apache.rocketmq.v2
 
 		[Modifiers(Modifiers.Synthetic)]
 		[LineNumberTable(9)]
-		internal ChangeInvisibleDurationRequest(GeneratedMessageV3.Builder A_1, ChangeInvisibleDurationRequest.RequestParser A_2)
-			: this(A_1)
+		internal ChangeInvisibleDurationRequest(GeneratedMessageV3.Builder builder, ChangeInvisibleDurationRequest.RequestParser unused)
+			: this(builder)
 		{
 		}
 
@@ -1173,8 +1173,8 @@ namespace apache.rocketmq.v2
 		[Throws(new string[] { "com.google.protobuf.InvalidProtocolBufferException" })]
 		[Modifiers(Modifiers.Synthetic)]
 		[LineNumberTable(9)]
-		internal ChangeInvisibleDurationRequest(CodedInputStream A_1, ExtensionRegistryLite A_2, ChangeInvisibleDurationRequest.RequestParser A_3)
-			: this(A_1, A_2)
+		internal ChangeInvisibleDurationRequest(CodedInputStream input, ExtensionRegistryLite extensionRegistry, ChangeInvisibleDurationRequest.RequestParser unused)
+			: this(input, extensionRegistry)
 		{
 		}
 
@@ -1254,18 +1254,17 @@ namespace apache.rocketmq.v2
 		// Builder.mergeFrom uses it to copy without conversion.
 		[Modifiers(Modifiers.Static | Modifiers.Synthetic)]
 		[LineNumberTable(9)]
-		internal static object readMessageId(ChangeInvisibleDurationRequest A_0)
+		internal static object readMessageId(ChangeInvisibleDurationRequest request)
 		{
-			ChangeInvisibleDurationRequest changeInvisibleDurationRequest = A_0;
 			Thread.MemoryBarrier();
-			return changeInvisibleDurationRequest.messageId_;
+			return request.messageId_;
 		}
 
 		[Modifiers(Modifiers.Static | Modifiers.Synthetic)]
 		[LineNumberTable(9)]
-		internal static UnknownFieldSet unknownFieldsOf(ChangeInvisibleDurationRequest A_0)
+		internal static UnknownFieldSet unknownFieldsOf(ChangeInvisibleDurationRequest request)
 		{
-			return A_0.unknownFields;
+			return request.unknownFields;
 		}
 
 		[Modifiers(Modifiers.Static | Modifiers.Synthetic)]
@@ -1449,73 +1448,52 @@ namespace apache.rocketmq.v2
 		// after the write pairs with the barrier before each read.
 		[Modifiers(Modifiers.Static | Modifiers.Synthetic)]
 		[LineNumberTable(9)]
-		internal static object assignReceiptHandle(ChangeInvisibleDurationRequest A_0, object A_1)
+		internal static object assignReceiptHandle(ChangeInvisibleDurationRequest request, object value)
 		{
-			ChangeInvisibleDurationRequest changeInvisibleDurationRequest = A_0;
-			object obj = A_1;
-			ChangeInvisibleDurationRequest changeInvisibleDurationRequest2 = changeInvisibleDurationRequest;
-			object obj2 = obj;
-			changeInvisibleDurationRequest2.receiptHandle_ = obj;
+			request.receiptHandle_ = value;
 			Thread.MemoryBarrier();
-			return obj2;
+			return value;
 		}
 
 		[Modifiers(Modifiers.Static | Modifiers.Synthetic)]
 		[LineNumberTable(9)]
-		internal static Duration assignInvisibleDuration(ChangeInvisibleDurationRequest A_0, Duration A_1)
+		internal static Duration assignInvisibleDuration(ChangeInvisibleDurationRequest request, Duration value)
 		{
-			ChangeInvisibleDurationRequest changeInvisibleDurationRequest = A_0;
-			Duration duration = A_1;
-			ChangeInvisibleDurationRequest changeInvisibleDurationRequest2 = changeInvisibleDurationRequest;
-			Duration duration2 = duration;
-			changeInvisibleDurationRequest2.invisibleDuration_ = duration;
-			return duration2;
+			request.invisibleDuration_ = value;
+			return value;
 		}
 
 		[Modifiers(Modifiers.Static | Modifiers.Synthetic)]
 		[LineNumberTable(9)]
-		internal static Resource assignGroup(ChangeInvisibleDurationRequest A_0, Resource A_1)
+		internal static Resource assignGroup(ChangeInvisibleDurationRequest request, Resource value)
 		{
-			ChangeInvisibleDurationRequest changeInvisibleDurationRequest = A_0;
-			Resource resource = A_1;
-			ChangeInvisibleDurationRequest changeInvisibleDurationRequest2 = changeInvisibleDurationRequest;
-			Resource resource2 = resource;
-			changeInvisibleDurationRequest2.group_ = resource;
-			return resource2;
+			request.group_ = value;
+			return value;
 		}
 
 		[Modifiers(Modifiers.Static | Modifiers.Synthetic)]
 		[LineNumberTable(9)]
-		internal static Resource assignTopic(ChangeInvisibleDurationRequest A_0, Resource A_1)
+		internal static Resource assignTopic(ChangeInvisibleDurationRequest request, Resource value)
 		{
-			ChangeInvisibleDurationRequest changeInvisibleDurationRequest = A_0;
-			Resource resource = A_1;
-			ChangeInvisibleDurationRequest changeInvisibleDurationRequest2 = changeInvisibleDurationRequest;
-			Resource resource2 = resource;
-			changeInvisibleDurationRequest2.topic_ = resource;
-			return resource2;
+			request.topic_ = value;
+			return value;
 		}
 
 		[Modifiers(Modifiers.Static | Modifiers.Synthetic)]
 		[LineNumberTable(9)]
-		internal static object readReceiptHandle(ChangeInvisibleDurationRequest A_0)
+		internal static object readReceiptHandle(ChangeInvisibleDurationRequest request)
 		{
-			ChangeInvisibleDurationRequest changeInvisibleDurationRequest = A_0;
 			Thread.MemoryBarrier();
-			return changeInvisibleDurationRequest.receiptHandle_;
+			return request.receiptHandle_;
 		}
 
 		[Modifiers(Modifiers.Static | Modifiers.Synthetic)]
 		[LineNumberTable(9)]
-		internal static object assignMessageId(ChangeInvisibleDurationRequest A_0, object A_1)
+		internal static object assignMessageId(ChangeInvisibleDurationRequest request, object value)
 		{
-			ChangeInvisibleDurationRequest changeInvisibleDurationRequest = A_0;
-			object obj = A_1;
-			ChangeInvisibleDurationRequest changeInvisibleDurationRequest2 = changeInvisibleDurationRequest;
-			object obj2 = obj;
-			changeInvisibleDurationRequest2.messageId_ = obj;
+			request.messageId_ = value;
 			Thread.MemoryBarrier();
-			return obj2;
+			return value;
 		}
 
 		// Presence is tracked only for the message fields. The two strings have no has-method
@@ -1688,9 +1666,9 @@ namespace apache.rocketmq.v2
 		[Throws(new string[] { "java.lang.IllegalArgumentException" })]
 		[Modifiers(Modifiers.Static | Modifiers.Synthetic)]
 		[LineNumberTable(9)]
-		internal static void checkReceiptHandleUtf8(ByteString A_0)
+		internal static void checkReceiptHandleUtf8(ByteString value)
 		{
-			AbstractMessageLite.checkByteStringIsUtf8(A_0);
+			AbstractMessageLite.checkByteStringIsUtf8(value);
 		}
 
 		// The first read as bytes encodes the string as UTF-8 and stores the ByteString in its
@@ -1720,9 +1698,9 @@ namespace apache.rocketmq.v2
 		[Throws(new string[] { "java.lang.IllegalArgumentException" })]
 		[Modifiers(Modifiers.Static | Modifiers.Synthetic)]
 		[LineNumberTable(9)]
-		internal static void checkMessageIdUtf8(ByteString A_0)
+		internal static void checkMessageIdUtf8(ByteString value)
 		{
-			AbstractMessageLite.checkByteStringIsUtf8(A_0);
+			AbstractMessageLite.checkByteStringIsUtf8(value);
 		}
 
 		// The same lazy conversion as getReceiptHandleBytes, applied to the message id.
@@ -1745,8 +1723,8 @@ namespace apache.rocketmq.v2
 		// This constructor is needed for .NET serialization of a [Serializable] type. It only
 		// passes the data on to the base.
 		[HideFromJava]
-		protected ChangeInvisibleDurationRequest(SerializationInfo A_1, StreamingContext A_2)
-			: base(A_1, A_2)
+		protected ChangeInvisibleDurationRequest(SerializationInfo info, StreamingContext context)
+			: base(info, context)
 		{
 		}
 	}

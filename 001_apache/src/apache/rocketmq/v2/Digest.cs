@@ -424,8 +424,8 @@ namespace apache.rocketmq.v2 {
       return this.getDefaultInstanceForType();
     }
     [global::IKVM.Attributes.HideFromJava]
-    protected Digest(SerializationInfo A_0,StreamingContext A_1)
-    : base(A_0, A_1) {}
+    protected Digest(SerializationInfo info,StreamingContext context)
+    : base(info, context) {}
 
     [global::IKVM.Attributes.Signature("Lcom/google/protobuf/AbstractParser<Lapache/rocketmq/v2/Digest;>;")]
     internal class DigestParser : global::com.google.protobuf.AbstractParser {

@@ -443,7 +443,7 @@ namespace apache.rocketmq.v2
 		/// This constructor is used when the object is deserialized through the [Serializable]
 		/// path.
 		/// </summary>
-		protected PrintThreadStackTraceCommand(SerializationInfo A_1, StreamingContext A_2) : base(A_1, A_2)
+		protected PrintThreadStackTraceCommand(SerializationInfo info, StreamingContext context) : base(info, context)
 		{
 		}
 
