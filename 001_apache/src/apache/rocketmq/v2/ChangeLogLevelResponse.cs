@@ -20,7 +20,7 @@ namespace apache.rocketmq.v2
         [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Synthetic)]
         [global::IKVM.Attributes.ThrowsAttribute("com.google.protobuf.InvalidProtocolBufferException")]
         [global::IKVM.Attributes.LineNumberTableAttribute(9)]
-        internal ChangeLogLevelResponse(global::com.google.protobuf.CodedInputStream input, global::com.google.protobuf.ExtensionRegistryLite extensionRegistry, global::apache.rocketmq.v2.ChangeLogLevelResponse.ResponseParser p2)
+        internal ChangeLogLevelResponse(global::com.google.protobuf.CodedInputStream input, global::com.google.protobuf.ExtensionRegistryLite extensionRegistry, global::apache.rocketmq.v2.ChangeLogLevelResponse.ResponseParser unused)
     : this(input, extensionRegistry)
         {
         }
@@ -504,7 +504,7 @@ namespace apache.rocketmq.v2
         [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Synthetic
         )]
         internal ChangeLogLevelResponse(global::com.google.protobuf.GeneratedMessageV3.Builder builder,
-                                        global::apache.rocketmq.v2.ChangeLogLevelResponse.ResponseParser p1)
+                                        global::apache.rocketmq.v2.ChangeLogLevelResponse.ResponseParser unused)
     : this(builder)
         {
         }

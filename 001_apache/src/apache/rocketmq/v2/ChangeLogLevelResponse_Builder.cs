@@ -13,7 +13,7 @@ namespace apache.rocketmq.v2
             [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Synthetic)]
             [global::IKVM.Attributes.LineNumberTableAttribute(287)]
             internal Builder(
-              global::apache.rocketmq.v2.ChangeLogLevelResponse.ResponseParser p0)
+              global::apache.rocketmq.v2.ChangeLogLevelResponse.ResponseParser unused)
           : this()
             {
             }
@@ -21,7 +21,7 @@ namespace apache.rocketmq.v2
             [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Synthetic)]
             [global::IKVM.Attributes.LineNumberTableAttribute(287)]
             internal Builder(global::com.google.protobuf.GeneratedMessageV3.BuilderParent builderParent,
-                             global::apache.rocketmq.v2.ChangeLogLevelResponse.ResponseParser p1)
+                             global::apache.rocketmq.v2.ChangeLogLevelResponse.ResponseParser unused)
           : this(builderParent)
             {
             }

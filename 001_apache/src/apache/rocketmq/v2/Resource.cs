@@ -158,7 +158,7 @@ namespace apache.rocketmq.v2
 		
 		[global::IKVM.Attributes.LineNumberTableAttribute((ushort) 9)]
 		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Synthetic)]
-		internal Resource(global::com.google.protobuf.GeneratedMessageV3.Builder builder, global::apache.rocketmq.v2.Resource.ResourceParser _param2) : this(builder)
+		internal Resource(global::com.google.protobuf.GeneratedMessageV3.Builder builder, global::apache.rocketmq.v2.Resource.ResourceParser unused) : this(builder)
 		{
 		}
 		
@@ -572,7 +572,7 @@ namespace apache.rocketmq.v2
 			"com.google.protobuf.InvalidProtocolBufferException"})]
 		[global::IKVM.Attributes.LineNumberTableAttribute((ushort) 9)]
 		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Synthetic)]
-		internal Resource(com.google.protobuf.CodedInputStream input, com.google.protobuf.ExtensionRegistryLite extensionRegistry, global::apache.rocketmq.v2.Resource.ResourceParser _param3) : this(input, extensionRegistry)
+		internal Resource(com.google.protobuf.CodedInputStream input, com.google.protobuf.ExtensionRegistryLite extensionRegistry, global::apache.rocketmq.v2.Resource.ResourceParser unused) : this(input, extensionRegistry)
 		{
 		}
 		
@@ -951,13 +951,13 @@ namespace apache.rocketmq.v2
 			
 			[global::IKVM.Attributes.LineNumberTableAttribute((ushort) 352)]
 			[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Synthetic)]
-			internal Builder(apache.rocketmq.v2.Resource.ResourceParser _param1) : this()
+			internal Builder(apache.rocketmq.v2.Resource.ResourceParser unused) : this()
 			{
 			}
 			
 			[global::IKVM.Attributes.LineNumberTableAttribute((ushort) 352)]
 			[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Synthetic)]
-			internal Builder(com.google.protobuf.GeneratedMessageV3.BuilderParent parent, global::apache.rocketmq.v2.Resource.ResourceParser _param2) : this(parent)
+			internal Builder(com.google.protobuf.GeneratedMessageV3.BuilderParent parent, global::apache.rocketmq.v2.Resource.ResourceParser unused) : this(parent)
 			{
 			}
 			

@@ -159,24 +159,24 @@ namespace apache.rocketmq.v2
 		[LineNumberTable((ushort)9)]
 		internal static object setNonceField(
 			ThreadStackTrace threadStackTrace,
-			object object1
+			object value
 		)
 		{
-			threadStackTrace.nonce_ = object1;
+			threadStackTrace.nonce_ = value;
 			Thread.MemoryBarrier();
-			return object1;
+			return value;
 		}
 
 		[Modifiers(Modifiers.Static | Modifiers.Synthetic)]
 		[LineNumberTable((ushort)9)]
 		internal static object setThreadStackTraceField(
 			ThreadStackTrace threadStackTrace,
-			object object1
+			object value
 		)
 		{
-			threadStackTrace.threadStackTrace_ = object1;
+			threadStackTrace.threadStackTrace_ = value;
 			Thread.MemoryBarrier();
-			return object1;
+			return value;
 		}
 
 		// Replaces the whole presence word instead of OR-ing into it.
@@ -237,9 +237,9 @@ namespace apache.rocketmq.v2
 
 		[Modifiers(Modifiers.Static | Modifiers.Synthetic)]
 		[LineNumberTable((ushort)9)]
-		internal static UnknownFieldSet getUnknownFieldsOf([In] ThreadStackTrace threadStackTrace1)
+		internal static UnknownFieldSet getUnknownFieldsOf([In] ThreadStackTrace threadStackTrace)
 		{
-			return threadStackTrace1.unknownFields;
+			return threadStackTrace.unknownFields;
 		}
 
 		[Modifiers(Modifiers.Static | Modifiers.Synthetic)]
@@ -437,7 +437,7 @@ namespace apache.rocketmq.v2
 
 		// The base class uses this to create empty instances. The argument is ignored.
 		[LineNumberTable((ushort)27)]
-		protected internal override object newInstance([In] GeneratedMessageV3.UnusedPrivateParameter unusedPrivateParameter1)
+		protected internal override object newInstance([In] GeneratedMessageV3.UnusedPrivateParameter unused)
 		{
 			return new ThreadStackTrace();
 		}
