@@ -104,28 +104,24 @@ namespace io.opentelemetry.sdk.trace
 			// are stored without checks.
 			if (((object)@delegate == null))
 			{
-				string message = "Null delegate";
-				throw new java.lang.NullPointerException(message);
+				throw new java.lang.NullPointerException("Null delegate");
 			}
 			this.spanDelegate = @delegate;
 			if (((object)resolvedLinks == null))
 			{
-				string message2 = "Null resolvedLinks";
-				throw new java.lang.NullPointerException(message2);
+				throw new java.lang.NullPointerException("Null resolvedLinks");
 			}
 			// The lists are kept as given, not copied, so a caller that later changes them also
 			// changes this snapshot's equality and hash.
 			this.links = resolvedLinks;
 			if (((object)resolvedEvents == null))
 			{
-				string message3 = "Null resolvedEvents";
-				throw new java.lang.NullPointerException(message3);
+				throw new java.lang.NullPointerException("Null resolvedEvents");
 			}
 			this.events = resolvedEvents;
 			if ((attributes == null))
 			{
-				string message4 = "Null attributes";
-				throw new java.lang.NullPointerException(message4);
+				throw new java.lang.NullPointerException("Null attributes");
 			}
 			this.spanAttributes = attributes;
 			// The counts are stored without range checks and may differ from the sizes of the
@@ -134,14 +130,12 @@ namespace io.opentelemetry.sdk.trace
 			this.recordedEventCount = totalRecordedEvents;
 			if ((status == null))
 			{
-				string message5 = "Null status";
-				throw new java.lang.NullPointerException(message5);
+				throw new java.lang.NullPointerException("Null status");
 			}
 			this.spanStatus = status;
 			if ((name == null))
 			{
-				string message6 = "Null name";
-				throw new java.lang.NullPointerException(message6);
+				throw new java.lang.NullPointerException("Null name");
 			}
 			this.spanName = name;
 			this.endNanos = endEpochNanos;
