@@ -55,18 +55,16 @@ namespace apache.rocketmq.v2
 			private Builder(GeneratedMessageV3.BuilderParent param_0)
 				: base(param_0)
 			{
-				ChangeInvisibleDurationRequest.Builder builder = this;
-				builder.receiptHandle_ = "";
-				builder.messageId_ = "";
+				receiptHandle_ = "";
+				messageId_ = "";
 				maybeForceBuilderInitialization();
 			}
 
 			[LineNumberTable(new byte[] { 161, 183, 232, 161, 158, 235, 160, 251, 235, 157, 104, 104 })]
 			private Builder()
 			{
-				ChangeInvisibleDurationRequest.Builder builder = this;
-				builder.receiptHandle_ = "";
-				builder.messageId_ = "";
+				receiptHandle_ = "";
+				messageId_ = "";
 				maybeForceBuilderInitialization();
 			}
 
@@ -1010,7 +1008,6 @@ namespace apache.rocketmq.v2
 		private ChangeInvisibleDurationRequest(CodedInputStream param_0, ExtensionRegistryLite param_1)
 			: this()
 		{
-			ChangeInvisibleDurationRequest changeInvisibleDurationRequest = this;
 			// The extension registry must be non-null even though none of these fields uses
 			// extensions.
 			if (param_1 == null)
@@ -1122,20 +1119,20 @@ namespace apache.rocketmq.v2
 				// unfinished message. Builder.mergeFrom(CodedInputStream, ...) relies on that to
 				// keep whatever was read before the error.
 				InvalidProtocolBufferException ex = ByteCodeHelper.MapException<InvalidProtocolBufferException>(ex4, ByteCodeHelper.MapFlags.NoRemapping);
-				throw Throwable.__nb13fd5996ee5e4f6b5d3ea20(ex.setUnfinishedMessage((com.google.protobuf.Message)changeInvisibleDurationRequest));
+				throw Throwable.__nb13fd5996ee5e4f6b5d3ea20(ex.setUnfinishedMessage((com.google.protobuf.Message)this));
 			}
 			catch (UninitializedMessageException ex5)
 			{
 				// A nested message that fails its own check is reported as an
 				// InvalidProtocolBufferException, so callers see one exception type for bad input.
 				UninitializedMessageException ex2 = ByteCodeHelper.MapException<UninitializedMessageException>(ex5, ByteCodeHelper.MapFlags.NoRemapping);
-				throw Throwable.__nb13fd5996ee5e4f6b5d3ea20(ex2.asInvalidProtocolBufferException().setUnfinishedMessage((com.google.protobuf.Message)changeInvisibleDurationRequest));
+				throw Throwable.__nb13fd5996ee5e4f6b5d3ea20(ex2.asInvalidProtocolBufferException().setUnfinishedMessage((com.google.protobuf.Message)this));
 			}
 			catch (IOException ex6)
 			{
 				// Plain I/O errors are wrapped the same way, with the unfinished message attached.
 				IOException ex3 = ByteCodeHelper.MapException<IOException>(ex6, ByteCodeHelper.MapFlags.NoRemapping);
-				throw Throwable.__nb13fd5996ee5e4f6b5d3ea20(new InvalidProtocolBufferException(ex3).setUnfinishedMessage((com.google.protobuf.Message)changeInvisibleDurationRequest));
+				throw Throwable.__nb13fd5996ee5e4f6b5d3ea20(new InvalidProtocolBufferException(ex3).setUnfinishedMessage((com.google.protobuf.Message)this));
 			}
 			finally
 			{
@@ -1190,8 +1187,7 @@ namespace apache.rocketmq.v2
 		[LineNumberTable(new byte[] { 161, 152, 104, 54 })]
 		public Builder toBuilder()
 		{
-			ChangeInvisibleDurationRequest changeInvisibleDurationRequest = this;
-			return ((object)changeInvisibleDurationRequest != DEFAULT_INSTANCE) ? (new Builder((ChangeInvisibleDurationRequest.RequestParser)null)).mergeFrom(changeInvisibleDurationRequest) : new Builder((ChangeInvisibleDurationRequest.RequestParser)null);
+			return ((object)this != DEFAULT_INSTANCE) ? (new Builder((ChangeInvisibleDurationRequest.RequestParser)null)).mergeFrom(this) : new Builder((ChangeInvisibleDurationRequest.RequestParser)null);
 		}
 
 		// The builder gets a parent, so the enclosing builder is told about changes made through
@@ -1236,9 +1232,8 @@ namespace apache.rocketmq.v2
 		[LineNumberTable(new byte[] { 160, 172, 110, 104, 135, 135, 103, 110 })]
 		public string getMessageId()
 		{
-			ChangeInvisibleDurationRequest changeInvisibleDurationRequest = this;
 			Thread.MemoryBarrier();
-			object obj2 = changeInvisibleDurationRequest.messageId_;
+			object obj2 = messageId_;
 			if (!(obj2 is string))
 			{
 				ByteString byteString = (ByteString)obj2;
@@ -1289,29 +1284,25 @@ namespace apache.rocketmq.v2
 			{
 				output.writeMessage(2, this.getTopic());
 			}
-			ChangeInvisibleDurationRequest changeInvisibleDurationRequest = this;
 			Thread.MemoryBarrier();
-			if (!GeneratedMessageV3.isStringEmpty(changeInvisibleDurationRequest.receiptHandle_))
+			if (!GeneratedMessageV3.isStringEmpty(receiptHandle_))
 			{
 				CodedOutputStream codedOutputStream = output;
 				int num = 3;
-				ChangeInvisibleDurationRequest changeInvisibleDurationRequest2 = this;
 				Thread.MemoryBarrier();
-				GeneratedMessageV3.writeString(codedOutputStream, num, changeInvisibleDurationRequest2.receiptHandle_);
+				GeneratedMessageV3.writeString(codedOutputStream, num, receiptHandle_);
 			}
 			if (invisibleDuration_ != null)
 			{
 				output.writeMessage(4, this.getInvisibleDuration());
 			}
-			ChangeInvisibleDurationRequest changeInvisibleDurationRequest3 = this;
 			Thread.MemoryBarrier();
-			if (!GeneratedMessageV3.isStringEmpty(changeInvisibleDurationRequest3.messageId_))
+			if (!GeneratedMessageV3.isStringEmpty(messageId_))
 			{
 				CodedOutputStream codedOutputStream2 = output;
 				int num2 = 5;
-				ChangeInvisibleDurationRequest changeInvisibleDurationRequest4 = this;
 				Thread.MemoryBarrier();
-				GeneratedMessageV3.writeString(codedOutputStream2, num2, changeInvisibleDurationRequest4.messageId_);
+				GeneratedMessageV3.writeString(codedOutputStream2, num2, messageId_);
 			}
 			unknownFields.writeTo(output);
 		}
@@ -1338,29 +1329,25 @@ namespace apache.rocketmq.v2
 			{
 				num += CodedOutputStream.computeMessageSize(2, this.getTopic());
 			}
-			ChangeInvisibleDurationRequest changeInvisibleDurationRequest = this;
 			Thread.MemoryBarrier();
-			if (!GeneratedMessageV3.isStringEmpty(changeInvisibleDurationRequest.receiptHandle_))
+			if (!GeneratedMessageV3.isStringEmpty(receiptHandle_))
 			{
 				int num2 = num;
 				int num3 = 3;
-				ChangeInvisibleDurationRequest changeInvisibleDurationRequest2 = this;
 				Thread.MemoryBarrier();
-				num = num2 + GeneratedMessageV3.computeStringSize(num3, changeInvisibleDurationRequest2.receiptHandle_);
+				num = num2 + GeneratedMessageV3.computeStringSize(num3, receiptHandle_);
 			}
 			if (invisibleDuration_ != null)
 			{
 				num += CodedOutputStream.computeMessageSize(4, this.getInvisibleDuration());
 			}
-			ChangeInvisibleDurationRequest changeInvisibleDurationRequest3 = this;
 			Thread.MemoryBarrier();
-			if (!GeneratedMessageV3.isStringEmpty(changeInvisibleDurationRequest3.messageId_))
+			if (!GeneratedMessageV3.isStringEmpty(messageId_))
 			{
 				int num4 = num;
 				int num5 = 5;
-				ChangeInvisibleDurationRequest changeInvisibleDurationRequest4 = this;
 				Thread.MemoryBarrier();
-				num = num4 + GeneratedMessageV3.computeStringSize(num5, changeInvisibleDurationRequest4.messageId_);
+				num = num4 + GeneratedMessageV3.computeStringSize(num5, messageId_);
 			}
 			num += unknownFields.getSerializedSize();
 			memoizedSize = num;
@@ -1430,9 +1417,8 @@ namespace apache.rocketmq.v2
 		[LineNumberTable(new byte[] { 160, 88, 110, 104, 135, 135, 103, 110 })]
 		public string getReceiptHandle()
 		{
-			ChangeInvisibleDurationRequest changeInvisibleDurationRequest = this;
 			Thread.MemoryBarrier();
-			object obj2 = changeInvisibleDurationRequest.receiptHandle_;
+			object obj2 = receiptHandle_;
 			if (!(obj2 is string))
 			{
 				ByteString byteString = (ByteString)obj2;
@@ -1676,9 +1662,8 @@ namespace apache.rocketmq.v2
 		[LineNumberTable(new byte[] { 160, 110, 110, 104, 102, 134, 110, 130 })]
 		public ByteString getReceiptHandleBytes()
 		{
-			ChangeInvisibleDurationRequest changeInvisibleDurationRequest = this;
 			Thread.MemoryBarrier();
-			object obj = changeInvisibleDurationRequest.receiptHandle_;
+			object obj = receiptHandle_;
 			if (obj is string)
 			{
 				ByteString byteString = ByteString.copyFromUtf8((string)obj);
@@ -1707,9 +1692,8 @@ namespace apache.rocketmq.v2
 		[LineNumberTable(new byte[] { 160, 194, 110, 104, 102, 134, 110, 130 })]
 		public ByteString getMessageIdBytes()
 		{
-			ChangeInvisibleDurationRequest changeInvisibleDurationRequest = this;
 			Thread.MemoryBarrier();
-			object obj = changeInvisibleDurationRequest.messageId_;
+			object obj = messageId_;
 			if (obj is string)
 			{
 				ByteString byteString = ByteString.copyFromUtf8((string)obj);

@@ -388,9 +388,8 @@ namespace apache.rocketmq.v2
 			{
 				var output2 = output;
 				var fieldNumber = 2;
-				var var2 = this;
 				global::System.Threading.Thread.MemoryBarrier();
-				writeString(output2, fieldNumber, var2.receiptHandle_);
+				writeString(output2, fieldNumber, receiptHandle_);
 			}
 			unknownFields.writeTo(output);
 		}
@@ -421,9 +420,8 @@ namespace apache.rocketmq.v2
 			{
 				var num2 = num;
 				var fieldNumber = 2;
-				var var2 = this;
 				global::System.Threading.Thread.MemoryBarrier();
-				num = num2 + computeStringSize(fieldNumber, var2.receiptHandle_);
+				num = num2 + computeStringSize(fieldNumber, receiptHandle_);
 			}
 			num += unknownFields.getSerializedSize();
 			memoizedSize = num;

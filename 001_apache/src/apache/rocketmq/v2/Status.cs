@@ -382,9 +382,8 @@ namespace apache.rocketmq.v2
 		{
 			// This mirrors getMessage. A string is encoded once and the ByteString replaces it, so
 			// later writes need not re-encode.
-			Status status = this;
 			Thread.MemoryBarrier();
-			object obj = status.message_;
+			object obj = message_;
 			ByteString result;
 			if (!(obj is string))
 			{
@@ -394,7 +393,7 @@ namespace apache.rocketmq.v2
 			{
 				string text = (string)obj;
 				ByteString byteString = ByteString.copyFromUtf8(text);
-				status.message_ = byteString;
+				message_ = byteString;
 				Thread.MemoryBarrier();
 				result = byteString;
 			}

@@ -197,9 +197,8 @@ namespace apache.rocketmq.v2
 		})]
 		public string getNonce()
 		{
-			ThreadStackTrace threadStackTrace = this;
 			Thread.MemoryBarrier();
-			object obj = threadStackTrace.nonce_;
+			object obj = nonce_;
 			if (obj is string)
 			{
 				return (string)obj;
@@ -263,9 +262,8 @@ namespace apache.rocketmq.v2
 		})]
 		public string getThreadStackTrace()
 		{
-			ThreadStackTrace threadStackTrace = this;
 			Thread.MemoryBarrier();
-			object obj = threadStackTrace.threadStackTrace_;
+			object obj = threadStackTrace_;
 			if (obj is string)
 			{
 				return (string)obj;
@@ -398,10 +396,9 @@ namespace apache.rocketmq.v2
 		})]
 		private ThreadStackTrace()
 		{
-			ThreadStackTrace threadStackTrace = this;
 			memoizedIsInitialized = unchecked((byte)-1);
 			nonce_ = "";
-			threadStackTrace.threadStackTrace_ = "";
+			threadStackTrace_ = "";
 			Thread.MemoryBarrier();
 		}
 
@@ -463,9 +460,8 @@ namespace apache.rocketmq.v2
 		})]
 		public ByteString getNonceBytes()
 		{
-			ThreadStackTrace threadStackTrace = this;
 			Thread.MemoryBarrier();
-			object obj = threadStackTrace.nonce_;
+			object obj = nonce_;
 			if (obj is string)
 			{
 				ByteString byteString = ByteString.copyFromUtf8((string)obj);
@@ -482,9 +478,8 @@ namespace apache.rocketmq.v2
 		})]
 		public ByteString getThreadStackTraceBytes()
 		{
-			ThreadStackTrace threadStackTrace = this;
 			Thread.MemoryBarrier();
-			object obj = threadStackTrace.threadStackTrace_;
+			object obj = threadStackTrace_;
 			if (obj is string)
 			{
 				ByteString byteString = ByteString.copyFromUtf8((string)obj);
@@ -501,17 +496,15 @@ namespace apache.rocketmq.v2
 		})]
 		public override void writeTo(CodedOutputStream output)
 		{
-			ThreadStackTrace obj = this;
 			Thread.MemoryBarrier();
 			// Field 1 has no presence bit. An empty nonce is not written at all, so after a round
 			// trip it cannot be told apart from an unset one.
-			if (!GeneratedMessageV3.isStringEmpty(obj.nonce_))
+			if (!GeneratedMessageV3.isStringEmpty(nonce_))
 			{
 				CodedOutputStream output2 = output;
 				int fieldNumber = 1;
-				ThreadStackTrace threadStackTrace = this;
 				Thread.MemoryBarrier();
-				GeneratedMessageV3.writeString(output2, fieldNumber, threadStackTrace.nonce_);
+				GeneratedMessageV3.writeString(output2, fieldNumber, nonce_);
 			}
 			// Field 2 is written whenever its presence bit is set, even when empty. This condition
 			// and the field order must match getSerializedSize. Otherwise the size announced for
@@ -520,9 +513,8 @@ namespace apache.rocketmq.v2
 			{
 				CodedOutputStream output3 = output;
 				int fieldNumber2 = 2;
-				ThreadStackTrace threadStackTrace = this;
 				Thread.MemoryBarrier();
-				GeneratedMessageV3.writeString(output3, fieldNumber2, threadStackTrace.threadStackTrace_);
+				GeneratedMessageV3.writeString(output3, fieldNumber2, threadStackTrace_);
 			}
 			// Unknown fields go last, after the known fields in field-number order.
 			unknownFields.writeTo(output);
@@ -544,23 +536,20 @@ namespace apache.rocketmq.v2
 				return b;
 			}
 			b = 0;
-			ThreadStackTrace obj = this;
 			Thread.MemoryBarrier();
-			if (!GeneratedMessageV3.isStringEmpty(obj.nonce_))
+			if (!GeneratedMessageV3.isStringEmpty(nonce_))
 			{
 				int num = b;
 				int fieldNumber = 1;
-				ThreadStackTrace threadStackTrace = this;
 				Thread.MemoryBarrier();
-				b = num + GeneratedMessageV3.computeStringSize(fieldNumber, threadStackTrace.nonce_);
+				b = num + GeneratedMessageV3.computeStringSize(fieldNumber, nonce_);
 			}
 			if ((bitField0_ & 1) != 0)
 			{
 				int num2 = b;
 				int fieldNumber2 = 2;
-				ThreadStackTrace threadStackTrace = this;
 				Thread.MemoryBarrier();
-				b = num2 + GeneratedMessageV3.computeStringSize(fieldNumber2, threadStackTrace.threadStackTrace_);
+				b = num2 + GeneratedMessageV3.computeStringSize(fieldNumber2, threadStackTrace_);
 			}
 			b += unknownFields.getSerializedSize();
 			memoizedSize = b;

@@ -956,12 +956,11 @@ namespace apache.rocketmq.v2
 			private Builder(com.google.protobuf.GeneratedMessageV3.BuilderParent parent)
 				: base(parent)
 			{
-				Builder builder = this;
-				builder.language_ = 0;
-				builder.version_ = "";
-				builder.platform_ = "";
-				builder.hostname_ = "";
-				builder.maybeForceBuilderInitialization();
+				language_ = 0;
+				version_ = "";
+				platform_ = "";
+				hostname_ = "";
+				maybeForceBuilderInitialization();
 			}
 
 			[LineNumberTable(new byte[]
@@ -987,12 +986,11 @@ namespace apache.rocketmq.v2
 			})]
 			private Builder()
 			{
-				Builder builder = this;
-				builder.language_ = 0;
-				builder.version_ = "";
-				builder.platform_ = "";
-				builder.hostname_ = "";
-				builder.maybeForceBuilderInitialization();
+				language_ = 0;
+				version_ = "";
+				platform_ = "";
+				hostname_ = "";
+				maybeForceBuilderInitialization();
 			}
 
 			[LineNumberTable(new byte[]
@@ -1166,15 +1164,14 @@ namespace apache.rocketmq.v2
 			})]
 			public Builder mergeFrom(com.google.protobuf.Message other)
 			{
-				Builder builder = this;
 				// A UA takes the typed merge above; other message types take the descriptor-based
 				// path in the base class.
 				if (other is UA)
 				{
-					return builder.mergeFrom((UA)other);
+					return mergeFrom((UA)other);
 				}
 				base.mergeFrom(other);
-				return builder;
+				return this;
 			}
 
 			[ThrowsAttribute(new string[] { "java.io.IOException" })]
@@ -1236,8 +1233,7 @@ namespace apache.rocketmq.v2
 			})]
 			public UA build()
 			{
-				Builder builder = this;
-				UA uA = builder.buildPartial();
+				UA uA = buildPartial();
 				// buildPartial skips this check. build throws only if the new message's
 				// isInitialized reports false.
 				if (!uA.isInitialized())
@@ -1311,7 +1307,6 @@ namespace apache.rocketmq.v2
 			})]
 			public Builder setLanguage(Language value)
 			{
-				Builder builder = this;
 				// Null is rejected here, while setLanguageValue accepts any number.
 				if (value == null)
 				{
@@ -1319,8 +1314,8 @@ namespace apache.rocketmq.v2
 					throw new NullPointerException();
 				}
 				language_ = value.getNumber();
-				builder.onChanged();
-				return builder;
+				onChanged();
+				return this;
 			}
 
 			[LineNumberTable(new byte[]
@@ -1332,10 +1327,9 @@ namespace apache.rocketmq.v2
 			})]
 			public Builder clearLanguage()
 			{
-				Builder builder = this;
 				language_ = 0;
-				builder.onChanged();
-				return builder;
+				onChanged();
+				return this;
 			}
 
 			[LineNumberTable(new byte[]
@@ -1380,12 +1374,11 @@ namespace apache.rocketmq.v2
 			})]
 			public com.google.protobuf.ByteString getVersionBytes()
 			{
-				Builder builder = this;
-				object obj = builder.version_;
+				object obj = version_;
 				if (obj is string)
 				{
 					com.google.protobuf.ByteString byteString = com.google.protobuf.ByteString.copyFromUtf8((string)obj);
-					builder.version_ = byteString;
+					version_ = byteString;
 					return byteString;
 				}
 				return (com.google.protobuf.ByteString)obj;
@@ -1402,7 +1395,6 @@ namespace apache.rocketmq.v2
 			})]
 			public Builder setVersion(string value)
 			{
-				Builder builder = this;
 				// Null is rejected with NullPointerException; clearVersion resets the field
 				// instead.
 				if (value == null)
@@ -1411,8 +1403,8 @@ namespace apache.rocketmq.v2
 					throw new NullPointerException();
 				}
 				version_ = value;
-				builder.onChanged();
-				return builder;
+				onChanged();
+				return this;
 			}
 
 			[LineNumberTable(new byte[]
@@ -1424,12 +1416,11 @@ namespace apache.rocketmq.v2
 			})]
 			public Builder clearVersion()
 			{
-				Builder builder = this;
 				// Resets to the default instance's value, the empty string, which is left out when
 				// serialized.
 				version_ = UA.getDefaultInstance().getVersion();
-				builder.onChanged();
-				return builder;
+				onChanged();
+				return this;
 			}
 
 			[LineNumberTable(new byte[]
@@ -1444,7 +1435,6 @@ namespace apache.rocketmq.v2
 			})]
 			public Builder setVersionBytes(com.google.protobuf.ByteString value)
 			{
-				Builder builder = this;
 				if (value == null)
 				{
 					Throwable.__n350b49d78442d68bfb57f494();
@@ -1454,8 +1444,8 @@ namespace apache.rocketmq.v2
 				// IllegalArgumentException and leaves the field unchanged.
 				UA.checkVersionUtf8(value);
 				version_ = value;
-				builder.onChanged();
-				return builder;
+				onChanged();
+				return this;
 			}
 
 			[LineNumberTable(new byte[]
@@ -1471,14 +1461,13 @@ namespace apache.rocketmq.v2
 			})]
 			public string getPlatform()
 			{
-				Builder builder = this;
-				object obj = builder.platform_;
+				object obj = platform_;
 				if (!(obj is string))
 				{
 					com.google.protobuf.ByteString byteString = (com.google.protobuf.ByteString)obj;
 					string text = byteString.toStringUtf8();
 					object obj2 = text;
-					builder.platform_ = obj2;
+					platform_ = obj2;
 					return text;
 				}
 				return (string)obj;
@@ -1497,12 +1486,11 @@ namespace apache.rocketmq.v2
 			})]
 			public com.google.protobuf.ByteString getPlatformBytes()
 			{
-				Builder builder = this;
-				object obj = builder.platform_;
+				object obj = platform_;
 				if (obj is string)
 				{
 					com.google.protobuf.ByteString byteString = com.google.protobuf.ByteString.copyFromUtf8((string)obj);
-					builder.platform_ = byteString;
+					platform_ = byteString;
 					return byteString;
 				}
 				return (com.google.protobuf.ByteString)obj;
@@ -1519,15 +1507,14 @@ namespace apache.rocketmq.v2
 			})]
 			public Builder setPlatform(string value)
 			{
-				Builder builder = this;
 				if (value == null)
 				{
 					Throwable.__n350b49d78442d68bfb57f494();
 					throw new NullPointerException();
 				}
 				platform_ = value;
-				builder.onChanged();
-				return builder;
+				onChanged();
+				return this;
 			}
 
 			[LineNumberTable(new byte[]
@@ -1539,11 +1526,10 @@ namespace apache.rocketmq.v2
 			})]
 			public Builder clearPlatform()
 			{
-				Builder builder = this;
 				// Resets to the default instance's empty platform.
 				platform_ = UA.getDefaultInstance().getPlatform();
-				builder.onChanged();
-				return builder;
+				onChanged();
+				return this;
 			}
 
 			[LineNumberTable(new byte[]
@@ -1558,7 +1544,6 @@ namespace apache.rocketmq.v2
 			})]
 			public Builder setPlatformBytes(com.google.protobuf.ByteString value)
 			{
-				Builder builder = this;
 				if (value == null)
 				{
 					Throwable.__n350b49d78442d68bfb57f494();
@@ -1567,8 +1552,8 @@ namespace apache.rocketmq.v2
 				// Same UTF-8 check as setVersionBytes; a failure leaves platform_ unchanged.
 				UA.checkPlatformUtf8(value);
 				platform_ = value;
-				builder.onChanged();
-				return builder;
+				onChanged();
+				return this;
 			}
 
 			[LineNumberTable(new byte[]
@@ -1584,14 +1569,13 @@ namespace apache.rocketmq.v2
 			})]
 			public string getHostname()
 			{
-				Builder builder = this;
-				object obj = builder.hostname_;
+				object obj = hostname_;
 				if (!(obj is string))
 				{
 					com.google.protobuf.ByteString byteString = (com.google.protobuf.ByteString)obj;
 					string text = byteString.toStringUtf8();
 					object obj2 = text;
-					builder.hostname_ = obj2;
+					hostname_ = obj2;
 					return text;
 				}
 				return (string)obj;
@@ -1610,12 +1594,11 @@ namespace apache.rocketmq.v2
 			})]
 			public com.google.protobuf.ByteString getHostnameBytes()
 			{
-				Builder builder = this;
-				object obj = builder.hostname_;
+				object obj = hostname_;
 				if (obj is string)
 				{
 					com.google.protobuf.ByteString byteString = com.google.protobuf.ByteString.copyFromUtf8((string)obj);
-					builder.hostname_ = byteString;
+					hostname_ = byteString;
 					return byteString;
 				}
 				return (com.google.protobuf.ByteString)obj;
@@ -1632,15 +1615,14 @@ namespace apache.rocketmq.v2
 			})]
 			public Builder setHostname(string value)
 			{
-				Builder builder = this;
 				if (value == null)
 				{
 					Throwable.__n350b49d78442d68bfb57f494();
 					throw new NullPointerException();
 				}
 				hostname_ = value;
-				builder.onChanged();
-				return builder;
+				onChanged();
+				return this;
 			}
 
 			[LineNumberTable(new byte[]
@@ -1652,11 +1634,10 @@ namespace apache.rocketmq.v2
 			})]
 			public Builder clearHostname()
 			{
-				Builder builder = this;
 				// Resets to the default instance's empty hostname.
 				hostname_ = UA.getDefaultInstance().getHostname();
-				builder.onChanged();
-				return builder;
+				onChanged();
+				return this;
 			}
 
 			[LineNumberTable(new byte[]
@@ -1671,7 +1652,6 @@ namespace apache.rocketmq.v2
 			})]
 			public Builder setHostnameBytes(com.google.protobuf.ByteString value)
 			{
-				Builder builder = this;
 				if (value == null)
 				{
 					Throwable.__n350b49d78442d68bfb57f494();
@@ -1680,8 +1660,8 @@ namespace apache.rocketmq.v2
 				// Same UTF-8 check as setVersionBytes; a failure leaves hostname_ unchanged.
 				UA.checkHostnameUtf8(value);
 				hostname_ = value;
-				builder.onChanged();
-				return builder;
+				onChanged();
+				return this;
 			}
 
 			[LineNumberTable(473)]
