@@ -107,12 +107,11 @@ namespace apache.rocketmq.v2
 			// receiptHandle_ holds either a string or a UTF-8 ByteString. The first string read
 			// decodes the bytes and caches the string in the field, so later calls skip decoding.
 			// Any value that is not a string is treated as a ByteString.
-			var var = this;
 			// The barriers around each read and write of receiptHandle_ give it volatile-style
 			// ordering, because the cached form can be swapped after construction while other
 			// threads read it.
 			global::System.Threading.Thread.MemoryBarrier();
-			var obj = var.receiptHandle_;
+			var obj = receiptHandle_;
 			switch (obj)
 			{
 				case string text:
@@ -354,9 +353,8 @@ namespace apache.rocketmq.v2
 			// Mirror of getReceiptHandle: a string is encoded to UTF-8 once and the ByteString is
 			// cached. Example: "ab" becomes the two bytes 0x61 0x62, while "é" alone takes two
 			// bytes.
-			var var = this;
 			global::System.Threading.Thread.MemoryBarrier();
-			var obj = var.receiptHandle_;
+			var obj = receiptHandle_;
 			if (obj is string text)
 			{
 				var result = global::com.google.protobuf.ByteString.copyFromUtf8(text);
@@ -380,11 +378,10 @@ namespace apache.rocketmq.v2
 			{
 				output.writeMessage(1, (global::com.google.protobuf.MessageLite)getStatus());
 			}
-			var var = this;
 			global::System.Threading.Thread.MemoryBarrier();
 			// An empty receipt handle is the proto3 default and is not written, so a reader gets
 			// "" back either way.
-			if (!isStringEmpty(var.receiptHandle_))
+			if (!isStringEmpty(receiptHandle_))
 			{
 				var output2 = output;
 				var fieldNumber = 2;
@@ -412,11 +409,10 @@ namespace apache.rocketmq.v2
 				// body.
 				num += global::com.google.protobuf.CodedOutputStream.computeMessageSize(1, (global::com.google.protobuf.MessageLite)getStatus());
 			}
-			var var = this;
 			global::System.Threading.Thread.MemoryBarrier();
 			// Example: no status and handle "abc" give 1 tag byte (18) + 1 length byte (3) + 3
 			// data bytes = 5, plus any unknown fields.
-			if (!isStringEmpty(var.receiptHandle_))
+			if (!isStringEmpty(receiptHandle_))
 			{
 				var num2 = num;
 				var fieldNumber = 2;
