@@ -443,10 +443,9 @@ namespace apache.rocketmq.v2
             // method.
             if (!com.google.protobuf.GeneratedMessageV3.isStringEmpty(name_))
             {
-                com.google.protobuf.CodedOutputStream codedOutputStream = output;
                 int fieldNumber = 1;
                 Thread.MemoryBarrier();
-                com.google.protobuf.GeneratedMessageV3.writeString(codedOutputStream, fieldNumber, name_);
+                com.google.protobuf.GeneratedMessageV3.writeString(output, fieldNumber, name_);
             }
 
             if (id_ != 0)
@@ -484,12 +483,11 @@ namespace apache.rocketmq.v2
             Thread.MemoryBarrier();
             if (!com.google.protobuf.GeneratedMessageV3.isStringEmpty(name_))
             {
-                int num2 = num;
                 int fieldNumber = 1;
                 Thread.MemoryBarrier();
                 // A name costs one tag byte, a varint length and the UTF-8 bytes. For example,
                 // "ab" costs 1 + 1 + 2 = 4 bytes.
-                num = num2 + com.google.protobuf.GeneratedMessageV3.computeStringSize(fieldNumber, name_);
+                num += com.google.protobuf.GeneratedMessageV3.computeStringSize(fieldNumber, name_);
             }
 
             if (id_ != 0)

@@ -1287,10 +1287,9 @@ namespace apache.rocketmq.v2
 			Thread.MemoryBarrier();
 			if (!GeneratedMessageV3.isStringEmpty(receiptHandle_))
 			{
-				CodedOutputStream codedOutputStream = output;
 				int num = 3;
 				Thread.MemoryBarrier();
-				GeneratedMessageV3.writeString(codedOutputStream, num, receiptHandle_);
+				GeneratedMessageV3.writeString(output, num, receiptHandle_);
 			}
 			if (invisibleDuration_ != null)
 			{
@@ -1299,10 +1298,9 @@ namespace apache.rocketmq.v2
 			Thread.MemoryBarrier();
 			if (!GeneratedMessageV3.isStringEmpty(messageId_))
 			{
-				CodedOutputStream codedOutputStream2 = output;
 				int num2 = 5;
 				Thread.MemoryBarrier();
-				GeneratedMessageV3.writeString(codedOutputStream2, num2, messageId_);
+				GeneratedMessageV3.writeString(output, num2, messageId_);
 			}
 			unknownFields.writeTo(output);
 		}
@@ -1332,10 +1330,9 @@ namespace apache.rocketmq.v2
 			Thread.MemoryBarrier();
 			if (!GeneratedMessageV3.isStringEmpty(receiptHandle_))
 			{
-				int num2 = num;
 				int num3 = 3;
 				Thread.MemoryBarrier();
-				num = num2 + GeneratedMessageV3.computeStringSize(num3, receiptHandle_);
+				num += GeneratedMessageV3.computeStringSize(num3, receiptHandle_);
 			}
 			if (invisibleDuration_ != null)
 			{
@@ -1344,10 +1341,9 @@ namespace apache.rocketmq.v2
 			Thread.MemoryBarrier();
 			if (!GeneratedMessageV3.isStringEmpty(messageId_))
 			{
-				int num4 = num;
 				int num5 = 5;
 				Thread.MemoryBarrier();
-				num = num4 + GeneratedMessageV3.computeStringSize(num5, messageId_);
+				num += GeneratedMessageV3.computeStringSize(num5, messageId_);
 			}
 			num += unknownFields.getSerializedSize();
 			memoizedSize = num;

@@ -383,10 +383,9 @@ namespace apache.rocketmq.v2
 			// "" back either way.
 			if (!isStringEmpty(receiptHandle_))
 			{
-				var output2 = output;
 				var fieldNumber = 2;
 				global::System.Threading.Thread.MemoryBarrier();
-				writeString(output2, fieldNumber, receiptHandle_);
+				writeString(output, fieldNumber, receiptHandle_);
 			}
 			unknownFields.writeTo(output);
 		}
@@ -414,10 +413,9 @@ namespace apache.rocketmq.v2
 			// data bytes = 5, plus any unknown fields.
 			if (!isStringEmpty(receiptHandle_))
 			{
-				var num2 = num;
 				var fieldNumber = 2;
 				global::System.Threading.Thread.MemoryBarrier();
-				num = num2 + computeStringSize(fieldNumber, receiptHandle_);
+				num += computeStringSize(fieldNumber, receiptHandle_);
 			}
 			num += unknownFields.getSerializedSize();
 			memoizedSize = num;

@@ -402,10 +402,9 @@ namespace apache.rocketmq.v2
 			// ByteString cache is written as is.
 			if (!global::com.google.protobuf.GeneratedMessageV3.isStringEmpty(this.expression_))
 			{
-				var output2 = output;
 				var arg = 2;
 				System.Threading.Thread.MemoryBarrier();
-				global::com.google.protobuf.GeneratedMessageV3.writeString(output2, arg, this.expression_);
+				global::com.google.protobuf.GeneratedMessageV3.writeString(output, arg, this.expression_);
 			}
 
 			this.unknownFields.writeTo(output);
@@ -439,10 +438,9 @@ namespace apache.rocketmq.v2
 				System.Threading.Thread.MemoryBarrier();
 				if (!global::com.google.protobuf.GeneratedMessageV3.isStringEmpty(this.expression_))
 				{
-					var num2 = num;
 					var arg = 2;
 					System.Threading.Thread.MemoryBarrier();
-					num = num2 + global::com.google.protobuf.GeneratedMessageV3.computeStringSize(arg, this.expression_);
+					num += global::com.google.protobuf.GeneratedMessageV3.computeStringSize(arg, this.expression_);
 				}
 
 				num += this.unknownFields.getSerializedSize();

@@ -418,11 +418,10 @@ namespace apache.rocketmq.v2
 			// read back the same.
 			if (!GeneratedMessageV3.isStringEmpty(status.message_))
 			{
-				CodedOutputStream codedOutputStream = output;
 				int num = 2;
 				status = this;
 				Thread.MemoryBarrier();
-				GeneratedMessageV3.writeString(codedOutputStream, num, status.message_);
+				GeneratedMessageV3.writeString(output, num, status.message_);
 			}
 
 			this.unknownFields.writeTo(output);
@@ -451,11 +450,10 @@ namespace apache.rocketmq.v2
 				Thread.MemoryBarrier();
 				if (!GeneratedMessageV3.isStringEmpty(status.message_))
 				{
-					int num2 = num;
 					int num3 = 2;
 					status = this;
 					Thread.MemoryBarrier();
-					num = num2 + GeneratedMessageV3.computeStringSize(num3, status.message_);
+					num += GeneratedMessageV3.computeStringSize(num3, status.message_);
 				}
 
 				num += this.unknownFields.getSerializedSize();

@@ -501,20 +501,18 @@ namespace apache.rocketmq.v2
 			// trip it cannot be told apart from an unset one.
 			if (!GeneratedMessageV3.isStringEmpty(nonce_))
 			{
-				CodedOutputStream output2 = output;
 				int fieldNumber = 1;
 				Thread.MemoryBarrier();
-				GeneratedMessageV3.writeString(output2, fieldNumber, nonce_);
+				GeneratedMessageV3.writeString(output, fieldNumber, nonce_);
 			}
 			// Field 2 is written whenever its presence bit is set, even when empty. This condition
 			// and the field order must match getSerializedSize. Otherwise the size announced for
 			// delimited or nested writes disagrees with the bytes actually written.
 			if ((bitField0_ & 1) != 0)
 			{
-				CodedOutputStream output3 = output;
 				int fieldNumber2 = 2;
 				Thread.MemoryBarrier();
-				GeneratedMessageV3.writeString(output3, fieldNumber2, threadStackTrace_);
+				GeneratedMessageV3.writeString(output, fieldNumber2, threadStackTrace_);
 			}
 			// Unknown fields go last, after the known fields in field-number order.
 			unknownFields.writeTo(output);

@@ -736,28 +736,25 @@ namespace apache.rocketmq.v2
 			Thread.MemoryBarrier();
 			if (!com.google.protobuf.GeneratedMessageV3.isStringEmpty(version_))
 			{
-				int num2 = num;
 				int fieldNumber = 2;
 				Thread.MemoryBarrier();
 				// The cost is a tag byte, a length prefix and the UTF-8 bytes. For example, "abc"
 				// as field 2 costs 1 + 1 + 3 = 5 bytes.
-				num = num2 + com.google.protobuf.GeneratedMessageV3.computeStringSize(fieldNumber, version_);
+				num += com.google.protobuf.GeneratedMessageV3.computeStringSize(fieldNumber, version_);
 			}
 			Thread.MemoryBarrier();
 			if (!com.google.protobuf.GeneratedMessageV3.isStringEmpty(platform_))
 			{
-				int num3 = num;
 				int fieldNumber2 = 3;
 				Thread.MemoryBarrier();
-				num = num3 + com.google.protobuf.GeneratedMessageV3.computeStringSize(fieldNumber2, platform_);
+				num += com.google.protobuf.GeneratedMessageV3.computeStringSize(fieldNumber2, platform_);
 			}
 			Thread.MemoryBarrier();
 			if (!com.google.protobuf.GeneratedMessageV3.isStringEmpty(hostname_))
 			{
-				int num4 = num;
 				int fieldNumber3 = 4;
 				Thread.MemoryBarrier();
-				num = num4 + com.google.protobuf.GeneratedMessageV3.computeStringSize(fieldNumber3, hostname_);
+				num += com.google.protobuf.GeneratedMessageV3.computeStringSize(fieldNumber3, hostname_);
 			}
 			// Unknown fields kept from parsing are counted, so they round-trip.
 			num += unknownFields.getSerializedSize();
@@ -800,26 +797,23 @@ namespace apache.rocketmq.v2
 			Thread.MemoryBarrier();
 			if (!com.google.protobuf.GeneratedMessageV3.isStringEmpty(version_))
 			{
-				com.google.protobuf.CodedOutputStream output2 = output;
 				int fieldNumber = 2;
 				Thread.MemoryBarrier();
-				com.google.protobuf.GeneratedMessageV3.writeString(output2, fieldNumber, version_);
+				com.google.protobuf.GeneratedMessageV3.writeString(output, fieldNumber, version_);
 			}
 			Thread.MemoryBarrier();
 			if (!com.google.protobuf.GeneratedMessageV3.isStringEmpty(platform_))
 			{
-				com.google.protobuf.CodedOutputStream output3 = output;
 				int fieldNumber2 = 3;
 				Thread.MemoryBarrier();
-				com.google.protobuf.GeneratedMessageV3.writeString(output3, fieldNumber2, platform_);
+				com.google.protobuf.GeneratedMessageV3.writeString(output, fieldNumber2, platform_);
 			}
 			Thread.MemoryBarrier();
 			if (!com.google.protobuf.GeneratedMessageV3.isStringEmpty(hostname_))
 			{
-				com.google.protobuf.CodedOutputStream output4 = output;
 				int fieldNumber3 = 4;
 				Thread.MemoryBarrier();
-				com.google.protobuf.GeneratedMessageV3.writeString(output4, fieldNumber3, hostname_);
+				com.google.protobuf.GeneratedMessageV3.writeString(output, fieldNumber3, hostname_);
 			}
 			unknownFields.writeTo(output);
 		}
