@@ -55,18 +55,16 @@ namespace apache.rocketmq.v2
 			private Builder(GeneratedMessageV3.BuilderParent param_0)
 				: base(param_0)
 			{
-				ChangeInvisibleDurationRequest.Builder builder = this;
-				builder.receiptHandle_ = "";
-				builder.messageId_ = "";
+				receiptHandle_ = "";
+				messageId_ = "";
 				maybeForceBuilderInitialization();
 			}
 
 			[LineNumberTable(new byte[] { 161, 183, 232, 161, 158, 235, 160, 251, 235, 157, 104, 104 })]
 			private Builder()
 			{
-				ChangeInvisibleDurationRequest.Builder builder = this;
-				builder.receiptHandle_ = "";
-				builder.messageId_ = "";
+				receiptHandle_ = "";
+				messageId_ = "";
 				maybeForceBuilderInitialization();
 			}
 
@@ -874,15 +872,15 @@ namespace apache.rocketmq.v2
 
 			[LineNumberTable(535)]
 			[Modifiers(Modifiers.Synthetic)]
-			internal Builder(ChangeInvisibleDurationRequest.RequestParser A_1)
+			internal Builder(ChangeInvisibleDurationRequest.RequestParser unused)
 				: this()
 			{
 			}
 
 			[LineNumberTable(535)]
 			[Modifiers(Modifiers.Synthetic)]
-			internal Builder(GeneratedMessageV3.BuilderParent A_1, ChangeInvisibleDurationRequest.RequestParser A_2)
-				: this(A_1)
+			internal Builder(GeneratedMessageV3.BuilderParent parent, ChangeInvisibleDurationRequest.RequestParser unused)
+				: this(parent)
 			{
 			}
 
@@ -919,9 +917,9 @@ namespace apache.rocketmq.v2
 
 			[Throws(new string[] { "com.google.protobuf.InvalidProtocolBufferException" })]
 			[LineNumberTable(1346)]
-			public override object parsePartialFrom(CodedInputStream A_1, ExtensionRegistryLite A_2)
+			public override object parsePartialFrom(CodedInputStream input, ExtensionRegistryLite extensionRegistry)
 			{
-				return new ChangeInvisibleDurationRequest(A_1, A_2, (ChangeInvisibleDurationRequest.RequestParser)null);
+				return new ChangeInvisibleDurationRequest(input, extensionRegistry, (ChangeInvisibleDurationRequest.RequestParser)null);
 			}
 
 		}
@@ -1010,7 +1008,6 @@ namespace apache.rocketmq.v2
 		private ChangeInvisibleDurationRequest(CodedInputStream param_0, ExtensionRegistryLite param_1)
 			: this()
 		{
-			ChangeInvisibleDurationRequest changeInvisibleDurationRequest = this;
 			// The extension registry must be non-null even though none of these fields uses
 			// extensions.
 			if (param_1 == null)
@@ -1122,20 +1119,20 @@ namespace apache.rocketmq.v2
 				// unfinished message. Builder.mergeFrom(CodedInputStream, ...) relies on that to
 				// keep whatever was read before the error.
 				InvalidProtocolBufferException ex = ByteCodeHelper.MapException<InvalidProtocolBufferException>(ex4, ByteCodeHelper.MapFlags.NoRemapping);
-				throw Throwable.__nb13fd5996ee5e4f6b5d3ea20(ex.setUnfinishedMessage((com.google.protobuf.Message)changeInvisibleDurationRequest));
+				throw Throwable.__nb13fd5996ee5e4f6b5d3ea20(ex.setUnfinishedMessage((com.google.protobuf.Message)this));
 			}
 			catch (UninitializedMessageException ex5)
 			{
 				// A nested message that fails its own check is reported as an
 				// InvalidProtocolBufferException, so callers see one exception type for bad input.
 				UninitializedMessageException ex2 = ByteCodeHelper.MapException<UninitializedMessageException>(ex5, ByteCodeHelper.MapFlags.NoRemapping);
-				throw Throwable.__nb13fd5996ee5e4f6b5d3ea20(ex2.asInvalidProtocolBufferException().setUnfinishedMessage((com.google.protobuf.Message)changeInvisibleDurationRequest));
+				throw Throwable.__nb13fd5996ee5e4f6b5d3ea20(ex2.asInvalidProtocolBufferException().setUnfinishedMessage((com.google.protobuf.Message)this));
 			}
 			catch (IOException ex6)
 			{
 				// Plain I/O errors are wrapped the same way, with the unfinished message attached.
 				IOException ex3 = ByteCodeHelper.MapException<IOException>(ex6, ByteCodeHelper.MapFlags.NoRemapping);
-				throw Throwable.__nb13fd5996ee5e4f6b5d3ea20(new InvalidProtocolBufferException(ex3).setUnfinishedMessage((com.google.protobuf.Message)changeInvisibleDurationRequest));
+				throw Throwable.__nb13fd5996ee5e4f6b5d3ea20(new InvalidProtocolBufferException(ex3).setUnfinishedMessage((com.google.protobuf.Message)this));
 			}
 			finally
 			{
@@ -1148,8 +1145,8 @@ namespace apache.rocketmq.v2
 
 		[Modifiers(Modifiers.Synthetic)]
 		[LineNumberTable(9)]
-		internal ChangeInvisibleDurationRequest(GeneratedMessageV3.Builder A_1, ChangeInvisibleDurationRequest.RequestParser A_2)
-			: this(A_1)
+		internal ChangeInvisibleDurationRequest(GeneratedMessageV3.Builder builder, ChangeInvisibleDurationRequest.RequestParser unused)
+			: this(builder)
 		{
 		}
 
@@ -1173,8 +1170,8 @@ namespace apache.rocketmq.v2
 		[Throws(new string[] { "com.google.protobuf.InvalidProtocolBufferException" })]
 		[Modifiers(Modifiers.Synthetic)]
 		[LineNumberTable(9)]
-		internal ChangeInvisibleDurationRequest(CodedInputStream A_1, ExtensionRegistryLite A_2, ChangeInvisibleDurationRequest.RequestParser A_3)
-			: this(A_1, A_2)
+		internal ChangeInvisibleDurationRequest(CodedInputStream input, ExtensionRegistryLite extensionRegistry, ChangeInvisibleDurationRequest.RequestParser unused)
+			: this(input, extensionRegistry)
 		{
 		}
 
@@ -1190,8 +1187,7 @@ namespace apache.rocketmq.v2
 		[LineNumberTable(new byte[] { 161, 152, 104, 54 })]
 		public Builder toBuilder()
 		{
-			ChangeInvisibleDurationRequest changeInvisibleDurationRequest = this;
-			return ((object)changeInvisibleDurationRequest != DEFAULT_INSTANCE) ? (new Builder((ChangeInvisibleDurationRequest.RequestParser)null)).mergeFrom(changeInvisibleDurationRequest) : new Builder((ChangeInvisibleDurationRequest.RequestParser)null);
+			return ((object)this != DEFAULT_INSTANCE) ? (new Builder((ChangeInvisibleDurationRequest.RequestParser)null)).mergeFrom(this) : new Builder((ChangeInvisibleDurationRequest.RequestParser)null);
 		}
 
 		// The builder gets a parent, so the enclosing builder is told about changes made through
@@ -1236,9 +1232,8 @@ namespace apache.rocketmq.v2
 		[LineNumberTable(new byte[] { 160, 172, 110, 104, 135, 135, 103, 110 })]
 		public string getMessageId()
 		{
-			ChangeInvisibleDurationRequest changeInvisibleDurationRequest = this;
 			Thread.MemoryBarrier();
-			object obj2 = changeInvisibleDurationRequest.messageId_;
+			object obj2 = messageId_;
 			if (!(obj2 is string))
 			{
 				ByteString byteString = (ByteString)obj2;
@@ -1254,18 +1249,17 @@ namespace apache.rocketmq.v2
 		// Builder.mergeFrom uses it to copy without conversion.
 		[Modifiers(Modifiers.Static | Modifiers.Synthetic)]
 		[LineNumberTable(9)]
-		internal static object readMessageId(ChangeInvisibleDurationRequest A_0)
+		internal static object readMessageId(ChangeInvisibleDurationRequest request)
 		{
-			ChangeInvisibleDurationRequest changeInvisibleDurationRequest = A_0;
 			Thread.MemoryBarrier();
-			return changeInvisibleDurationRequest.messageId_;
+			return request.messageId_;
 		}
 
 		[Modifiers(Modifiers.Static | Modifiers.Synthetic)]
 		[LineNumberTable(9)]
-		internal static UnknownFieldSet unknownFieldsOf(ChangeInvisibleDurationRequest A_0)
+		internal static UnknownFieldSet unknownFieldsOf(ChangeInvisibleDurationRequest request)
 		{
-			return A_0.unknownFields;
+			return request.unknownFields;
 		}
 
 		[Modifiers(Modifiers.Static | Modifiers.Synthetic)]
@@ -1290,29 +1284,23 @@ namespace apache.rocketmq.v2
 			{
 				output.writeMessage(2, this.getTopic());
 			}
-			ChangeInvisibleDurationRequest changeInvisibleDurationRequest = this;
 			Thread.MemoryBarrier();
-			if (!GeneratedMessageV3.isStringEmpty(changeInvisibleDurationRequest.receiptHandle_))
+			if (!GeneratedMessageV3.isStringEmpty(receiptHandle_))
 			{
-				CodedOutputStream codedOutputStream = output;
 				int num = 3;
-				ChangeInvisibleDurationRequest changeInvisibleDurationRequest2 = this;
 				Thread.MemoryBarrier();
-				GeneratedMessageV3.writeString(codedOutputStream, num, changeInvisibleDurationRequest2.receiptHandle_);
+				GeneratedMessageV3.writeString(output, num, receiptHandle_);
 			}
 			if (invisibleDuration_ != null)
 			{
 				output.writeMessage(4, this.getInvisibleDuration());
 			}
-			ChangeInvisibleDurationRequest changeInvisibleDurationRequest3 = this;
 			Thread.MemoryBarrier();
-			if (!GeneratedMessageV3.isStringEmpty(changeInvisibleDurationRequest3.messageId_))
+			if (!GeneratedMessageV3.isStringEmpty(messageId_))
 			{
-				CodedOutputStream codedOutputStream2 = output;
 				int num2 = 5;
-				ChangeInvisibleDurationRequest changeInvisibleDurationRequest4 = this;
 				Thread.MemoryBarrier();
-				GeneratedMessageV3.writeString(codedOutputStream2, num2, changeInvisibleDurationRequest4.messageId_);
+				GeneratedMessageV3.writeString(output, num2, messageId_);
 			}
 			unknownFields.writeTo(output);
 		}
@@ -1339,29 +1327,23 @@ namespace apache.rocketmq.v2
 			{
 				num += CodedOutputStream.computeMessageSize(2, this.getTopic());
 			}
-			ChangeInvisibleDurationRequest changeInvisibleDurationRequest = this;
 			Thread.MemoryBarrier();
-			if (!GeneratedMessageV3.isStringEmpty(changeInvisibleDurationRequest.receiptHandle_))
+			if (!GeneratedMessageV3.isStringEmpty(receiptHandle_))
 			{
-				int num2 = num;
 				int num3 = 3;
-				ChangeInvisibleDurationRequest changeInvisibleDurationRequest2 = this;
 				Thread.MemoryBarrier();
-				num = num2 + GeneratedMessageV3.computeStringSize(num3, changeInvisibleDurationRequest2.receiptHandle_);
+				num += GeneratedMessageV3.computeStringSize(num3, receiptHandle_);
 			}
 			if (invisibleDuration_ != null)
 			{
 				num += CodedOutputStream.computeMessageSize(4, this.getInvisibleDuration());
 			}
-			ChangeInvisibleDurationRequest changeInvisibleDurationRequest3 = this;
 			Thread.MemoryBarrier();
-			if (!GeneratedMessageV3.isStringEmpty(changeInvisibleDurationRequest3.messageId_))
+			if (!GeneratedMessageV3.isStringEmpty(messageId_))
 			{
-				int num4 = num;
 				int num5 = 5;
-				ChangeInvisibleDurationRequest changeInvisibleDurationRequest4 = this;
 				Thread.MemoryBarrier();
-				num = num4 + GeneratedMessageV3.computeStringSize(num5, changeInvisibleDurationRequest4.messageId_);
+				num += GeneratedMessageV3.computeStringSize(num5, messageId_);
 			}
 			num += unknownFields.getSerializedSize();
 			memoizedSize = num;
@@ -1431,9 +1413,8 @@ namespace apache.rocketmq.v2
 		[LineNumberTable(new byte[] { 160, 88, 110, 104, 135, 135, 103, 110 })]
 		public string getReceiptHandle()
 		{
-			ChangeInvisibleDurationRequest changeInvisibleDurationRequest = this;
 			Thread.MemoryBarrier();
-			object obj2 = changeInvisibleDurationRequest.receiptHandle_;
+			object obj2 = receiptHandle_;
 			if (!(obj2 is string))
 			{
 				ByteString byteString = (ByteString)obj2;
@@ -1449,73 +1430,52 @@ namespace apache.rocketmq.v2
 		// after the write pairs with the barrier before each read.
 		[Modifiers(Modifiers.Static | Modifiers.Synthetic)]
 		[LineNumberTable(9)]
-		internal static object assignReceiptHandle(ChangeInvisibleDurationRequest A_0, object A_1)
+		internal static object assignReceiptHandle(ChangeInvisibleDurationRequest request, object value)
 		{
-			ChangeInvisibleDurationRequest changeInvisibleDurationRequest = A_0;
-			object obj = A_1;
-			ChangeInvisibleDurationRequest changeInvisibleDurationRequest2 = changeInvisibleDurationRequest;
-			object obj2 = obj;
-			changeInvisibleDurationRequest2.receiptHandle_ = obj;
+			request.receiptHandle_ = value;
 			Thread.MemoryBarrier();
-			return obj2;
+			return value;
 		}
 
 		[Modifiers(Modifiers.Static | Modifiers.Synthetic)]
 		[LineNumberTable(9)]
-		internal static Duration assignInvisibleDuration(ChangeInvisibleDurationRequest A_0, Duration A_1)
+		internal static Duration assignInvisibleDuration(ChangeInvisibleDurationRequest request, Duration value)
 		{
-			ChangeInvisibleDurationRequest changeInvisibleDurationRequest = A_0;
-			Duration duration = A_1;
-			ChangeInvisibleDurationRequest changeInvisibleDurationRequest2 = changeInvisibleDurationRequest;
-			Duration duration2 = duration;
-			changeInvisibleDurationRequest2.invisibleDuration_ = duration;
-			return duration2;
+			request.invisibleDuration_ = value;
+			return value;
 		}
 
 		[Modifiers(Modifiers.Static | Modifiers.Synthetic)]
 		[LineNumberTable(9)]
-		internal static Resource assignGroup(ChangeInvisibleDurationRequest A_0, Resource A_1)
+		internal static Resource assignGroup(ChangeInvisibleDurationRequest request, Resource value)
 		{
-			ChangeInvisibleDurationRequest changeInvisibleDurationRequest = A_0;
-			Resource resource = A_1;
-			ChangeInvisibleDurationRequest changeInvisibleDurationRequest2 = changeInvisibleDurationRequest;
-			Resource resource2 = resource;
-			changeInvisibleDurationRequest2.group_ = resource;
-			return resource2;
+			request.group_ = value;
+			return value;
 		}
 
 		[Modifiers(Modifiers.Static | Modifiers.Synthetic)]
 		[LineNumberTable(9)]
-		internal static Resource assignTopic(ChangeInvisibleDurationRequest A_0, Resource A_1)
+		internal static Resource assignTopic(ChangeInvisibleDurationRequest request, Resource value)
 		{
-			ChangeInvisibleDurationRequest changeInvisibleDurationRequest = A_0;
-			Resource resource = A_1;
-			ChangeInvisibleDurationRequest changeInvisibleDurationRequest2 = changeInvisibleDurationRequest;
-			Resource resource2 = resource;
-			changeInvisibleDurationRequest2.topic_ = resource;
-			return resource2;
+			request.topic_ = value;
+			return value;
 		}
 
 		[Modifiers(Modifiers.Static | Modifiers.Synthetic)]
 		[LineNumberTable(9)]
-		internal static object readReceiptHandle(ChangeInvisibleDurationRequest A_0)
+		internal static object readReceiptHandle(ChangeInvisibleDurationRequest request)
 		{
-			ChangeInvisibleDurationRequest changeInvisibleDurationRequest = A_0;
 			Thread.MemoryBarrier();
-			return changeInvisibleDurationRequest.receiptHandle_;
+			return request.receiptHandle_;
 		}
 
 		[Modifiers(Modifiers.Static | Modifiers.Synthetic)]
 		[LineNumberTable(9)]
-		internal static object assignMessageId(ChangeInvisibleDurationRequest A_0, object A_1)
+		internal static object assignMessageId(ChangeInvisibleDurationRequest request, object value)
 		{
-			ChangeInvisibleDurationRequest changeInvisibleDurationRequest = A_0;
-			object obj = A_1;
-			ChangeInvisibleDurationRequest changeInvisibleDurationRequest2 = changeInvisibleDurationRequest;
-			object obj2 = obj;
-			changeInvisibleDurationRequest2.messageId_ = obj;
+			request.messageId_ = value;
 			Thread.MemoryBarrier();
-			return obj2;
+			return value;
 		}
 
 		// Presence is tracked only for the message fields. The two strings have no has-method
@@ -1688,9 +1648,9 @@ namespace apache.rocketmq.v2
 		[Throws(new string[] { "java.lang.IllegalArgumentException" })]
 		[Modifiers(Modifiers.Static | Modifiers.Synthetic)]
 		[LineNumberTable(9)]
-		internal static void checkReceiptHandleUtf8(ByteString A_0)
+		internal static void checkReceiptHandleUtf8(ByteString value)
 		{
-			AbstractMessageLite.checkByteStringIsUtf8(A_0);
+			AbstractMessageLite.checkByteStringIsUtf8(value);
 		}
 
 		// The first read as bytes encodes the string as UTF-8 and stores the ByteString in its
@@ -1698,9 +1658,8 @@ namespace apache.rocketmq.v2
 		[LineNumberTable(new byte[] { 160, 110, 110, 104, 102, 134, 110, 130 })]
 		public ByteString getReceiptHandleBytes()
 		{
-			ChangeInvisibleDurationRequest changeInvisibleDurationRequest = this;
 			Thread.MemoryBarrier();
-			object obj = changeInvisibleDurationRequest.receiptHandle_;
+			object obj = receiptHandle_;
 			if (obj is string)
 			{
 				ByteString byteString = ByteString.copyFromUtf8((string)obj);
@@ -1720,18 +1679,17 @@ namespace apache.rocketmq.v2
 		[Throws(new string[] { "java.lang.IllegalArgumentException" })]
 		[Modifiers(Modifiers.Static | Modifiers.Synthetic)]
 		[LineNumberTable(9)]
-		internal static void checkMessageIdUtf8(ByteString A_0)
+		internal static void checkMessageIdUtf8(ByteString value)
 		{
-			AbstractMessageLite.checkByteStringIsUtf8(A_0);
+			AbstractMessageLite.checkByteStringIsUtf8(value);
 		}
 
 		// The same lazy conversion as getReceiptHandleBytes, applied to the message id.
 		[LineNumberTable(new byte[] { 160, 194, 110, 104, 102, 134, 110, 130 })]
 		public ByteString getMessageIdBytes()
 		{
-			ChangeInvisibleDurationRequest changeInvisibleDurationRequest = this;
 			Thread.MemoryBarrier();
-			object obj = changeInvisibleDurationRequest.messageId_;
+			object obj = messageId_;
 			if (obj is string)
 			{
 				ByteString byteString = ByteString.copyFromUtf8((string)obj);
@@ -1745,8 +1703,8 @@ namespace apache.rocketmq.v2
 		// This constructor is needed for .NET serialization of a [Serializable] type. It only
 		// passes the data on to the base.
 		[HideFromJava]
-		protected ChangeInvisibleDurationRequest(SerializationInfo A_1, StreamingContext A_2)
-			: base(A_1, A_2)
+		protected ChangeInvisibleDurationRequest(SerializationInfo info, StreamingContext context)
+			: base(info, context)
 		{
 		}
 	}

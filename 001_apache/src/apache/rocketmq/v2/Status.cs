@@ -23,7 +23,7 @@ namespace apache.rocketmq.v2
 		internal byte memoizedIsInitialized = unchecked((byte)(-1));
 		internal object message_ = "";
 		[SpecialName]
-		public static void axot()
+		public static void ensureInitialized()
 		{
 		}
 
@@ -145,27 +145,19 @@ namespace apache.rocketmq.v2
 		[LineNumberTable(9)]
 		internal static int assignCode(Status obj, int value)
 		{
-			Status status = obj;
-			int num = value;
-			Status status2 = status;
-			int num2 = num;
-			status2.code_ = num;
-			return num2;
+			obj.code_ = value;
+			return value;
 		}
 
 		[Modifiers(Modifiers.Static | Modifiers.Synthetic)]
 		[LineNumberTable(9)]
 		internal static object assignMessage(Status obj, object value)
 		{
-			Status status = obj;
-			object obj2 = value;
-			Status status2 = status;
-			object obj3 = obj2;
-			status2.message_ = obj2;
+			obj.message_ = value;
 			// This barrier publishes the message reference before the message is handed to other
 			// threads.
 			Thread.MemoryBarrier();
-			return obj3;
+			return value;
 		}
 
 		[Modifiers(Modifiers.Static | Modifiers.Synthetic)]
@@ -390,9 +382,8 @@ namespace apache.rocketmq.v2
 		{
 			// This mirrors getMessage. A string is encoded once and the ByteString replaces it, so
 			// later writes need not re-encode.
-			Status status = this;
 			Thread.MemoryBarrier();
-			object obj = status.message_;
+			object obj = message_;
 			ByteString result;
 			if (!(obj is string))
 			{
@@ -402,7 +393,7 @@ namespace apache.rocketmq.v2
 			{
 				string text = (string)obj;
 				ByteString byteString = ByteString.copyFromUtf8(text);
-				status.message_ = byteString;
+				message_ = byteString;
 				Thread.MemoryBarrier();
 				result = byteString;
 			}
@@ -427,11 +418,10 @@ namespace apache.rocketmq.v2
 			// read back the same.
 			if (!GeneratedMessageV3.isStringEmpty(status.message_))
 			{
-				CodedOutputStream codedOutputStream = output;
 				int num = 2;
 				status = this;
 				Thread.MemoryBarrier();
-				GeneratedMessageV3.writeString(codedOutputStream, num, status.message_);
+				GeneratedMessageV3.writeString(output, num, status.message_);
 			}
 
 			this.unknownFields.writeTo(output);
@@ -460,11 +450,10 @@ namespace apache.rocketmq.v2
 				Thread.MemoryBarrier();
 				if (!GeneratedMessageV3.isStringEmpty(status.message_))
 				{
-					int num2 = num;
 					int num3 = 2;
 					status = this;
 					Thread.MemoryBarrier();
-					num = num2 + GeneratedMessageV3.computeStringSize(num3, status.message_);
+					num += GeneratedMessageV3.computeStringSize(num3, status.message_);
 				}
 
 				num += this.unknownFields.getSerializedSize();
@@ -971,7 +960,7 @@ namespace apache.rocketmq.v2
 		internal class StatusParser : AbstractParser
 		{
 			[SpecialName]
-			public static void ayco()
+			public static void ensureInitialized()
 			{
 			}
 

@@ -159,32 +159,24 @@ namespace apache.rocketmq.v2
 		[LineNumberTable((ushort)9)]
 		internal static object setNonceField(
 			ThreadStackTrace threadStackTrace,
-			object object1
+			object value
 		)
 		{
-			ThreadStackTrace threadStackTrace2 = threadStackTrace;
-			object result = object1;
-			ThreadStackTrace threadStackTrace3 = threadStackTrace2;
-			object result2 = result;
-			threadStackTrace3.nonce_ = result;
+			threadStackTrace.nonce_ = value;
 			Thread.MemoryBarrier();
-			return result2;
+			return value;
 		}
 
 		[Modifiers(Modifiers.Static | Modifiers.Synthetic)]
 		[LineNumberTable((ushort)9)]
 		internal static object setThreadStackTraceField(
 			ThreadStackTrace threadStackTrace,
-			object object1
+			object value
 		)
 		{
-			ThreadStackTrace threadStackTrace2 = threadStackTrace;
-			object result = object1;
-			ThreadStackTrace threadStackTrace3 = threadStackTrace2;
-			object result2 = result;
-			threadStackTrace3.threadStackTrace_ = result;
+			threadStackTrace.threadStackTrace_ = value;
 			Thread.MemoryBarrier();
-			return result2;
+			return value;
 		}
 
 		// Replaces the whole presence word instead of OR-ing into it.
@@ -192,12 +184,8 @@ namespace apache.rocketmq.v2
 		[LineNumberTable((ushort)9)]
 		internal static int setBitField(ThreadStackTrace threadStackTrace, int n)
 		{
-			ThreadStackTrace threadStackTrace2 = threadStackTrace;
-			int result = n;
-			ThreadStackTrace threadStackTrace3 = threadStackTrace2;
-			int result2 = result;
-			threadStackTrace3.bitField0_ = result;
-			return result2;
+			threadStackTrace.bitField0_ = n;
+			return n;
 		}
 
 		// The field holds either a String or a UTF-8 ByteString. The first read decodes the bytes
@@ -209,9 +197,8 @@ namespace apache.rocketmq.v2
 		})]
 		public string getNonce()
 		{
-			ThreadStackTrace threadStackTrace = this;
 			Thread.MemoryBarrier();
-			object obj = threadStackTrace.nonce_;
+			object obj = nonce_;
 			if (obj is string)
 			{
 				return (string)obj;
@@ -228,9 +215,8 @@ namespace apache.rocketmq.v2
 		[LineNumberTable((ushort)9)]
 		internal static object getNonceField(ThreadStackTrace threadStackTrace)
 		{
-			ThreadStackTrace threadStackTrace2 = threadStackTrace;
 			Thread.MemoryBarrier();
-			return threadStackTrace2.nonce_;
+			return threadStackTrace.nonce_;
 		}
 
 		// Bit 0 of bitField0_ tracks presence of field 2 only. The nonce has no presence bit, and
@@ -244,16 +230,15 @@ namespace apache.rocketmq.v2
 		[LineNumberTable((ushort)9)]
 		internal static object getThreadStackTraceField(ThreadStackTrace threadStackTrace)
 		{
-			ThreadStackTrace threadStackTrace2 = threadStackTrace;
 			Thread.MemoryBarrier();
-			return threadStackTrace2.threadStackTrace_;
+			return threadStackTrace.threadStackTrace_;
 		}
 
 		[Modifiers(Modifiers.Static | Modifiers.Synthetic)]
 		[LineNumberTable((ushort)9)]
-		internal static UnknownFieldSet getUnknownFieldsOf([In] ThreadStackTrace threadStackTrace1)
+		internal static UnknownFieldSet getUnknownFieldsOf([In] ThreadStackTrace threadStackTrace)
 		{
-			return threadStackTrace1.unknownFields;
+			return threadStackTrace.unknownFields;
 		}
 
 		[Modifiers(Modifiers.Static | Modifiers.Synthetic)]
@@ -277,9 +262,8 @@ namespace apache.rocketmq.v2
 		})]
 		public string getThreadStackTrace()
 		{
-			ThreadStackTrace threadStackTrace = this;
 			Thread.MemoryBarrier();
-			object obj = threadStackTrace.threadStackTrace_;
+			object obj = threadStackTrace_;
 			if (obj is string)
 			{
 				return (string)obj;
@@ -412,10 +396,9 @@ namespace apache.rocketmq.v2
 		})]
 		private ThreadStackTrace()
 		{
-			ThreadStackTrace threadStackTrace = this;
 			memoizedIsInitialized = unchecked((byte)-1);
 			nonce_ = "";
-			threadStackTrace.threadStackTrace_ = "";
+			threadStackTrace_ = "";
 			Thread.MemoryBarrier();
 		}
 
@@ -451,7 +434,7 @@ namespace apache.rocketmq.v2
 
 		// The base class uses this to create empty instances. The argument is ignored.
 		[LineNumberTable((ushort)27)]
-		protected internal override object newInstance([In] GeneratedMessageV3.UnusedPrivateParameter unusedPrivateParameter1)
+		protected internal override object newInstance([In] GeneratedMessageV3.UnusedPrivateParameter unused)
 		{
 			return new ThreadStackTrace();
 		}
@@ -477,9 +460,8 @@ namespace apache.rocketmq.v2
 		})]
 		public ByteString getNonceBytes()
 		{
-			ThreadStackTrace threadStackTrace = this;
 			Thread.MemoryBarrier();
-			object obj = threadStackTrace.nonce_;
+			object obj = nonce_;
 			if (obj is string)
 			{
 				ByteString byteString = ByteString.copyFromUtf8((string)obj);
@@ -496,9 +478,8 @@ namespace apache.rocketmq.v2
 		})]
 		public ByteString getThreadStackTraceBytes()
 		{
-			ThreadStackTrace threadStackTrace = this;
 			Thread.MemoryBarrier();
-			object obj = threadStackTrace.threadStackTrace_;
+			object obj = threadStackTrace_;
 			if (obj is string)
 			{
 				ByteString byteString = ByteString.copyFromUtf8((string)obj);
@@ -515,28 +496,23 @@ namespace apache.rocketmq.v2
 		})]
 		public override void writeTo(CodedOutputStream output)
 		{
-			ThreadStackTrace obj = this;
 			Thread.MemoryBarrier();
 			// Field 1 has no presence bit. An empty nonce is not written at all, so after a round
 			// trip it cannot be told apart from an unset one.
-			if (!GeneratedMessageV3.isStringEmpty(obj.nonce_))
+			if (!GeneratedMessageV3.isStringEmpty(nonce_))
 			{
-				CodedOutputStream output2 = output;
 				int fieldNumber = 1;
-				ThreadStackTrace threadStackTrace = this;
 				Thread.MemoryBarrier();
-				GeneratedMessageV3.writeString(output2, fieldNumber, threadStackTrace.nonce_);
+				GeneratedMessageV3.writeString(output, fieldNumber, nonce_);
 			}
 			// Field 2 is written whenever its presence bit is set, even when empty. This condition
 			// and the field order must match getSerializedSize. Otherwise the size announced for
 			// delimited or nested writes disagrees with the bytes actually written.
 			if ((bitField0_ & 1) != 0)
 			{
-				CodedOutputStream output3 = output;
 				int fieldNumber2 = 2;
-				ThreadStackTrace threadStackTrace = this;
 				Thread.MemoryBarrier();
-				GeneratedMessageV3.writeString(output3, fieldNumber2, threadStackTrace.threadStackTrace_);
+				GeneratedMessageV3.writeString(output, fieldNumber2, threadStackTrace_);
 			}
 			// Unknown fields go last, after the known fields in field-number order.
 			unknownFields.writeTo(output);
@@ -558,23 +534,20 @@ namespace apache.rocketmq.v2
 				return b;
 			}
 			b = 0;
-			ThreadStackTrace obj = this;
 			Thread.MemoryBarrier();
-			if (!GeneratedMessageV3.isStringEmpty(obj.nonce_))
+			if (!GeneratedMessageV3.isStringEmpty(nonce_))
 			{
 				int num = b;
 				int fieldNumber = 1;
-				ThreadStackTrace threadStackTrace = this;
 				Thread.MemoryBarrier();
-				b = num + GeneratedMessageV3.computeStringSize(fieldNumber, threadStackTrace.nonce_);
+				b = num + GeneratedMessageV3.computeStringSize(fieldNumber, nonce_);
 			}
 			if ((bitField0_ & 1) != 0)
 			{
 				int num2 = b;
 				int fieldNumber2 = 2;
-				ThreadStackTrace threadStackTrace = this;
 				Thread.MemoryBarrier();
-				b = num2 + GeneratedMessageV3.computeStringSize(fieldNumber2, threadStackTrace.threadStackTrace_);
+				b = num2 + GeneratedMessageV3.computeStringSize(fieldNumber2, threadStackTrace_);
 			}
 			b += unknownFields.getSerializedSize();
 			memoizedSize = b;

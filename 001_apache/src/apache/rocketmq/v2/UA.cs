@@ -171,7 +171,7 @@ namespace apache.rocketmq.v2
 		}
 
 		[SpecialName]
-		public static void axsb()
+		public static void ensureInitialized()
 		{
 		}
 
@@ -248,9 +248,8 @@ namespace apache.rocketmq.v2
 		[Modifiers(Modifiers.Synthetic | Modifiers.Static)]
 		internal static object accessGetVersion(UA uA)
 		{
-			UA uA2 = uA;
 			Thread.MemoryBarrier();
-			return uA2.version_;
+			return uA.version_;
 		}
 
 		[LineNumberTable(new byte[]
@@ -301,9 +300,8 @@ namespace apache.rocketmq.v2
 		[Modifiers(Modifiers.Synthetic | Modifiers.Static)]
 		internal static object accessGetPlatform(UA uA)
 		{
-			UA uA2 = uA;
 			Thread.MemoryBarrier();
-			return uA2.platform_;
+			return uA.platform_;
 		}
 
 		[LineNumberTable(new byte[]
@@ -354,9 +352,8 @@ namespace apache.rocketmq.v2
 		[Modifiers(Modifiers.Synthetic | Modifiers.Static)]
 		internal static object accessGetHostname(UA uA)
 		{
-			UA uA2 = uA;
 			Thread.MemoryBarrier();
-			return uA2.hostname_;
+			return uA.hostname_;
 		}
 
 		[LineNumberTable(13)]
@@ -415,39 +412,27 @@ namespace apache.rocketmq.v2
 		[LineNumberTable(13)]
 		internal static object accessSetVersion(UA uA, object obj)
 		{
-			UA uA2 = uA;
-			object obj2 = obj;
-			UA uA3 = uA2;
-			object result = obj2;
-			uA3.version_ = obj2;
+			uA.version_ = obj;
 			Thread.MemoryBarrier();
-			return result;
+			return obj;
 		}
 
 		[Modifiers(Modifiers.Synthetic | Modifiers.Static)]
 		[LineNumberTable(13)]
 		internal static object accessSetPlatform(UA uA, object obj)
 		{
-			UA uA2 = uA;
-			object obj2 = obj;
-			UA uA3 = uA2;
-			object result = obj2;
-			uA3.platform_ = obj2;
+			uA.platform_ = obj;
 			Thread.MemoryBarrier();
-			return result;
+			return obj;
 		}
 
 		[Modifiers(Modifiers.Synthetic | Modifiers.Static)]
 		[LineNumberTable(13)]
 		internal static object accessSetHostname(UA uA, object obj)
 		{
-			UA uA2 = uA;
-			object obj2 = obj;
-			UA uA3 = uA2;
-			object result = obj2;
-			uA3.hostname_ = obj2;
+			uA.hostname_ = obj;
 			Thread.MemoryBarrier();
-			return result;
+			return obj;
 		}
 
 		public static UA getDefaultInstance()
@@ -751,28 +736,25 @@ namespace apache.rocketmq.v2
 			Thread.MemoryBarrier();
 			if (!com.google.protobuf.GeneratedMessageV3.isStringEmpty(version_))
 			{
-				int num2 = num;
 				int fieldNumber = 2;
 				Thread.MemoryBarrier();
 				// The cost is a tag byte, a length prefix and the UTF-8 bytes. For example, "abc"
 				// as field 2 costs 1 + 1 + 3 = 5 bytes.
-				num = num2 + com.google.protobuf.GeneratedMessageV3.computeStringSize(fieldNumber, version_);
+				num += com.google.protobuf.GeneratedMessageV3.computeStringSize(fieldNumber, version_);
 			}
 			Thread.MemoryBarrier();
 			if (!com.google.protobuf.GeneratedMessageV3.isStringEmpty(platform_))
 			{
-				int num3 = num;
 				int fieldNumber2 = 3;
 				Thread.MemoryBarrier();
-				num = num3 + com.google.protobuf.GeneratedMessageV3.computeStringSize(fieldNumber2, platform_);
+				num += com.google.protobuf.GeneratedMessageV3.computeStringSize(fieldNumber2, platform_);
 			}
 			Thread.MemoryBarrier();
 			if (!com.google.protobuf.GeneratedMessageV3.isStringEmpty(hostname_))
 			{
-				int num4 = num;
 				int fieldNumber3 = 4;
 				Thread.MemoryBarrier();
-				num = num4 + com.google.protobuf.GeneratedMessageV3.computeStringSize(fieldNumber3, hostname_);
+				num += com.google.protobuf.GeneratedMessageV3.computeStringSize(fieldNumber3, hostname_);
 			}
 			// Unknown fields kept from parsing are counted, so they round-trip.
 			num += unknownFields.getSerializedSize();
@@ -815,26 +797,23 @@ namespace apache.rocketmq.v2
 			Thread.MemoryBarrier();
 			if (!com.google.protobuf.GeneratedMessageV3.isStringEmpty(version_))
 			{
-				com.google.protobuf.CodedOutputStream output2 = output;
 				int fieldNumber = 2;
 				Thread.MemoryBarrier();
-				com.google.protobuf.GeneratedMessageV3.writeString(output2, fieldNumber, version_);
+				com.google.protobuf.GeneratedMessageV3.writeString(output, fieldNumber, version_);
 			}
 			Thread.MemoryBarrier();
 			if (!com.google.protobuf.GeneratedMessageV3.isStringEmpty(platform_))
 			{
-				com.google.protobuf.CodedOutputStream output3 = output;
 				int fieldNumber2 = 3;
 				Thread.MemoryBarrier();
-				com.google.protobuf.GeneratedMessageV3.writeString(output3, fieldNumber2, platform_);
+				com.google.protobuf.GeneratedMessageV3.writeString(output, fieldNumber2, platform_);
 			}
 			Thread.MemoryBarrier();
 			if (!com.google.protobuf.GeneratedMessageV3.isStringEmpty(hostname_))
 			{
-				com.google.protobuf.CodedOutputStream output4 = output;
 				int fieldNumber3 = 4;
 				Thread.MemoryBarrier();
-				com.google.protobuf.GeneratedMessageV3.writeString(output4, fieldNumber3, hostname_);
+				com.google.protobuf.GeneratedMessageV3.writeString(output, fieldNumber3, hostname_);
 			}
 			unknownFields.writeTo(output);
 		}
@@ -934,7 +913,7 @@ namespace apache.rocketmq.v2
 			}
 
 			[SpecialName]
-			public static void axxf()
+			public static void ensureInitialized()
 			{
 			}
 		}
@@ -971,12 +950,11 @@ namespace apache.rocketmq.v2
 			private Builder(com.google.protobuf.GeneratedMessageV3.BuilderParent parent)
 				: base(parent)
 			{
-				Builder builder = this;
-				builder.language_ = 0;
-				builder.version_ = "";
-				builder.platform_ = "";
-				builder.hostname_ = "";
-				builder.maybeForceBuilderInitialization();
+				language_ = 0;
+				version_ = "";
+				platform_ = "";
+				hostname_ = "";
+				maybeForceBuilderInitialization();
 			}
 
 			[LineNumberTable(new byte[]
@@ -1002,12 +980,11 @@ namespace apache.rocketmq.v2
 			})]
 			private Builder()
 			{
-				Builder builder = this;
-				builder.language_ = 0;
-				builder.version_ = "";
-				builder.platform_ = "";
-				builder.hostname_ = "";
-				builder.maybeForceBuilderInitialization();
+				language_ = 0;
+				version_ = "";
+				platform_ = "";
+				hostname_ = "";
+				maybeForceBuilderInitialization();
 			}
 
 			[LineNumberTable(new byte[]
@@ -1181,15 +1158,14 @@ namespace apache.rocketmq.v2
 			})]
 			public Builder mergeFrom(com.google.protobuf.Message other)
 			{
-				Builder builder = this;
 				// A UA takes the typed merge above; other message types take the descriptor-based
 				// path in the base class.
 				if (other is UA)
 				{
-					return builder.mergeFrom((UA)other);
+					return mergeFrom((UA)other);
 				}
 				base.mergeFrom(other);
-				return builder;
+				return this;
 			}
 
 			[ThrowsAttribute(new string[] { "java.io.IOException" })]
@@ -1251,8 +1227,7 @@ namespace apache.rocketmq.v2
 			})]
 			public UA build()
 			{
-				Builder builder = this;
-				UA uA = builder.buildPartial();
+				UA uA = buildPartial();
 				// buildPartial skips this check. build throws only if the new message's
 				// isInitialized reports false.
 				if (!uA.isInitialized())
@@ -1326,7 +1301,6 @@ namespace apache.rocketmq.v2
 			})]
 			public Builder setLanguage(Language value)
 			{
-				Builder builder = this;
 				// Null is rejected here, while setLanguageValue accepts any number.
 				if (value == null)
 				{
@@ -1334,8 +1308,8 @@ namespace apache.rocketmq.v2
 					throw new NullPointerException();
 				}
 				language_ = value.getNumber();
-				builder.onChanged();
-				return builder;
+				onChanged();
+				return this;
 			}
 
 			[LineNumberTable(new byte[]
@@ -1347,10 +1321,9 @@ namespace apache.rocketmq.v2
 			})]
 			public Builder clearLanguage()
 			{
-				Builder builder = this;
 				language_ = 0;
-				builder.onChanged();
-				return builder;
+				onChanged();
+				return this;
 			}
 
 			[LineNumberTable(new byte[]
@@ -1395,12 +1368,11 @@ namespace apache.rocketmq.v2
 			})]
 			public com.google.protobuf.ByteString getVersionBytes()
 			{
-				Builder builder = this;
-				object obj = builder.version_;
+				object obj = version_;
 				if (obj is string)
 				{
 					com.google.protobuf.ByteString byteString = com.google.protobuf.ByteString.copyFromUtf8((string)obj);
-					builder.version_ = byteString;
+					version_ = byteString;
 					return byteString;
 				}
 				return (com.google.protobuf.ByteString)obj;
@@ -1417,7 +1389,6 @@ namespace apache.rocketmq.v2
 			})]
 			public Builder setVersion(string value)
 			{
-				Builder builder = this;
 				// Null is rejected with NullPointerException; clearVersion resets the field
 				// instead.
 				if (value == null)
@@ -1426,8 +1397,8 @@ namespace apache.rocketmq.v2
 					throw new NullPointerException();
 				}
 				version_ = value;
-				builder.onChanged();
-				return builder;
+				onChanged();
+				return this;
 			}
 
 			[LineNumberTable(new byte[]
@@ -1439,12 +1410,11 @@ namespace apache.rocketmq.v2
 			})]
 			public Builder clearVersion()
 			{
-				Builder builder = this;
 				// Resets to the default instance's value, the empty string, which is left out when
 				// serialized.
 				version_ = UA.getDefaultInstance().getVersion();
-				builder.onChanged();
-				return builder;
+				onChanged();
+				return this;
 			}
 
 			[LineNumberTable(new byte[]
@@ -1459,7 +1429,6 @@ namespace apache.rocketmq.v2
 			})]
 			public Builder setVersionBytes(com.google.protobuf.ByteString value)
 			{
-				Builder builder = this;
 				if (value == null)
 				{
 					Throwable.__n350b49d78442d68bfb57f494();
@@ -1469,8 +1438,8 @@ namespace apache.rocketmq.v2
 				// IllegalArgumentException and leaves the field unchanged.
 				UA.checkVersionUtf8(value);
 				version_ = value;
-				builder.onChanged();
-				return builder;
+				onChanged();
+				return this;
 			}
 
 			[LineNumberTable(new byte[]
@@ -1486,14 +1455,13 @@ namespace apache.rocketmq.v2
 			})]
 			public string getPlatform()
 			{
-				Builder builder = this;
-				object obj = builder.platform_;
+				object obj = platform_;
 				if (!(obj is string))
 				{
 					com.google.protobuf.ByteString byteString = (com.google.protobuf.ByteString)obj;
 					string text = byteString.toStringUtf8();
 					object obj2 = text;
-					builder.platform_ = obj2;
+					platform_ = obj2;
 					return text;
 				}
 				return (string)obj;
@@ -1512,12 +1480,11 @@ namespace apache.rocketmq.v2
 			})]
 			public com.google.protobuf.ByteString getPlatformBytes()
 			{
-				Builder builder = this;
-				object obj = builder.platform_;
+				object obj = platform_;
 				if (obj is string)
 				{
 					com.google.protobuf.ByteString byteString = com.google.protobuf.ByteString.copyFromUtf8((string)obj);
-					builder.platform_ = byteString;
+					platform_ = byteString;
 					return byteString;
 				}
 				return (com.google.protobuf.ByteString)obj;
@@ -1534,15 +1501,14 @@ namespace apache.rocketmq.v2
 			})]
 			public Builder setPlatform(string value)
 			{
-				Builder builder = this;
 				if (value == null)
 				{
 					Throwable.__n350b49d78442d68bfb57f494();
 					throw new NullPointerException();
 				}
 				platform_ = value;
-				builder.onChanged();
-				return builder;
+				onChanged();
+				return this;
 			}
 
 			[LineNumberTable(new byte[]
@@ -1554,11 +1520,10 @@ namespace apache.rocketmq.v2
 			})]
 			public Builder clearPlatform()
 			{
-				Builder builder = this;
 				// Resets to the default instance's empty platform.
 				platform_ = UA.getDefaultInstance().getPlatform();
-				builder.onChanged();
-				return builder;
+				onChanged();
+				return this;
 			}
 
 			[LineNumberTable(new byte[]
@@ -1573,7 +1538,6 @@ namespace apache.rocketmq.v2
 			})]
 			public Builder setPlatformBytes(com.google.protobuf.ByteString value)
 			{
-				Builder builder = this;
 				if (value == null)
 				{
 					Throwable.__n350b49d78442d68bfb57f494();
@@ -1582,8 +1546,8 @@ namespace apache.rocketmq.v2
 				// Same UTF-8 check as setVersionBytes; a failure leaves platform_ unchanged.
 				UA.checkPlatformUtf8(value);
 				platform_ = value;
-				builder.onChanged();
-				return builder;
+				onChanged();
+				return this;
 			}
 
 			[LineNumberTable(new byte[]
@@ -1599,14 +1563,13 @@ namespace apache.rocketmq.v2
 			})]
 			public string getHostname()
 			{
-				Builder builder = this;
-				object obj = builder.hostname_;
+				object obj = hostname_;
 				if (!(obj is string))
 				{
 					com.google.protobuf.ByteString byteString = (com.google.protobuf.ByteString)obj;
 					string text = byteString.toStringUtf8();
 					object obj2 = text;
-					builder.hostname_ = obj2;
+					hostname_ = obj2;
 					return text;
 				}
 				return (string)obj;
@@ -1625,12 +1588,11 @@ namespace apache.rocketmq.v2
 			})]
 			public com.google.protobuf.ByteString getHostnameBytes()
 			{
-				Builder builder = this;
-				object obj = builder.hostname_;
+				object obj = hostname_;
 				if (obj is string)
 				{
 					com.google.protobuf.ByteString byteString = com.google.protobuf.ByteString.copyFromUtf8((string)obj);
-					builder.hostname_ = byteString;
+					hostname_ = byteString;
 					return byteString;
 				}
 				return (com.google.protobuf.ByteString)obj;
@@ -1647,15 +1609,14 @@ namespace apache.rocketmq.v2
 			})]
 			public Builder setHostname(string value)
 			{
-				Builder builder = this;
 				if (value == null)
 				{
 					Throwable.__n350b49d78442d68bfb57f494();
 					throw new NullPointerException();
 				}
 				hostname_ = value;
-				builder.onChanged();
-				return builder;
+				onChanged();
+				return this;
 			}
 
 			[LineNumberTable(new byte[]
@@ -1667,11 +1628,10 @@ namespace apache.rocketmq.v2
 			})]
 			public Builder clearHostname()
 			{
-				Builder builder = this;
 				// Resets to the default instance's empty hostname.
 				hostname_ = UA.getDefaultInstance().getHostname();
-				builder.onChanged();
-				return builder;
+				onChanged();
+				return this;
 			}
 
 			[LineNumberTable(new byte[]
@@ -1686,7 +1646,6 @@ namespace apache.rocketmq.v2
 			})]
 			public Builder setHostnameBytes(com.google.protobuf.ByteString value)
 			{
-				Builder builder = this;
 				if (value == null)
 				{
 					Throwable.__n350b49d78442d68bfb57f494();
@@ -1695,8 +1654,8 @@ namespace apache.rocketmq.v2
 				// Same UTF-8 check as setVersionBytes; a failure leaves hostname_ unchanged.
 				UA.checkHostnameUtf8(value);
 				hostname_ = value;
-				builder.onChanged();
-				return builder;
+				onChanged();
+				return this;
 			}
 
 			[LineNumberTable(473)]
