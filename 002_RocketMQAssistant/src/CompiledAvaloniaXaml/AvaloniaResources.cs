@@ -1,6 +1,6 @@
 namespace CompiledAvaloniaXaml
 {
-    public partial class ct {
+    public partial class AvaloniaResources {
         /// <summary>
         /// Builds the shared button styles for every themed window and adds them to the passed
         /// Styles in a fixed order. Avalonia lets a later style win over an earlier one that sets
@@ -8,10 +8,10 @@ namespace CompiledAvaloniaXaml
         /// disabled) comes after its base style. Moving a state style above its base would let the
         /// base value mask the state value.
         /// </summary>
-        public static void axp(global::System.IServiceProvider serviceProvider, global::Avalonia.Styling.Styles styles) {
+        public static void PopulateButtonStyle(global::System.IServiceProvider serviceProvider, global::Avalonia.Styling.Styles styles) {
             // The context carries the resource URI and the parent stack. Relative lookups and
             // StaticResource searches during this load resolve against the parent stack.
-            var context = new XamlIlContext.Context<global::Avalonia.Styling.Styles>(serviceProvider, new object[]{ dr.Singleton}, "avares://RocketMQAssistant/Styles/Common/ButtonStyle.axaml");
+            var context = new XamlIlContext.Context<global::Avalonia.Styling.Styles>(serviceProvider, new object[]{ ButtonStyleNamespaceInfo.Singleton}, "avares://RocketMQAssistant/Styles/Common/ButtonStyle.axaml");
             context.RootObject = styles;
             context.IntermediateRoot = styles;
             // This push must be balanced by the final PopParent after the last style. Every nested
@@ -142,7 +142,7 @@ namespace CompiledAvaloniaXaml
             var mainColorBrushResource = new global::Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension(((global::System.Object)("MainColorBrush")));
             // The target property is set only for the duration of ProvideValue and cleared right
             // after. This keeps it from leaking into later conversions that share the context.
-            context.ProvideTargetProperty = XamlIlHelpers.aec();
+            context.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
             object mainColorBrush = mainColorBrushResource.ProvideValue((global::System.IServiceProvider)context);
             context.ProvideTargetProperty = null;
             cornerDefaultBackground.Value = mainColorBrush;
@@ -175,7 +175,7 @@ namespace CompiledAvaloniaXaml
             // The "Segoe" font resource must be resolvable at load, as with the brush above. The
             // glyph in Content only renders if that family contains it.
             var segoeResource = new global::Avalonia.Markup.Xaml.MarkupExtensions.StaticResourceExtension(((global::System.Object)("Segoe")));
-            context.ProvideTargetProperty = XamlIlHelpers.aec();
+            context.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
             object segoeFontFamily = segoeResource.ProvideValue((global::System.IServiceProvider)context);
             context.ProvideTargetProperty = null;
             windowCloseFontFamily.Value = segoeFontFamily;
