@@ -78,13 +78,13 @@ public partial class MainWindow
         {
             HorizontalAlignment = HorizontalAlignment.Center,
             VerticalAlignment = VerticalAlignment.Center,
-            Foreground = new ImmutableSolidColorBrush(0xFFFFFFFF)
+            Foreground = new ImmutableSolidColorBrush(BadgeTextColor)
         };
         countText.Bind(TextBlock.TextProperty, new Binding("Count", BindingMode.OneWay));
         var countBorder = new Border
         {
             MinWidth = 50,
-            Background = new ImmutableSolidColorBrush(0xFF6BA653),
+            Background = new ImmutableSolidColorBrush(BadgeColor),
             CornerRadius = new CornerRadius(2),
             Margin = new Thickness(0, 0, 5, 0),
             Padding = new Thickness(4, 2, 4, 2),

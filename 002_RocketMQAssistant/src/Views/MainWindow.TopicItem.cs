@@ -45,13 +45,13 @@ public partial class MainWindow : Window
         {
             HorizontalAlignment = HorizontalAlignment.Center,
             VerticalAlignment = VerticalAlignment.Center,
-            Foreground = new ImmutableSolidColorBrush(0xFFFFFFFF)
+            Foreground = new ImmutableSolidColorBrush(BadgeTextColor)
         };
         totalText.Bind(TextBlock.TextProperty, new Binding("TotalMessages", BindingMode.OneWay));
 
         var totalBorder = new Border
         {
-            Background = new ImmutableSolidColorBrush(0xFF6BA653),
+            Background = new ImmutableSolidColorBrush(BadgeColor),
             CornerRadius = new CornerRadius(2),
             Margin = new Thickness(0, 0, 5, 0),
             Padding = new Thickness(4, 2, 4, 2),
@@ -90,7 +90,7 @@ public partial class MainWindow : Window
                 Text = text,
                 HorizontalAlignment = HorizontalAlignment.Center,
                 VerticalAlignment = VerticalAlignment.Center,
-                Foreground = new ImmutableSolidColorBrush(0xFFFFFFFF)
+                Foreground = new ImmutableSolidColorBrush(BadgeTextColor)
             }
         };
         Grid.SetColumn(badge, 2);
