@@ -86,23 +86,23 @@ public class DateTimePicker : UserControl
 
     /// <summary>
     /// Coerce callback for Year. It runs before the new value is stored, so the incoming year is
-    /// arg2, not picker.Year. The value is always returned unchanged, and only the Days list is
-    /// adjusted.
+    /// <paramref name="year"/>, not picker.Year. The value is always returned unchanged, and only
+    /// the Days list is adjusted.
     /// </summary>
-    private static string YearPropertyChangedCallback(AvaloniaObject arg1, string arg2)
+    private static string YearPropertyChangedCallback(AvaloniaObject target, string year)
     {
-        if (arg1 is not DateTimePicker picker) return arg2;
+        if (target is not DateTimePicker picker) return year;
 
         // Only February's length depends on the year (2024 gives 29 days, 2023 gives 28). Nothing
         // happens until Month and Day are both set, so the first assignments in InitDatetime leave
         // the list alone.
-        if (!string.IsNullOrWhiteSpace(arg2) && !string.IsNullOrWhiteSpace(picker.Month)
+        if (!string.IsNullOrWhiteSpace(year) && !string.IsNullOrWhiteSpace(picker.Month)
                                              && !string.IsNullOrWhiteSpace(picker.Day)
                                              && int.Parse(picker.Month) == 2)
         {
             //如果是闰年导致2月份的天数不对，就添加或者移除一天
             //如果是其他月份就不管
-            var daysInMonth = DateTime.DaysInMonth(int.Parse(arg2), 2);
+            var daysInMonth = DateTime.DaysInMonth(int.Parse(year), 2);
             // Day is saved before Days is cleared, because clearing the items can drop the bound
             // ComboBox selection and write back into Day.
             var day = picker.Day;
@@ -125,7 +125,7 @@ public class DateTimePicker : UserControl
             }
         }
 
-        return arg2;
+        return year;
     }
 
     public string Month
@@ -178,15 +178,15 @@ public class DateTimePicker : UserControl
     /// Same handling as the year callback, but for any month, using the stored year and the
     /// incoming month.
     /// </summary>
-    private static string MonthPropertyChangedCallback(AvaloniaObject arg1, string arg2)
+    private static string MonthPropertyChangedCallback(AvaloniaObject target, string month)
     {
-        if (arg1 is not DateTimePicker picker) return arg2;
+        if (target is not DateTimePicker picker) return month;
 
-        if (!string.IsNullOrWhiteSpace(picker.Year) && !string.IsNullOrWhiteSpace(arg2)
+        if (!string.IsNullOrWhiteSpace(picker.Year) && !string.IsNullOrWhiteSpace(month)
                                                     && !string.IsNullOrWhiteSpace(picker.Day))
         {
             //切换月份的时候如果原来是31，而现在设置30/29，这个时候需要处理
-            var days = DateTime.DaysInMonth(int.Parse(picker.Year), int.Parse(arg2));
+            var days = DateTime.DaysInMonth(int.Parse(picker.Year), int.Parse(month));
             var day = picker.Day;
             if (days != picker.Days.Count)
             {
@@ -203,7 +203,7 @@ public class DateTimePicker : UserControl
             }
         }
 
-        return arg2;
+        return month;
     }
 
     public DateTimePicker()
