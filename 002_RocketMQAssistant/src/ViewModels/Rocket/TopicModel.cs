@@ -1470,7 +1470,7 @@ public class TopicModel : ViewModelBase
         {
             // The cached regexes are dropped so the next receive compiles them from the FilterKey
             // and FilterValue current at that time.
-            _regex1 = _regex2 = null;
+            _keyRegex = _valueRegex = null;
             ReceiveMessageBackgroundRunning = false;
             if (_cts != null)
             {
@@ -1558,8 +1558,8 @@ public class TopicModel : ViewModelBase
         set => SetField(ref _filterValue, value);
     }
 
-    private Regex? _regex1;
-    private Regex? _regex2;
+    private Regex? _keyRegex;
+    private Regex? _valueRegex;
 
     /// <summary>
     /// The key is matched against the message id and the value against the body. If both are set,
@@ -1574,10 +1574,10 @@ public class TopicModel : ViewModelBase
             string value = FilterValue;
             // Both patterns are compiled on the first regex-mode message of a run and are reused
             // until the run ends.
-            if (FilterTypeIndex == 3 && (_regex1 == null || _regex2 == null))
+            if (FilterTypeIndex == 3 && (_keyRegex == null || _valueRegex == null))
             {
-                _regex1 = new Regex(key);
-                _regex2 = new Regex(value);
+                _keyRegex = new Regex(key);
+                _valueRegex = new Regex(value);
             }
 
             string messageId = messageModel.MessageId;
@@ -1698,8 +1698,8 @@ public class TopicModel : ViewModelBase
                 {
                     if (!string.IsNullOrEmpty(key) && !string.IsNullOrEmpty(value))
                     {
-                        if (!string.IsNullOrEmpty(messageId) && _regex1.Match(messageId).Success &&
-                            !string.IsNullOrEmpty(messageBody) && _regex2.Match(messageBody).Success)
+                        if (!string.IsNullOrEmpty(messageId) && _keyRegex.Match(messageId).Success &&
+                            !string.IsNullOrEmpty(messageBody) && _valueRegex.Match(messageBody).Success)
                         {
                             return true;
                         }
@@ -1709,14 +1709,14 @@ public class TopicModel : ViewModelBase
 
                     if (!string.IsNullOrEmpty(key))
                     {
-                        if (!string.IsNullOrEmpty(messageId) && _regex1.Match(messageId).Success)
+                        if (!string.IsNullOrEmpty(messageId) && _keyRegex.Match(messageId).Success)
                         {
                             return true;
                         }
                     }
                     else if (!string.IsNullOrEmpty(value))
                     {
-                        if (!string.IsNullOrEmpty(messageBody) && _regex2.Match(messageBody).Success)
+                        if (!string.IsNullOrEmpty(messageBody) && _valueRegex.Match(messageBody).Success)
                         {
                             return true;
                         }
