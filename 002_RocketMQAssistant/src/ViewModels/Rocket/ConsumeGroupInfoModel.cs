@@ -177,13 +177,13 @@ public class ConsumeGroupInfoModel : ViewModelBase
         try
         {
             RefreshTopicConsumerViewModelsInProgress = true;
-            var ts = await Task.Run(() =>
+            var consumeStats = await Task.Run(() =>
             {
                 return _serverTabViewModel.RocketService.QueryConsumeStatsListByGroupName(Group);
             });
             // Sorted ordinally by topic, then broker name, then queue id, so the order is stable
             // and culture-independent.
-            ts.Sort((x, y) =>
+            consumeStats.Sort((x, y) =>
             {
                 int v = string.CompareOrdinal(x.Topic, y.Topic);
                 if (v != 0)
@@ -200,7 +200,7 @@ public class ConsumeGroupInfoModel : ViewModelBase
                 return x.QueueId - y.QueueId;
             });
             TopicConsumerViewModels.Clear();
-            TopicConsumerViewModels.AddRange(ts);
+            TopicConsumerViewModels.AddRange(consumeStats);
             SkipOrResetOffsetEnabled = TopicConsumerViewModels.Count > 0;
         }
         catch (Exception e)
