@@ -25,7 +25,7 @@ public class ServerTabViewModel : TabViewModel
     private bool _showDlqTopic = true;
     private int _msgTraceType;
     private TopicModel? _msgTraceTopicModel;
-    private TopicModel? _msgTraceTopicModel2;
+    private TopicModel? _traceTopicModel;
 
     /// <summary>
     /// Shared by all server tabs for message templates; created on first use and disposed when
@@ -121,10 +121,10 @@ public class ServerTabViewModel : TabViewModel
     /// <summary>
     /// The trace topic; null uses the default trace topic.
     /// </summary>
-    public TopicModel? MsgTraceTopicModel2
+    public TopicModel? TraceTopicModel
     {
-        get => _msgTraceTopicModel2;
-        set => SetField(ref _msgTraceTopicModel2, value, nameof(MsgTraceTopicModel2));
+        get => _traceTopicModel;
+        set => SetField(ref _traceTopicModel, value, nameof(TraceTopicModel));
     }
 
     /// <summary>

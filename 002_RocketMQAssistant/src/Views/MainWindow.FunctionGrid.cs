@@ -286,7 +286,7 @@ public partial class MainWindow
         Grid.SetColumn(traceTopicComboBox, 1);
         // This is a separate property from MsgTraceTopicModel in the header. It picks the trace
         // topic, not the topic being searched.
-        traceTopicComboBox.Bind(SelectingItemsControl.SelectedItemProperty, new Binding("MsgTraceTopicModel2", BindingMode.TwoWay));
+        traceTopicComboBox.Bind(SelectingItemsControl.SelectedItemProperty, new Binding("TraceTopicModel", BindingMode.TwoWay));
         traceTopicComboBox.Bind(ItemsControl.ItemsSourceProperty, new Binding("TopicModels", BindingMode.OneWay));
         footerGrid.Children.Add(traceTopicComboBox);
 

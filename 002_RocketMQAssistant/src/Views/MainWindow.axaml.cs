@@ -508,11 +508,11 @@ namespace RocketMQAssistant.Views
                                         // Stays null unless a trace topic with a non-blank name is
                                         // selected.
                                         string? traceTopic = null;
-                                        if (serverTabViewModel.MsgTraceTopicModel2 != null)
+                                        if (serverTabViewModel.TraceTopicModel != null)
                                         {
-                                            if (!string.IsNullOrWhiteSpace(serverTabViewModel.MsgTraceTopicModel2.Name))
+                                            if (!string.IsNullOrWhiteSpace(serverTabViewModel.TraceTopicModel.Name))
                                             {
-                                                traceTopic = serverTabViewModel.MsgTraceTopicModel2.Name;
+                                                traceTopic = serverTabViewModel.TraceTopicModel.Name;
                                             }
                                         }
 
