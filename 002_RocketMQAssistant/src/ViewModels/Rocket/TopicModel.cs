@@ -810,9 +810,9 @@ public class TopicModel : ViewModelBase
 
             #region 变量初始化
 
-            bool isNormalMessage = false;
-            bool isOrderedMessage = false;
-            bool isGenerateRandomValue = false;
+            bool isTemplateBody = false;
+            bool isTextBody = false;
+            bool isFileBody = false;
 
             byte[]? body = null;
             string? generateRandomValue = null;
@@ -831,7 +831,7 @@ public class TopicModel : ViewModelBase
             // are checked. Otherwise a single message is sent once with no wait.
             if (AdvancedSettingsChecked)
             {
-                if (!isNormalMessage)
+                if (!isTemplateBody)
                 {
                     // A delay takes precedence over an ordered group. An ordered send with a blank
                     // group falls back to a plain send.
@@ -901,7 +901,7 @@ public class TopicModel : ViewModelBase
             {
                 if (_binaryValue != null)
                 {
-                    isGenerateRandomValue = true;
+                    isFileBody = true;
                     body = _binaryValue;
                 }
             }
@@ -911,24 +911,24 @@ public class TopicModel : ViewModelBase
                 // generated for every message sent.
                 if (GenerateRandomValueChecked)
                 {
-                    isNormalMessage = true;
+                    isTemplateBody = true;
                     generateRandomValue = ServerTabViewModel.EmbedDataTemplate(MessageValue);
                 }
                 else
                 {
-                    isOrderedMessage = true;
+                    isTextBody = true;
                     body = Encoding.UTF8.GetBytes(MessageValue);
                 }
             }
 
             // Fixed bytes (imported file or typed text) go to the byte overload. A template goes
             // to the string overload. If neither is set, nothing is sent.
-            if ((isGenerateRandomValue || isOrderedMessage) && body != null)
+            if ((isFileBody || isTextBody) && body != null)
             {
                 await SendMessage(topicName, keys, tags, body, delay, delayLevel, messageGroup, times, sendN,
                     interval, enableMessageTrace, _publishCts.Token);
             }
-            else if (isNormalMessage && generateRandomValue != null)
+            else if (isTemplateBody && generateRandomValue != null)
             {
                 await SendMessage(topicName, keys, tags, generateRandomValue, delay, delayLevel, messageGroup,
                     times, sendN, interval, enableMessageTrace, _publishCts.Token);
