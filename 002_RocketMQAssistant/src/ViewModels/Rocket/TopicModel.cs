@@ -1016,8 +1016,7 @@ public class TopicModel : ViewModelBase
 
                 // Progress advances once per round. For example, with times = 10 each round adds
                 // 0.1 and the last round reaches 1.0.
-                double progressBarValue = (i + 1) * 1.0 / times;
-                ProgressBarValue = progressBarValue;
+                ProgressBarValue = (i + 1) * 1.0 / times;
 
                 // The wait also runs after the last round, so a run with an interval ends one
                 // interval after its final send.
@@ -1102,8 +1101,7 @@ public class TopicModel : ViewModelBase
                     }
                 }
 
-                double progressBarValue = (i + 1) * 1.0 / times;
-                ProgressBarValue = progressBarValue;
+                ProgressBarValue = (i + 1) * 1.0 / times;
 
                 if (interval > 0)
                 {
