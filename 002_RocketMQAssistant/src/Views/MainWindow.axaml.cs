@@ -84,8 +84,7 @@ namespace RocketMQAssistant.Views
         {
             base.OnClosing(e);
             App.SaveConfig();
-            var tabViewModels = _mainViewModel.TabViewModels;
-            foreach (TabViewModel tabViewModel in tabViewModels)
+            foreach (TabViewModel tabViewModel in _mainViewModel.TabViewModels)
             {
                 tabViewModel.Close();
             }
@@ -464,8 +463,7 @@ namespace RocketMQAssistant.Views
                     {
                         if (e.Key == Key.Enter)
                         {
-                            var key = textBox.Text;
-                            serverTabViewModel.QueryMessageTrack(key);
+                            serverTabViewModel.QueryMessageTrack(textBox.Text);
                         }
                         else if (e.Key == Key.Escape)
                         {
@@ -489,11 +487,9 @@ namespace RocketMQAssistant.Views
                 {
                     if (_mainViewModel.SelectedIndex >= 0)
                     {
-                        var first = _mainViewModel.TabViewModels[_mainViewModel.SelectedIndex];
-                        if (first is ServerTabViewModel serverTabViewModel)
+                        if (_mainViewModel.TabViewModels[_mainViewModel.SelectedIndex] is ServerTabViewModel serverTabViewModel)
                         {
-                            var selectItem = e.AddedItems[0];
-                            if (selectItem is MessageTraceModel messageTraceModel)
+                            if (e.AddedItems[0] is MessageTraceModel messageTraceModel)
                             {
                                 // The trace graph is fetched once per message and kept on the
                                 // model; blank IDs are skipped.
@@ -518,8 +514,7 @@ namespace RocketMQAssistant.Views
 
                                         // The query runs off the UI thread. The result is assigned
                                         // after the await, back on the UI context.
-                                        var byMessageId = await Task.Run(() => serverTabViewModel.RocketService.QueryMessageTrackByMessageId(messageTraceModel.MsgId, traceTopic));
-                                        messageTraceModel.MessageTraceGraphModel = byMessageId;
+                                        messageTraceModel.MessageTraceGraphModel = await Task.Run(() => serverTabViewModel.RocketService.QueryMessageTrackByMessageId(messageTraceModel.MsgId, traceTopic));
                                     }
                                     catch (Exception ex)
                                     {

@@ -1191,8 +1191,7 @@ public class TopicModel : ViewModelBase
                     if (Common.IsText(bytes))
                     {
                         MessageTextBoxIsReadOnly = false;
-                        var message = Encoding.UTF8.GetString(bytes);
-                        MessageValue = message;
+                        MessageValue = Encoding.UTF8.GetString(bytes);
                     }
                     else
                     {
