@@ -40,7 +40,7 @@ public partial class TopicMessagesPage : UserControl
     /// </summary>
     private ReceiveMessageViewModel ViewModel => (ReceiveMessageViewModel)DataContext!;
     private TextEditor? _dataGridDetailTextEditor;
-    private TextEditor? _dataGridViewLocateTextEditor;
+    private TextEditor? _stringTextEditor;
 
     private Button FilterMessageButton = null!;
     private ToggleButton ViewToggleButton = null!;
@@ -72,7 +72,7 @@ public partial class TopicMessagesPage : UserControl
             QueueViewModels = {Capacity = 40}
         };
         _dataGridDetailTextEditor = DataGridDetailTextEditor;
-        _dataGridViewLocateTextEditor = StringTextEditor;
+        _stringTextEditor = StringTextEditor;
         
         DataGridDetailTextEditor.TextArea.SelectionBrush = StaticValue.TextEditorMessageSelectedBrush;
         StringTextEditor.TextArea.SelectionBrush = StaticValue.TextEditorMessageSelectedBrush;
@@ -1165,7 +1165,7 @@ public partial class TopicMessagesPage : UserControl
                 // it keeps the text of the previous selection.
                 if (ViewModel.EnableStringViewer)
                 {
-                    _dataGridViewLocateTextEditor!.Text = StaticValue.AsText(ref messageBody, _dataGridViewLocateTextEditor.FontSize, ViewModel.StringViewerLaunchValue);
+                    _stringTextEditor!.Text = StaticValue.AsText(ref messageBody, _stringTextEditor.FontSize, ViewModel.StringViewerLaunchValue);
                 }
             }
         }
@@ -1188,7 +1188,7 @@ public partial class TopicMessagesPage : UserControl
 
                 if (messageBody?.Length > 0)
                 {
-                    _dataGridViewLocateTextEditor!.Text = StaticValue.AsText(ref messageBody, _dataGridViewLocateTextEditor.FontSize, ViewModel.StringViewerLaunchValue);
+                    _stringTextEditor!.Text = StaticValue.AsText(ref messageBody, _stringTextEditor.FontSize, ViewModel.StringViewerLaunchValue);
                 }
             }
         }
@@ -1210,7 +1210,7 @@ public partial class TopicMessagesPage : UserControl
 
                 if (messageBody?.Length > 0)
                 {
-                    _dataGridViewLocateTextEditor!.Text = StaticValue.AsText(ref messageBody, _dataGridViewLocateTextEditor.FontSize, ViewModel.StringViewerLaunchValue);
+                    _stringTextEditor!.Text = StaticValue.AsText(ref messageBody, _stringTextEditor.FontSize, ViewModel.StringViewerLaunchValue);
                 }
             }
         }
@@ -1225,7 +1225,7 @@ public partial class TopicMessagesPage : UserControl
         var button = (Button)sender!;
         var format = ViewModel.StringViewerLaunchValue.ToString().ToLower();
 
-        var text = _dataGridViewLocateTextEditor?.Text;
+        var text = _stringTextEditor?.Text;
 
         if (string.IsNullOrEmpty(text))
         {
@@ -1241,7 +1241,7 @@ public partial class TopicMessagesPage : UserControl
             return;
         }
         
-        var formatText = await StaticValue.Format(format, text, _dataGridViewLocateTextEditor);
+        var formatText = await StaticValue.Format(format, text, _stringTextEditor);
         
         // An empty result from Format leaves the editor text as it was.
         if (string.IsNullOrEmpty(formatText))
@@ -1249,7 +1249,7 @@ public partial class TopicMessagesPage : UserControl
             return;
         }
 
-        _dataGridViewLocateTextEditor!.Text = formatText;
+        _stringTextEditor!.Text = formatText;
     }
 
     public void IncreaseFontSize_OnClick(object? sender, RoutedEventArgs e)
