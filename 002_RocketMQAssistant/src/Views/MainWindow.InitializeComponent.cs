@@ -91,7 +91,7 @@ public partial class MainWindow : Window
             MaxHeight = 200,
             Background = new ImmutableSolidColorBrush(0xFFE6EEF7),
             BoxShadow = BoxShadows.Parse("0 0 20 1 DarkGray"),
-            BorderBrush = new ImmutableSolidColorBrush(0xFFD3D3D3),
+            BorderBrush = LineBrush,
             BorderThickness = new Thickness(1),
             CornerRadius = new CornerRadius(5)
         };
