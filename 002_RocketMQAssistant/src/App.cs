@@ -75,8 +75,8 @@ public class App : Application
             {
                 // Unparseable JSON or a null result keeps the defaults already held in
                 // DefaultConfig.
-                DefaultConfig? single = System.Text.Json.JsonSerializer.Deserialize<DefaultConfig>(json);
-                if (single != null) DefaultConfig = single;
+                DefaultConfig? loadedConfig = System.Text.Json.JsonSerializer.Deserialize<DefaultConfig>(json);
+                if (loadedConfig != null) DefaultConfig = loadedConfig;
             }
             catch
             {
@@ -117,8 +117,8 @@ public class App : Application
             // and all others pick locale 2. The chosen index is written back so Host and later
             // saves use it.
             case -1:
-                string cultureInfo = CultureInfo.CurrentCulture.Name;
-                if (!string.IsNullOrEmpty(cultureInfo) && cultureInfo.ToLower().Contains("zh"))
+                string cultureName = CultureInfo.CurrentCulture.Name;
+                if (!string.IsNullOrEmpty(cultureName) && cultureName.ToLower().Contains("zh"))
                 {
                     Thread.CurrentThread.CurrentUICulture = CultureInfo.GetCultureInfo(StaticValue.AvailableLocales[0]);
                     defaultConfig.LanguageIndex = 0;
