@@ -230,7 +230,7 @@ public class BrokerModel : ViewModelBase
         {
             return;
         }
-        RestClient? _client = null;
+        RestClient? client = null;
         try
         {
             RefreshBrokerMetricsInProgress = true;
@@ -258,9 +258,9 @@ public class BrokerModel : ViewModelBase
             // Five-second cap so an unreachable exporter does not hold the worker count up for
             // long.
             options.MaxTimeout = 5000;
-            _client = new RestClient(options);
+            client = new RestClient(options);
             RestRequest request = new RestRequest();
-            RestResponse response = await _client.ExecuteAsync(request);
+            RestResponse response = await client.ExecuteAsync(request);
             if (response.IsSuccessful)
             {
                 List<Metric> metrics = Prom2Json.ToJson(response.Content!);
@@ -283,7 +283,7 @@ public class BrokerModel : ViewModelBase
         {
             RefreshBrokerMetricsInProgress = false;
             // The client is created per refresh and disposed here even when the request throws.
-            _client?.Dispose();
+            client?.Dispose();
         }
     }
 }
