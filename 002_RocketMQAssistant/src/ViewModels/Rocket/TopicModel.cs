@@ -1268,7 +1268,7 @@ public class TopicModel : ViewModelBase
     /// and is added, (true, false) when the message is filtered out, and (false, true) once
     /// receiving has been stopped or has ended.
     /// </summary>
-    private Pair Func(MessageModel messageModel)
+    private Pair OnMessageReceived(MessageModel messageModel)
     {
         if (_cts != null && !_cts.IsCancellationRequested)
         {
@@ -1322,7 +1322,7 @@ public class TopicModel : ViewModelBase
 
             string? subExpression = null;
             // The expression goes to the server only for server-end filtering. FilterMessage runs
-            // in Func whenever EnableFilter is on, whatever the end.
+            // in OnMessageReceived whenever EnableFilter is on, whatever the end.
             if (EnableFilter && FilterEnd == FilterEnd.ServerEnd && !string.IsNullOrEmpty(SubExpression))
             {
                 subExpression = SubExpression;
@@ -1338,14 +1338,14 @@ public class TopicModel : ViewModelBase
                     int queueId = SelectedMessageQueue.QueueId;
                     await Task.Run(() =>
                     {
-                        ServerTabViewModel.RocketService.QueryMessageFromEarliest(topicName, brokerName, queueId, maxMessageSize, Func, subExpression);
+                        ServerTabViewModel.RocketService.QueryMessageFromEarliest(topicName, brokerName, queueId, maxMessageSize, OnMessageReceived, subExpression);
                     }, _cts.Token);
                 }
                 else
                 {
                     await Task.Run(() =>
                     {
-                        ServerTabViewModel.RocketService.QueryMessageFromEarliest(topicName, maxMessageSize, Func, subExpression);
+                        ServerTabViewModel.RocketService.QueryMessageFromEarliest(topicName, maxMessageSize, OnMessageReceived, subExpression);
                     }, _cts.Token);
                 }
             }
@@ -1357,14 +1357,14 @@ public class TopicModel : ViewModelBase
                     int queueId = SelectedMessageQueue.QueueId;
                     await Task.Run(() =>
                     {
-                        ServerTabViewModel.RocketService.QueryMessageFromNewest(topicName, brokerName, queueId, maxMessageSize, Func, subExpression);
+                        ServerTabViewModel.RocketService.QueryMessageFromNewest(topicName, brokerName, queueId, maxMessageSize, OnMessageReceived, subExpression);
                     }, _cts.Token);
                 }
                 else
                 {
                     await Task.Run(() =>
                     {
-                        ServerTabViewModel.RocketService.QueryMessageFromNewest(topicName, maxMessageSize, Func, subExpression);
+                        ServerTabViewModel.RocketService.QueryMessageFromNewest(topicName, maxMessageSize, OnMessageReceived, subExpression);
                     }, _cts.Token);
                 }
             }
@@ -1379,14 +1379,14 @@ public class TopicModel : ViewModelBase
                         await Task.Run(() =>
                         {
                             ServerTabViewModel.RocketService.QueryMessageByTimestamp(topicName, brokerName, queueId,
-                                Common.GetTimeStamp(dateTime.Value), maxMessageSize, Func, subExpression);
+                                Common.GetTimeStamp(dateTime.Value), maxMessageSize, OnMessageReceived, subExpression);
                         }, _cts.Token);
                     }
                     else
                     {
                         await Task.Run(() =>
                         {
-                            ServerTabViewModel.RocketService.QueryMessageByTimestamp(topicName, Common.GetTimeStamp(dateTime.Value), maxMessageSize, Func, subExpression);
+                            ServerTabViewModel.RocketService.QueryMessageByTimestamp(topicName, Common.GetTimeStamp(dateTime.Value), maxMessageSize, OnMessageReceived, subExpression);
                         }, _cts.Token);
                     }
                 }
@@ -1402,14 +1402,14 @@ public class TopicModel : ViewModelBase
                         int queueId = SelectedMessageQueue.QueueId;
                         await Task.Run(() =>
                         {
-                            ServerTabViewModel.RocketService.QueryMessageByOffset(topicName, brokerName, queueId, offset, maxMessageSize, Func, subExpression);
+                            ServerTabViewModel.RocketService.QueryMessageByOffset(topicName, brokerName, queueId, offset, maxMessageSize, OnMessageReceived, subExpression);
                         }, _cts.Token);
                     }
                     else
                     {
                         await Task.Run(() =>
                         {
-                            ServerTabViewModel.RocketService.QueryMessageByOffset(topicName, offset, maxMessageSize, Func, subExpression);
+                            ServerTabViewModel.RocketService.QueryMessageByOffset(topicName, offset, maxMessageSize, OnMessageReceived, subExpression);
                         }, _cts.Token);
                     }
                 }
@@ -1450,7 +1450,7 @@ public class TopicModel : ViewModelBase
                 await Task.Run(() =>
                 {
                     // A key query takes no sub-expression. Only FilterMessage filters its results.
-                    ServerTabViewModel.RocketService.QueryMessageByTopicAndKey(topicName, MessageKeyForGetMessage, maxMessageSize, Func);
+                    ServerTabViewModel.RocketService.QueryMessageByTopicAndKey(topicName, MessageKeyForGetMessage, maxMessageSize, OnMessageReceived);
                 }, _cts.Token);
             }
         }
