@@ -810,9 +810,9 @@ public class TopicModel : ViewModelBase
 
             #region 变量初始化
 
-            bool isNormalMessage = false;
-            bool isOrderedMessage = false;
-            bool isGenerateRandomValue = false;
+            bool isTemplateBody = false;
+            bool isTextBody = false;
+            bool isFileBody = false;
 
             byte[]? body = null;
             string? generateRandomValue = null;
@@ -831,7 +831,7 @@ public class TopicModel : ViewModelBase
             // are checked. Otherwise a single message is sent once with no wait.
             if (AdvancedSettingsChecked)
             {
-                if (!isNormalMessage)
+                if (!isTemplateBody)
                 {
                     // A delay takes precedence over an ordered group. An ordered send with a blank
                     // group falls back to a plain send.
@@ -901,7 +901,7 @@ public class TopicModel : ViewModelBase
             {
                 if (_binaryValue != null)
                 {
-                    isGenerateRandomValue = true;
+                    isFileBody = true;
                     body = _binaryValue;
                 }
             }
@@ -911,24 +911,24 @@ public class TopicModel : ViewModelBase
                 // generated for every message sent.
                 if (GenerateRandomValueChecked)
                 {
-                    isNormalMessage = true;
+                    isTemplateBody = true;
                     generateRandomValue = ServerTabViewModel.EmbedDataTemplate(MessageValue);
                 }
                 else
                 {
-                    isOrderedMessage = true;
+                    isTextBody = true;
                     body = Encoding.UTF8.GetBytes(MessageValue);
                 }
             }
 
             // Fixed bytes (imported file or typed text) go to the byte overload. A template goes
             // to the string overload. If neither is set, nothing is sent.
-            if ((isGenerateRandomValue || isOrderedMessage) && body != null)
+            if ((isFileBody || isTextBody) && body != null)
             {
                 await SendMessage(topicName, keys, tags, body, delay, delayLevel, messageGroup, times, sendN,
                     interval, enableMessageTrace, _publishCts.Token);
             }
-            else if (isNormalMessage && generateRandomValue != null)
+            else if (isTemplateBody && generateRandomValue != null)
             {
                 await SendMessage(topicName, keys, tags, generateRandomValue, delay, delayLevel, messageGroup,
                     times, sendN, interval, enableMessageTrace, _publishCts.Token);
@@ -1016,8 +1016,7 @@ public class TopicModel : ViewModelBase
 
                 // Progress advances once per round. For example, with times = 10 each round adds
                 // 0.1 and the last round reaches 1.0.
-                double progressBarValue = (i + 1) * 1.0 / times;
-                ProgressBarValue = progressBarValue;
+                ProgressBarValue = (i + 1) * 1.0 / times;
 
                 // The wait also runs after the last round, so a run with an interval ends one
                 // interval after its final send.
@@ -1102,8 +1101,7 @@ public class TopicModel : ViewModelBase
                     }
                 }
 
-                double progressBarValue = (i + 1) * 1.0 / times;
-                ProgressBarValue = progressBarValue;
+                ProgressBarValue = (i + 1) * 1.0 / times;
 
                 if (interval > 0)
                 {
@@ -1193,8 +1191,7 @@ public class TopicModel : ViewModelBase
                     if (Common.IsText(bytes))
                     {
                         MessageTextBoxIsReadOnly = false;
-                        var message = Encoding.UTF8.GetString(bytes);
-                        MessageValue = message;
+                        MessageValue = Encoding.UTF8.GetString(bytes);
                     }
                     else
                     {
@@ -1271,7 +1268,7 @@ public class TopicModel : ViewModelBase
     /// and is added, (true, false) when the message is filtered out, and (false, true) once
     /// receiving has been stopped or has ended.
     /// </summary>
-    private Pair Func(MessageModel messageModel)
+    private Pair OnMessageReceived(MessageModel messageModel)
     {
         if (_cts != null && !_cts.IsCancellationRequested)
         {
@@ -1325,7 +1322,7 @@ public class TopicModel : ViewModelBase
 
             string? subExpression = null;
             // The expression goes to the server only for server-end filtering. FilterMessage runs
-            // in Func whenever EnableFilter is on, whatever the end.
+            // in OnMessageReceived whenever EnableFilter is on, whatever the end.
             if (EnableFilter && FilterEnd == FilterEnd.ServerEnd && !string.IsNullOrEmpty(SubExpression))
             {
                 subExpression = SubExpression;
@@ -1341,14 +1338,14 @@ public class TopicModel : ViewModelBase
                     int queueId = SelectedMessageQueue.QueueId;
                     await Task.Run(() =>
                     {
-                        ServerTabViewModel.RocketService.QueryMessageFromEarliest(topicName, brokerName, queueId, maxMessageSize, Func, subExpression);
+                        ServerTabViewModel.RocketService.QueryMessageFromEarliest(topicName, brokerName, queueId, maxMessageSize, OnMessageReceived, subExpression);
                     }, _cts.Token);
                 }
                 else
                 {
                     await Task.Run(() =>
                     {
-                        ServerTabViewModel.RocketService.QueryMessageFromEarliest(topicName, maxMessageSize, Func, subExpression);
+                        ServerTabViewModel.RocketService.QueryMessageFromEarliest(topicName, maxMessageSize, OnMessageReceived, subExpression);
                     }, _cts.Token);
                 }
             }
@@ -1360,14 +1357,14 @@ public class TopicModel : ViewModelBase
                     int queueId = SelectedMessageQueue.QueueId;
                     await Task.Run(() =>
                     {
-                        ServerTabViewModel.RocketService.QueryMessageFromNewest(topicName, brokerName, queueId, maxMessageSize, Func, subExpression);
+                        ServerTabViewModel.RocketService.QueryMessageFromNewest(topicName, brokerName, queueId, maxMessageSize, OnMessageReceived, subExpression);
                     }, _cts.Token);
                 }
                 else
                 {
                     await Task.Run(() =>
                     {
-                        ServerTabViewModel.RocketService.QueryMessageFromNewest(topicName, maxMessageSize, Func, subExpression);
+                        ServerTabViewModel.RocketService.QueryMessageFromNewest(topicName, maxMessageSize, OnMessageReceived, subExpression);
                     }, _cts.Token);
                 }
             }
@@ -1382,14 +1379,14 @@ public class TopicModel : ViewModelBase
                         await Task.Run(() =>
                         {
                             ServerTabViewModel.RocketService.QueryMessageByTimestamp(topicName, brokerName, queueId,
-                                Common.GetTimeStamp(dateTime.Value), maxMessageSize, Func, subExpression);
+                                Common.GetTimeStamp(dateTime.Value), maxMessageSize, OnMessageReceived, subExpression);
                         }, _cts.Token);
                     }
                     else
                     {
                         await Task.Run(() =>
                         {
-                            ServerTabViewModel.RocketService.QueryMessageByTimestamp(topicName, Common.GetTimeStamp(dateTime.Value), maxMessageSize, Func, subExpression);
+                            ServerTabViewModel.RocketService.QueryMessageByTimestamp(topicName, Common.GetTimeStamp(dateTime.Value), maxMessageSize, OnMessageReceived, subExpression);
                         }, _cts.Token);
                     }
                 }
@@ -1405,14 +1402,14 @@ public class TopicModel : ViewModelBase
                         int queueId = SelectedMessageQueue.QueueId;
                         await Task.Run(() =>
                         {
-                            ServerTabViewModel.RocketService.QueryMessageByOffset(topicName, brokerName, queueId, offset, maxMessageSize, Func, subExpression);
+                            ServerTabViewModel.RocketService.QueryMessageByOffset(topicName, brokerName, queueId, offset, maxMessageSize, OnMessageReceived, subExpression);
                         }, _cts.Token);
                     }
                     else
                     {
                         await Task.Run(() =>
                         {
-                            ServerTabViewModel.RocketService.QueryMessageByOffset(topicName, offset, maxMessageSize, Func, subExpression);
+                            ServerTabViewModel.RocketService.QueryMessageByOffset(topicName, offset, maxMessageSize, OnMessageReceived, subExpression);
                         }, _cts.Token);
                     }
                 }
@@ -1453,7 +1450,7 @@ public class TopicModel : ViewModelBase
                 await Task.Run(() =>
                 {
                     // A key query takes no sub-expression. Only FilterMessage filters its results.
-                    ServerTabViewModel.RocketService.QueryMessageByTopicAndKey(topicName, MessageKeyForGetMessage, maxMessageSize, Func);
+                    ServerTabViewModel.RocketService.QueryMessageByTopicAndKey(topicName, MessageKeyForGetMessage, maxMessageSize, OnMessageReceived);
                 }, _cts.Token);
             }
         }
@@ -1470,7 +1467,7 @@ public class TopicModel : ViewModelBase
         {
             // The cached regexes are dropped so the next receive compiles them from the FilterKey
             // and FilterValue current at that time.
-            _regex1 = _regex2 = null;
+            _keyRegex = _valueRegex = null;
             ReceiveMessageBackgroundRunning = false;
             if (_cts != null)
             {
@@ -1558,8 +1555,8 @@ public class TopicModel : ViewModelBase
         set => SetField(ref _filterValue, value);
     }
 
-    private Regex? _regex1;
-    private Regex? _regex2;
+    private Regex? _keyRegex;
+    private Regex? _valueRegex;
 
     /// <summary>
     /// The key is matched against the message id and the value against the body. If both are set,
@@ -1574,10 +1571,10 @@ public class TopicModel : ViewModelBase
             string value = FilterValue;
             // Both patterns are compiled on the first regex-mode message of a run and are reused
             // until the run ends.
-            if (FilterTypeIndex == 3 && (_regex1 == null || _regex2 == null))
+            if (FilterTypeIndex == 3 && (_keyRegex == null || _valueRegex == null))
             {
-                _regex1 = new Regex(key);
-                _regex2 = new Regex(value);
+                _keyRegex = new Regex(key);
+                _valueRegex = new Regex(value);
             }
 
             string messageId = messageModel.MessageId;
@@ -1698,8 +1695,8 @@ public class TopicModel : ViewModelBase
                 {
                     if (!string.IsNullOrEmpty(key) && !string.IsNullOrEmpty(value))
                     {
-                        if (!string.IsNullOrEmpty(messageId) && _regex1.Match(messageId).Success &&
-                            !string.IsNullOrEmpty(messageBody) && _regex2.Match(messageBody).Success)
+                        if (!string.IsNullOrEmpty(messageId) && _keyRegex.Match(messageId).Success &&
+                            !string.IsNullOrEmpty(messageBody) && _valueRegex.Match(messageBody).Success)
                         {
                             return true;
                         }
@@ -1709,14 +1706,14 @@ public class TopicModel : ViewModelBase
 
                     if (!string.IsNullOrEmpty(key))
                     {
-                        if (!string.IsNullOrEmpty(messageId) && _regex1.Match(messageId).Success)
+                        if (!string.IsNullOrEmpty(messageId) && _keyRegex.Match(messageId).Success)
                         {
                             return true;
                         }
                     }
                     else if (!string.IsNullOrEmpty(value))
                     {
-                        if (!string.IsNullOrEmpty(messageBody) && _regex2.Match(messageBody).Success)
+                        if (!string.IsNullOrEmpty(messageBody) && _valueRegex.Match(messageBody).Success)
                         {
                             return true;
                         }
